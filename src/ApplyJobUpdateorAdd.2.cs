@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using CommonCS;
 using VELNOLIA.ServiceJob;
 using ComponentFactory.Krypton.Toolkit;
-using Microsoft.Win32;
 using System.Text.RegularExpressions;
 namespace VELNOLIA
 {

@@ -12,11 +12,9 @@ using System.Windows.Forms;
 
 using System.Data.OleDb;
 
-using UserPath;
 
 using System.IO;
 
-using Microsoft.Win32;
 
 
 using System.Xml.XPath;
@@ -195,7 +193,7 @@ namespace VELNOLIA
 
             // The form cannot load unless Skin\Main\add.png exists under the start-up folder,
             // because new Bitmap throws when the file is missing.
-            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + "\\Skin\\Main\\add.png"));
+            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + "/Skin/Main/add.png"));
 
 
 
@@ -650,7 +648,7 @@ namespace VELNOLIA
 
 
 
-            System.Drawing.Image btnCloseImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\Skin\Main\btnquit.png");
+            System.Drawing.Image btnCloseImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/Skin/Main/btnquit.png");
 
 
 
@@ -684,7 +682,7 @@ namespace VELNOLIA
 
         {
 
-            System.Drawing.Image btnCloseImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\Skin\Main\btnquit.png");
+            System.Drawing.Image btnCloseImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/Skin/Main/btnquit.png");
 
 
 
@@ -717,7 +715,7 @@ namespace VELNOLIA
 
         {
 
-            System.Drawing.Image btnCloseImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\Skin\Main\btnquit.png");
+            System.Drawing.Image btnCloseImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/Skin/Main/btnquit.png");
 
 
 
@@ -810,7 +808,7 @@ namespace VELNOLIA
 
         {
 
-            System.Drawing.Image btnRestoreImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\Skin\Main\btnmin.png");
+            System.Drawing.Image btnRestoreImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/Skin/Main/btnmin.png");
 
 
 
@@ -844,7 +842,7 @@ namespace VELNOLIA
 
 
 
-            System.Drawing.Image btnRestoreImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\Skin\Main\btnmin.png");
+            System.Drawing.Image btnRestoreImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/Skin/Main/btnmin.png");
 
 
 
@@ -875,7 +873,7 @@ namespace VELNOLIA
 
         {
 
-            System.Drawing.Image btnRestoreImage = System.Drawing.Image.FromFile(Application.StartupPath + @"\Skin\Main\btnmin.png");
+            System.Drawing.Image btnRestoreImage = System.Drawing.Image.FromFile(Application.StartupPath + @"/Skin/Main/btnmin.png");
 
 
 

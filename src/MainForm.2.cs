@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using System.Drawing;
-using Microsoft.Win32;
 using System.Data;
 using System.ComponentModel;
 using System.Drawing.Imaging;
@@ -13,7 +12,6 @@ using System.Security.Cryptography;
 using System.Drawing.Drawing2D;
 using ComponentFactory.Krypton.Toolkit;
 using VELNOLIA.ServiceJob;
-using IWshRuntimeLibrary;
 namespace VELNOLIA
 {
     public partial class MainForm : System.Windows.Forms.Form

@@ -57,31 +57,6 @@ namespace VELNOLIA
             Program.bolFlagMySearch = true;
         }
 
-        /// <summary>
-        /// SQL 文本转义
-        /// </summary>
-        /// <param name="value">文本</param>
-        /// <returns>转义后的文本</returns>
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
-        /// <summary>
-        /// SQL 数字校验
-        /// </summary>
-        /// <param name="value">文本</param>
-        /// <returns>数字或 NULL</returns>
-        private static string SqlNumber(string value)
-        {
-            long number;
-            if (value != null && long.TryParse(value.Trim(), out number))
-            {
-                return number.ToString();
-            }
-            return "NULL";
-        }
-
         #region 升级系统
         /// <summary>
         /// 检测升级

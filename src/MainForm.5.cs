@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using VELNOLIA.Common;
-using VELNOLIA.Forms.Common;
 using VELNOLIA.Forms.Entrance;
 
 
@@ -15,7 +13,7 @@ namespace VELNOLIA
         {
             // Image.FromFile throws if the file is missing or unreadable, so the pressed look
             // depends on this file being present under the startup folder.
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\searchResume2.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/searchResume2.png");
             // The picture is a 282-pixel-wide strip drawn 192 pixels to the left, so strip pixels
             // 192 to 281 land at x = 0 to 89 of the 94-pixel bitmap below. That is the third part
             // of the strip, used as the pressed look.
@@ -40,7 +38,7 @@ namespace VELNOLIA
             // (3). The selected button keeps its look while the mouse passes over it.
             if (intSmallBtn != 3)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\hotWeb_hover.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/hotWeb_hover.png");
                 // The strip is shifted 96 pixels left, so strip pixels 96 to 189 fill the 94-pixel
                 // bitmap. This is the middle part of the strip, shown on hover.
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-96, 0, 282, 19);
@@ -63,7 +61,7 @@ namespace VELNOLIA
             // it to the plain look.
             if (intSmallBtn != 3)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\hotWeb.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/hotWeb.png");
                 // With no shift, the bitmap shows strip pixels 0 to 93, the first part of the
                 // strip, as the resting look.
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(0, 0, 282, 19);
@@ -82,7 +80,7 @@ namespace VELNOLIA
             // button wherever intSmallBtn is set.
             if (intSmallBtn != 4)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\resume_hover.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/resume_hover.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-96, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -97,7 +95,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 4)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\resume.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/resume.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(0, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -114,7 +112,7 @@ namespace VELNOLIA
         /// </summary>
         private void picResume_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\resume2.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/resume2.png");
             System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-192, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -130,7 +128,7 @@ namespace VELNOLIA
             // it wherever intSmallBtn is set.
             if (intSmallBtn != 5)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\collection_hover.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/collection_hover.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-96, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -145,7 +143,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 5)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\collection.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/collection.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(0, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -158,7 +156,7 @@ namespace VELNOLIA
 
         private void picCollection_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\collection2.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/collection2.png");
             System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-192, 0, 282, 19);
             System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
             Graphics g = Graphics.FromImage(cloneBitmap);
@@ -174,7 +172,7 @@ namespace VELNOLIA
             // for it wherever intSmallBtn is set.
             if (intSmallBtn != 6)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\job_hover.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/job_hover.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-96, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -189,7 +187,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 6)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\job.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/job.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(0, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -206,7 +204,7 @@ namespace VELNOLIA
         /// </summary>
         private void picJob_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\job2.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/job2.png");
             System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-192, 0, 282, 19);
             System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
             Graphics g = Graphics.FromImage(cloneBitmap);
@@ -222,7 +220,7 @@ namespace VELNOLIA
             // this value in step with wherever intSmallBtn is set for this button.
             if (intSmallBtn != 12)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\publicJob_hover.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/publicJob_hover.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-96, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -237,7 +235,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 12)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\publicJob.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/publicJob.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(0, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -250,7 +248,7 @@ namespace VELNOLIA
 
         private void picPublic_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\publicJob2.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/publicJob2.png");
             System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-192, 0, 282, 19);
             System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
             Graphics g = Graphics.FromImage(cloneBitmap);
@@ -266,7 +264,7 @@ namespace VELNOLIA
             // wherever intSmallBtn is set.
             if (intSmallBtn != 7)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\CIL_hover.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/CIL_hover.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-96, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -281,7 +279,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 7)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\CIL.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/CIL.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(0, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -294,7 +292,7 @@ namespace VELNOLIA
 
         private void picCil_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\CIL2.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/CIL2.png");
             System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-192, 0, 282, 19);
             System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
             Graphics g = Graphics.FromImage(cloneBitmap);
@@ -311,7 +309,7 @@ namespace VELNOLIA
             if (intSmallBtn != 8)
             {
 
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\ins_hover.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/ins_hover.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-96, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -327,7 +325,7 @@ namespace VELNOLIA
             if (intSmallBtn != 8)
             {
 
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\ins.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/ins.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(0, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -340,7 +338,7 @@ namespace VELNOLIA
 
         private void picIns_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\ins2.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/ins2.png");
             System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-192, 0, 282, 19);
             System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
             Graphics g = Graphics.FromImage(cloneBitmap);
@@ -357,7 +355,7 @@ namespace VELNOLIA
             // wherever intSmallBtn is set.
             if (intSmallBtn != 9)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\office_hover.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/office_hover.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-96, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -372,7 +370,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 9)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\office.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/office.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(0, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -385,7 +383,7 @@ namespace VELNOLIA
 
         private void picOffice_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\office2.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/office2.png");
             System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-192, 0, 282, 19);
             System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
             Graphics g = Graphics.FromImage(cloneBitmap);
@@ -401,7 +399,7 @@ namespace VELNOLIA
             // it wherever intSmallBtn is set.
             if (intSmallBtn != 10)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\edu_hover.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/edu_hover.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-96, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -416,7 +414,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 10)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\edu.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/edu.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(0, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -429,7 +427,7 @@ namespace VELNOLIA
 
         private void picEdu_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\edu2.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/edu2.png");
             System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-192, 0, 282, 19);
             System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
             Graphics g = Graphics.FromImage(cloneBitmap);
@@ -445,7 +443,7 @@ namespace VELNOLIA
             // for it wherever intSmallBtn is set.
             if (intSmallBtn != 11)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\others_hover.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/others_hover.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-96, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -460,7 +458,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 11)
             {
-                Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\others.png");
+                Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/others.png");
                 System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(0, 0, 282, 19);
                 System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(cloneBitmap);
@@ -473,7 +471,7 @@ namespace VELNOLIA
 
         private void picOthers_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\MainImg\others2.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/MainImg/others2.png");
             System.Drawing.Rectangle cloneRect = new System.Drawing.Rectangle(-192, 0, 282, 19);
             System.Drawing.Bitmap cloneBitmap = new Bitmap(94, 19);
             Graphics g = Graphics.FromImage(cloneBitmap);

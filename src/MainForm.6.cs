@@ -21,7 +21,7 @@ namespace VELNOLIA
             {
                 intSmallBtn = 6;
                 intBigBtn = 2;
-                Image img = Image.FromFile(Application.StartupPath + "\\Images\\人才招聘.png");
+                Image img = Image.FromFile(Application.StartupPath + "/Images/人才招聘.png");
                 Rectangle rec = new Rectangle(-192, 0, 282, 19);
                 Bitmap bit = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(bit);
@@ -47,7 +47,7 @@ namespace VELNOLIA
                 }
                 
                 this.pnlUC.Controls.Clear();
-                this.picDes.Image = new Bitmap(Application.StartupPath + "\\Images\\我的求职历史.png");
+                this.picDes.Image = new Bitmap(Application.StartupPath + "/Images/我的求职历史.png");
 
 
                 if (!Program.bolFlagMyPosition)
@@ -73,7 +73,7 @@ namespace VELNOLIA
             {
                 intSmallBtn = 11;
                 intBigBtn = 3;
-                Image img = Image.FromFile(Application.StartupPath + "\\Images\\公务员职位.png");
+                Image img = Image.FromFile(Application.StartupPath + "/Images/公务员职位.png");
                 Rectangle rec = new Rectangle(-192, 0, 282, 19);
                 Bitmap bit = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(bit);
@@ -101,7 +101,7 @@ namespace VELNOLIA
                 }
                 
                 this.pnlUC.Controls.Clear();
-                this.picDes.Image = new Bitmap(Application.StartupPath + "\\Images\\应聘公告.png");
+                this.picDes.Image = new Bitmap(Application.StartupPath + "/Images/应聘公告.png");
                 currentUC = new Recruitment(5);
                 this.pnlUC.Controls.Add(currentUC);
                 currentUC.Dock = DockStyle.Fill;
@@ -118,7 +118,7 @@ namespace VELNOLIA
                 intSmallBtn = 5;
                 intBigBtn = 2;
 
-                Image img = Image.FromFile(Application.StartupPath + "\\Images\\我的收藏.png");
+                Image img = Image.FromFile(Application.StartupPath + "/Images/我的收藏.png");
                 Rectangle rec = new Rectangle(-192, 0, 282, 19);
                 Bitmap bit = new Bitmap(94, 19);
                 Graphics g = Graphics.FromImage(bit);
@@ -144,7 +144,7 @@ namespace VELNOLIA
                 }
                 
                 this.pnlUC.Controls.Clear();
-                this.picDes.Image = new Bitmap(Application.StartupPath + "\\Images\\我的收藏.png");
+                this.picDes.Image = new Bitmap(Application.StartupPath + "/Images/我的收藏.png");
                 currentUC = new MyFavoritesUC();
                 this.pnlUC.Controls.Add(currentUC);
                 currentUC.Dock = DockStyle.Fill;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using System.Xml;
 using VELNOLIA.UserControls.SearchUC;
-using VELNOLIA.Forms.SearchForms;
-using VELNOLIA.Tool;
 using VELNOLIA.Forms.Entrance;
 using VELNOLIA.Forms.OtherFrms;
 

@@ -9,13 +9,10 @@ using System.Runtime.CompilerServices;
 using System.Web;
 using System.Xml;
 using System.Windows.Forms;
-using alviVia;
 using VELNOLIA.ServiceJob;
 using VELNOLIA.UserControls.ManageUC.MyApplyJobs;
-using VELNOLIA.DB;
 using VELNOLIA.UserControls;
 using VELNOLIA.UserControls.ManageUC;
-using VELNOLIA.Forms.CompanyInfo;
 using VELNOLIA.Forms;
 #endregion
 
@@ -204,7 +201,7 @@ namespace VELNOLIA
                 intSmallBtn = 12;
                 intBigBtn = 2;
                 //背景小图片的设置
-                Image image = Image.FromFile(Application.StartupPath + @"\Images\home_HOT.png");
+                Image image = Image.FromFile(Application.StartupPath + @"/Images/home_HOT.png");
                 // The strip image is drawn shifted 192 pixels left into a 94x19 bitmap, so only
                 // the slice from x=192 to x=286 of the source shows as the highlighted button.
                 Rectangle rect = new Rectangle(-192, 0, 282, 19);//初始化区域范围用于填充图片
@@ -241,7 +238,7 @@ namespace VELNOLIA
                 // Clear removes any remaining controls without disposing them; only the
                 // ApplyJobsHeadUC instances above are disposed.
                 pnlUC.Controls.Clear();
-                picDes.Image = new Bitmap(Application.StartupPath + @"\Images\zwrbt_rb.png");
+                picDes.Image = new Bitmap(Application.StartupPath + @"/Images/zwrbt_rb.png");
                 currentUC = new ApplyJobsHeadUC();
                 pnlUC.Controls.Add(currentUC);
                 // The contact timer on the new panel starts only when Program.bolFlagAllPublic is

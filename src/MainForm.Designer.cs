@@ -8,53 +8,6 @@ namespace VELNOLIA
 {
     public partial class MainForm
     {
-        // Instance fields
-        private global::System.Windows.Forms.LinkLabel llblThis;
-        private global::System.Windows.Forms.PictureBox pictureBox3;
-        private global::System.Windows.Forms.PictureBox picOffice;
-        private global::System.Windows.Forms.PictureBox picPublic;
-        private global::System.Windows.Forms.PictureBox picCil;
-        private global::System.Windows.Forms.PictureBox picEdu;
-        private global::System.Windows.Forms.LinkLabel llblActivate;
-        private global::System.Windows.Forms.LinkLabel lblRegister;
-        private global::System.Windows.Forms.LinkLabel lblLogin;
-        private global::ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel2;
-        private global::ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel1;
-        private global::ComponentFactory.Krypton.Toolkit.KryptonLabel lblWelcomne;
-        private global::System.Windows.Forms.PictureBox picIns;
-        private global::System.Windows.Forms.PictureBox picMainBtn;
-        private global::System.Windows.Forms.PictureBox picOthers;
-        private global::System.Windows.Forms.PictureBox picDes;
-        private global::System.Windows.Forms.PictureBox picSplit;
-        private global::System.Windows.Forms.PictureBox picCivil;
-        private global::System.Windows.Forms.PictureBox picManage;
-        private global::System.Windows.Forms.PictureBox picResume;
-        private global::System.Windows.Forms.PictureBox picJob;
-        private global::System.Windows.Forms.PictureBox picPosition;
-        private global::System.Windows.Forms.PictureBox picCollection;
-        private global::System.Windows.Forms.PictureBox picHotWeb;
-        private global::System.Windows.Forms.PictureBox picSearchSet;
-        private global::System.Windows.Forms.PictureBox picSearch;
-        private global::System.Windows.Forms.LinkLabel llblNewTeacher;
-        private global::System.Windows.Forms.PictureBox pictureBox5;
-        private global::System.Windows.Forms.PictureBox pictureBox4;
-        private global::System.Windows.Forms.LinkLabel lblReLogin;
-        private global::System.Windows.Forms.LinkLabel llblSet;
-        private global::System.Windows.Forms.PictureBox picMinbox;
-        private global::System.Windows.Forms.PictureBox picClose;
-        private global::System.Windows.Forms.PictureBox picHead;
-        private global::System.Windows.Forms.Panel pnlBody;
-        private global::System.Windows.Forms.Panel pnlBottom;
-        private global::System.Windows.Forms.Panel pnlUC;
-        private global::System.Windows.Forms.PictureBox picBottom;
-        private global::System.Windows.Forms.Panel pnlHead;
-        private global::System.Windows.Forms.Panel pnlLogin;
-        private global::System.Windows.Forms.Timer timer1;
-        private global::System.Windows.Forms.Timer timer2;
-        private global::System.Windows.Forms.Timer tmrSendMessage;
-        private global::System.Windows.Forms.PictureBox pictureBox2;
-        private global::System.Windows.Forms.PictureBox pictureBox1;
-        private global::System.Windows.Forms.Timer timer3;
 
         // Methods
         [MethodImpl(MethodImplOptions.NoInlining)]

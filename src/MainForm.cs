@@ -3,7 +3,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using UIClient;
 using ComponentFactory.Krypton.Toolkit;
 
 #endregion

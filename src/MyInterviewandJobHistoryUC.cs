@@ -124,7 +124,7 @@ namespace VELNOLIA
              // The button image is a 304-pixel-wide strip of three 101x31 frames. Drawing it at x
              // = -202 into a 101-wide bitmap shows only the third frame (pixels 202..302). This is
              // the pressed look.
-             Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\button\\0039.png");
+             Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/button/0039.png");
             Rectangle rectangle = new Rectangle(-202, 0, 304, 31);
             Bitmap bitmap = new Bitmap(101,31);
             Graphics g = Graphics.FromImage(bitmap);
@@ -319,7 +319,7 @@ namespace VELNOLIA
         }
         private void button1_MouseDown(object sender, MouseEventArgs e)
         {
-            Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\button\\0040.png");
+            Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/button/0040.png");
             // Offset -202 selects the third frame of 0040.png for the pressed state.
             Rectangle rectangle = new Rectangle(-202, 0, 304, 31);
             Bitmap bitmap = new Bitmap(101, 31);
@@ -362,7 +362,7 @@ namespace VELNOLIA
         {
             if (clickbutton != this.picbutton1)
             {
-                Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\button\\0041.png");
+                Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/button/0041.png");
                 // Offset -101 selects the middle frame, the hover look.
                 Rectangle rectangle = new Rectangle(-101, 0, 304, 31);
                 Bitmap bitmap = new Bitmap(101, 31);
@@ -378,7 +378,7 @@ namespace VELNOLIA
         {
             if (clickbutton != this.picbutton1)
             {
-                Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\button\\0042.png");
+                Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/button/0042.png");
                 // Offset 0 selects the first frame, the normal look.
                 Rectangle rectangle = new Rectangle(0, 0, 304, 31);
                 Bitmap bitmap = new Bitmap(101, 31);
@@ -392,7 +392,7 @@ namespace VELNOLIA
         //“我的宝典”选项卡按钮鼠标按下事件
         public void picbutton2_MouseDown(object sender, MouseEventArgs e)
         {
-            Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\button\\0043.png");
+            Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/button/0043.png");
             Rectangle rectangle = new Rectangle(-202, 0, 304, 31);
             Bitmap bitmap = new Bitmap(101,31);
             Graphics g = Graphics.FromImage(bitmap);
@@ -438,7 +438,7 @@ namespace VELNOLIA
         {
             if (clickbutton != this.picbutton2)
             {
-                Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\button\\0044.png");
+                Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/button/0044.png");
                 Rectangle rectangle = new Rectangle(-101, 0, 304, 31);
                 Bitmap bitmap = new Bitmap(101, 31);
                 Graphics g = Graphics.FromImage(bitmap);
@@ -453,7 +453,7 @@ namespace VELNOLIA
         {
             if (clickbutton != this.picbutton2)
             {
-                Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\button\\0045.png");
+                Image image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "/button/0045.png");
                 Rectangle rectangle = new Rectangle(0, 0, 304, 31);
                 Bitmap bitmap = new Bitmap(101, 31);
                 Graphics g = Graphics.FromImage(bitmap);

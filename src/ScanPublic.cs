@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml;
 
 using VELNOLIA.Middle;
-using VELNOLIA.Interface.Login;
 using System.IO;
 using System.Drawing.Drawing2D;
 using System.Net;
@@ -36,7 +35,7 @@ namespace VELNOLIA
         /// </summary>
         private void picClosebtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image theImage = Image.FromFile(Application.StartupPath + @"\IMG\Title\close.png");
+            Image theImage = Image.FromFile(Application.StartupPath + @"/IMG/Title/close.png");
             Rectangle cloneRect = new Rectangle(-84, 0, 118, 28);
             // A new bitmap is drawn on each mouse event. The file image, Graphics and previous
             // bitmap are not disposed here, and Image.FromFile keeps the file open until the image
@@ -51,7 +50,7 @@ namespace VELNOLIA
 
         private void picClosebtn_MouseHover(object sender, EventArgs e)
         {
-            Image theImage = Image.FromFile(Application.StartupPath + @"\IMG\Title\close.png");
+            Image theImage = Image.FromFile(Application.StartupPath + @"/IMG/Title/close.png");
             Rectangle cloneRect = new Rectangle(-42, 0, 118, 28);
             Bitmap b = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(b);
@@ -63,7 +62,7 @@ namespace VELNOLIA
 
         private void picClosebtn_MouseLeave(object sender, EventArgs e)
         {
-            Image theImage = Image.FromFile(Application.StartupPath + @"\IMG\Title\close.png");
+            Image theImage = Image.FromFile(Application.StartupPath + @"/IMG/Title/close.png");
             Rectangle cloneRect = new Rectangle(0, 0, 118, 28);
             Bitmap b = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(b);
@@ -111,7 +110,7 @@ namespace VELNOLIA
         /// </summary>
         private void picMinbtn_MouseHover(object sender, EventArgs e)
         {
-            Image theImage = Image.FromFile(Application.StartupPath + @"\IMG\Title\MinBtn.png");
+            Image theImage = Image.FromFile(Application.StartupPath + @"/IMG/Title/MinBtn.png");
             Rectangle cloneRect = new Rectangle(-42, 0, 118, 28);
             Bitmap b = new Bitmap(30, 30);
             Graphics g = Graphics.FromImage(b);
@@ -123,7 +122,7 @@ namespace VELNOLIA
 
         private void picMinbtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image theImage = Image.FromFile(Application.StartupPath + @"\IMG\Title\MinBtn.png");
+            Image theImage = Image.FromFile(Application.StartupPath + @"/IMG/Title/MinBtn.png");
             Rectangle cloneRect = new Rectangle(-84, 0, 118, 28);
             Bitmap b = new Bitmap(30, 30);
             Graphics g = Graphics.FromImage(b);
@@ -135,7 +134,7 @@ namespace VELNOLIA
 
         private void picMinbtn_MouseLeave(object sender, EventArgs e)
         {
-            Image theImage = Image.FromFile(Application.StartupPath + @"\IMG\Title\MinBtn.png");
+            Image theImage = Image.FromFile(Application.StartupPath + @"/IMG/Title/MinBtn.png");
             Rectangle cloneRect = new Rectangle(0, 0, 118, 28);
             Bitmap b = new Bitmap(30, 30);
             Graphics g = Graphics.FromImage(b);
@@ -149,7 +148,7 @@ namespace VELNOLIA
         {
             // Shapes the window region from the background bitmap to give the borderless frame its
             // outline.
-            BitmapRegion.CreateControlRegion((Form)this, new Bitmap(Application.StartupPath + @"\IMG\PublicBackground.png"));
+            BitmapRegion.CreateControlRegion((Form)this, new Bitmap(Application.StartupPath + @"/IMG/PublicBackground.png"));
             
         }
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Microsoft.Win32;
 using VELNOLIA;
 using Microsoft.Office.Interop.Word;
 using WORD = Microsoft.Office.Interop.Word;

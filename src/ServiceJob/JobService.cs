@@ -1,5 +1,221 @@
 namespace VELNOLIA.ServiceJob {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IJobService", Namespace="http://tempuri.org/")]
     public partial class JobService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback GetUsersInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AnswersareRightOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateJobHistoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteJobHistoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateJobHistoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateInterviewOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteInterviewOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateInterviewOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SeachJobInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpLoadErrorOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CheckNeedUpOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AutoUpgradeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback HeartbeatOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetStateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTopThreeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ResumeContrastOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback JobHistoryContrastOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback JobFavoritesContrastOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UserSeachContrastOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback PublicPartContrastOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback PublicOneContrastOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CityCivilContrastOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ProvinceCivilContrastOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback InterviewContrastOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SeachJobInfoFirstOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetJobInfolittleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddFavoritesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddUserSeachOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateUserSeachOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddResumeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateResumeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UploadPictureOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddPositionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdatePublicOperationCompleted;
+        
+        private GetUsersInfoCompletedEventHandler ao;
+        
+        private AnswersareRightCompletedEventHandler ap;
+        
+        private GetIDCompletedEventHandler aq;
+        
+        private CreateJobHistoryCompletedEventHandler ar;
+        
+        private DeleteJobHistoryCompletedEventHandler at;
+        
+        private UpdateJobHistoryCompletedEventHandler au;
+        
+        private CreateInterviewCompletedEventHandler av;
+        
+        private DeleteInterviewCompletedEventHandler aw;
+        
+        private UpdateInterviewCompletedEventHandler ax;
+        
+        private SeachJobInfoCompletedEventHandler ay;
+        
+        private UploadPictureCompletedEventHandler cf;
+        
+        private System.ComponentModel.AsyncCompletedEventHandler ch;
+        
+        public JobService() {
+            this.Url = global::VELNOLIA.Properties.Settings.Default.VELNOLIA_ServiceJob_JobService;
+        }
+        
+        public event GetUsersInfoCompletedEventHandler GetUsersInfoCompleted {
+            add { this.ao += value; }
+            remove { this.ao -= value; }
+        }
+        
+        public event AnswersareRightCompletedEventHandler AnswersareRightCompleted {
+            add { this.ap += value; }
+            remove { this.ap -= value; }
+        }
+        
+        public event GetIDCompletedEventHandler GetIDCompleted {
+            add { this.aq += value; }
+            remove { this.aq -= value; }
+        }
+        
+        public event CreateJobHistoryCompletedEventHandler CreateJobHistoryCompleted {
+            add { this.ar += value; }
+            remove { this.ar -= value; }
+        }
+        
+        public event DeleteJobHistoryCompletedEventHandler DeleteJobHistoryCompleted {
+            add { this.at += value; }
+            remove { this.at -= value; }
+        }
+        
+        public event UpdateJobHistoryCompletedEventHandler UpdateJobHistoryCompleted {
+            add { this.au += value; }
+            remove { this.au -= value; }
+        }
+        
+        public event CreateInterviewCompletedEventHandler CreateInterviewCompleted {
+            add { this.av += value; }
+            remove { this.av -= value; }
+        }
+        
+        public event DeleteInterviewCompletedEventHandler DeleteInterviewCompleted {
+            add { this.aw += value; }
+            remove { this.aw -= value; }
+        }
+        
+        public event UpdateInterviewCompletedEventHandler UpdateInterviewCompleted {
+            add { this.ax += value; }
+            remove { this.ax -= value; }
+        }
+        
+        public event SeachJobInfoCompletedEventHandler SeachJobInfoCompleted {
+            add { this.ay += value; }
+            remove { this.ay -= value; }
+        }
+        
+        public event UploadPictureCompletedEventHandler UploadPictureCompleted {
+            add { this.cf += value; }
+            remove { this.cf -= value; }
+        }
+        
+        public event System.ComponentModel.AsyncCompletedEventHandler UpLoadErrorCompleted {
+            add { this.ch += value; }
+            remove { this.ch -= value; }
+        }
+        
+        public event LoginCompletedEventHandler LoginCompleted;
+        
+        public event CheckNeedUpCompletedEventHandler CheckNeedUpCompleted;
+        
+        public event AutoUpgradeCompletedEventHandler AutoUpgradeCompleted;
+        
+        public event HeartbeatCompletedEventHandler HeartbeatCompleted;
+        
+        public event GetStateCompletedEventHandler GetStateCompleted;
+        
+        public event GetTopThreeCompletedEventHandler GetTopThreeCompleted;
+        
+        public event ResumeContrastCompletedEventHandler ResumeContrastCompleted;
+        
+        public event JobHistoryContrastCompletedEventHandler JobHistoryContrastCompleted;
+        
+        public event JobFavoritesContrastCompletedEventHandler JobFavoritesContrastCompleted;
+        
+        public event UserSeachContrastCompletedEventHandler UserSeachContrastCompleted;
+        
+        public event PublicPartContrastCompletedEventHandler PublicPartContrastCompleted;
+        
+        public event PublicOneContrastCompletedEventHandler PublicOneContrastCompleted;
+        
+        public event CityCivilContrastCompletedEventHandler CityCivilContrastCompleted;
+        
+        public event ProvinceCivilContrastCompletedEventHandler ProvinceCivilContrastCompleted;
+        
+        public event InterviewContrastCompletedEventHandler InterviewContrastCompleted;
+        
+        public event SeachJobInfoFirstCompletedEventHandler SeachJobInfoFirstCompleted;
+        
+        public event GetJobInfolittleCompletedEventHandler GetJobInfolittleCompleted;
+        
+        public event AddFavoritesCompletedEventHandler AddFavoritesCompleted;
+        
+        public event AddUserSeachCompletedEventHandler AddUserSeachCompleted;
+        
+        public event UpdateUserSeachCompletedEventHandler UpdateUserSeachCompleted;
+        
+        public event AddResumeCompletedEventHandler AddResumeCompleted;
+        
+        public event UpdateResumeCompletedEventHandler UpdateResumeCompleted;
+        
+        public event UpdateTemplateCompletedEventHandler UpdateTemplateCompleted;
+        
+        public event AddPositionCompletedEventHandler AddPositionCompleted;
+        
+        public event UpdatePublicCompletedEventHandler UpdatePublicCompleted;
         
         /// <summary>
         /// Blocks the calling thread until the reply arrives or the request times out, so calling
@@ -477,6 +693,921 @@ namespace VELNOLIA.ServiceJob {
             if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.ay(this, new SeachJobInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/Login", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string Login([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("Login", new object[] {
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void LoginAsync(string username, string pwd) {
+            this.LoginAsync(username, pwd, null);
+        }
+        
+        public void LoginAsync(string username, string pwd, object userState) {
+            if ((this.LoginOperationCompleted == null)) {
+                this.LoginOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoginOperationCompleted);
+            }
+            this.InvokeAsync("Login", new object[] {
+                        username,
+                        pwd}, this.LoginOperationCompleted, userState);
+        }
+        
+        private void OnLoginOperationCompleted(object arg) {
+            if ((this.LoginCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoginCompleted(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/UpLoadError", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpLoadError([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string code, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string message, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string time, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            this.Invoke("UpLoadError", new object[] {
+                        code,
+                        message,
+                        time,
+                        username,
+                        pwd});
+        }
+        
+        public void UpLoadErrorAsync(string code, string message, string time, string username, string pwd) {
+            this.UpLoadErrorAsync(code, message, time, username, pwd, null);
+        }
+        
+        public void UpLoadErrorAsync(string code, string message, string time, string username, string pwd, object userState) {
+            if ((this.UpLoadErrorOperationCompleted == null)) {
+                this.UpLoadErrorOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpLoadErrorOperationCompleted);
+            }
+            this.InvokeAsync("UpLoadError", new object[] {
+                        code,
+                        message,
+                        time,
+                        username,
+                        pwd}, this.UpLoadErrorOperationCompleted, userState);
+        }
+        
+        private void OnUpLoadErrorOperationCompleted(object arg) {
+            if ((this.ch != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ch(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/CheckNeedUp", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string CheckNeedUp([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string version1, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string version2) {
+            object[] results = this.Invoke("CheckNeedUp", new object[] {
+                        version1,
+                        version2});
+            return ((string)(results[0]));
+        }
+        
+        public void CheckNeedUpAsync(string version1, string version2) {
+            this.CheckNeedUpAsync(version1, version2, null);
+        }
+        
+        public void CheckNeedUpAsync(string version1, string version2, object userState) {
+            if ((this.CheckNeedUpOperationCompleted == null)) {
+                this.CheckNeedUpOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckNeedUpOperationCompleted);
+            }
+            this.InvokeAsync("CheckNeedUp", new object[] {
+                        version1,
+                        version2}, this.CheckNeedUpOperationCompleted, userState);
+        }
+        
+        private void OnCheckNeedUpOperationCompleted(object arg) {
+            if ((this.CheckNeedUpCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CheckNeedUpCompleted(this, new CheckNeedUpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/AutoUpgrade", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public byte[] AutoUpgrade([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string fileName, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string version) {
+            object[] results = this.Invoke("AutoUpgrade", new object[] {
+                        fileName,
+                        version});
+            return ((byte[])(results[0]));
+        }
+        
+        public void AutoUpgradeAsync(string fileName, string version) {
+            this.AutoUpgradeAsync(fileName, version, null);
+        }
+        
+        public void AutoUpgradeAsync(string fileName, string version, object userState) {
+            if ((this.AutoUpgradeOperationCompleted == null)) {
+                this.AutoUpgradeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAutoUpgradeOperationCompleted);
+            }
+            this.InvokeAsync("AutoUpgrade", new object[] {
+                        fileName,
+                        version}, this.AutoUpgradeOperationCompleted, userState);
+        }
+        
+        private void OnAutoUpgradeOperationCompleted(object arg) {
+            if ((this.AutoUpgradeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AutoUpgradeCompleted(this, new AutoUpgradeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/Heartbeat", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string Heartbeat(bool isActivate, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isActivateSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string message) {
+            object[] results = this.Invoke("Heartbeat", new object[] {
+                        isActivate,
+                        isActivateSpecified,
+                        username,
+                        pwd,
+                        message});
+            return ((string)(results[0]));
+        }
+        
+        public void HeartbeatAsync(bool isActivate, bool isActivateSpecified, string username, string pwd, string message) {
+            this.HeartbeatAsync(isActivate, isActivateSpecified, username, pwd, message, null);
+        }
+        
+        public void HeartbeatAsync(bool isActivate, bool isActivateSpecified, string username, string pwd, string message, object userState) {
+            if ((this.HeartbeatOperationCompleted == null)) {
+                this.HeartbeatOperationCompleted = new System.Threading.SendOrPostCallback(this.OnHeartbeatOperationCompleted);
+            }
+            this.InvokeAsync("Heartbeat", new object[] {
+                        isActivate,
+                        isActivateSpecified,
+                        username,
+                        pwd,
+                        message}, this.HeartbeatOperationCompleted, userState);
+        }
+        
+        private void OnHeartbeatOperationCompleted(object arg) {
+            if ((this.HeartbeatCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.HeartbeatCompleted(this, new HeartbeatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/GetState", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetState([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("GetState", new object[] {
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void GetStateAsync(string username, string pwd) {
+            this.GetStateAsync(username, pwd, null);
+        }
+        
+        public void GetStateAsync(string username, string pwd, object userState) {
+            if ((this.GetStateOperationCompleted == null)) {
+                this.GetStateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetStateOperationCompleted);
+            }
+            this.InvokeAsync("GetState", new object[] {
+                        username,
+                        pwd}, this.GetStateOperationCompleted, userState);
+        }
+        
+        private void OnGetStateOperationCompleted(object arg) {
+            if ((this.GetStateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetStateCompleted(this, new GetStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/GetTopThree", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetTopThree([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("GetTopThree", new object[] {
+                        userId,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void GetTopThreeAsync(string userId, string username, string pwd) {
+            this.GetTopThreeAsync(userId, username, pwd, null);
+        }
+        
+        public void GetTopThreeAsync(string userId, string username, string pwd, object userState) {
+            if ((this.GetTopThreeOperationCompleted == null)) {
+                this.GetTopThreeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetTopThreeOperationCompleted);
+            }
+            this.InvokeAsync("GetTopThree", new object[] {
+                        userId,
+                        username,
+                        pwd}, this.GetTopThreeOperationCompleted, userState);
+        }
+        
+        private void OnGetTopThreeOperationCompleted(object arg) {
+            if ((this.GetTopThreeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetTopThreeCompleted(this, new GetTopThreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/ResumeContrast", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string ResumeContrast([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] jobList, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] ZwmsgList, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] ZwxzList, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] ZwlyList, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] ZwxsList, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("ResumeContrast", new object[] {
+                        jobList,
+                        ZwmsgList,
+                        ZwxzList,
+                        ZwlyList,
+                        ZwxsList,
+                        userId,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void ResumeContrastAsync(string[] jobList, string[] ZwmsgList, string[] ZwxzList, string[] ZwlyList, string[] ZwxsList, string userId, string username, string pwd) {
+            this.ResumeContrastAsync(jobList, ZwmsgList, ZwxzList, ZwlyList, ZwxsList, userId, username, pwd, null);
+        }
+        
+        public void ResumeContrastAsync(string[] jobList, string[] ZwmsgList, string[] ZwxzList, string[] ZwlyList, string[] ZwxsList, string userId, string username, string pwd, object userState) {
+            if ((this.ResumeContrastOperationCompleted == null)) {
+                this.ResumeContrastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnResumeContrastOperationCompleted);
+            }
+            this.InvokeAsync("ResumeContrast", new object[] {
+                        jobList,
+                        ZwmsgList,
+                        ZwxzList,
+                        ZwlyList,
+                        ZwxsList,
+                        userId,
+                        username,
+                        pwd}, this.ResumeContrastOperationCompleted, userState);
+        }
+        
+        private void OnResumeContrastOperationCompleted(object arg) {
+            if ((this.ResumeContrastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ResumeContrastCompleted(this, new ResumeContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/JobHistoryContrast", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string JobHistoryContrast([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] idTimes, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("JobHistoryContrast", new object[] {
+                        idTimes,
+                        userId,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void JobHistoryContrastAsync(string[] idTimes, string userId, string username, string pwd) {
+            this.JobHistoryContrastAsync(idTimes, userId, username, pwd, null);
+        }
+        
+        public void JobHistoryContrastAsync(string[] idTimes, string userId, string username, string pwd, object userState) {
+            if ((this.JobHistoryContrastOperationCompleted == null)) {
+                this.JobHistoryContrastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJobHistoryContrastOperationCompleted);
+            }
+            this.InvokeAsync("JobHistoryContrast", new object[] {
+                        idTimes,
+                        userId,
+                        username,
+                        pwd}, this.JobHistoryContrastOperationCompleted, userState);
+        }
+        
+        private void OnJobHistoryContrastOperationCompleted(object arg) {
+            if ((this.JobHistoryContrastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JobHistoryContrastCompleted(this, new JobHistoryContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/JobFavoritesContrast", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string JobFavoritesContrast([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] idTimes, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string unCollectedIds, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("JobFavoritesContrast", new object[] {
+                        idTimes,
+                        unCollectedIds,
+                        userId,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void JobFavoritesContrastAsync(string[] idTimes, string unCollectedIds, string userId, string username, string pwd) {
+            this.JobFavoritesContrastAsync(idTimes, unCollectedIds, userId, username, pwd, null);
+        }
+        
+        public void JobFavoritesContrastAsync(string[] idTimes, string unCollectedIds, string userId, string username, string pwd, object userState) {
+            if ((this.JobFavoritesContrastOperationCompleted == null)) {
+                this.JobFavoritesContrastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJobFavoritesContrastOperationCompleted);
+            }
+            this.InvokeAsync("JobFavoritesContrast", new object[] {
+                        idTimes,
+                        unCollectedIds,
+                        userId,
+                        username,
+                        pwd}, this.JobFavoritesContrastOperationCompleted, userState);
+        }
+        
+        private void OnJobFavoritesContrastOperationCompleted(object arg) {
+            if ((this.JobFavoritesContrastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JobFavoritesContrastCompleted(this, new JobFavoritesContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/UserSeachContrast", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UserSeachContrast([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] list, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("UserSeachContrast", new object[] {
+                        list,
+                        userId,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void UserSeachContrastAsync(string[] list, string userId, string username, string pwd) {
+            this.UserSeachContrastAsync(list, userId, username, pwd, null);
+        }
+        
+        public void UserSeachContrastAsync(string[] list, string userId, string username, string pwd, object userState) {
+            if ((this.UserSeachContrastOperationCompleted == null)) {
+                this.UserSeachContrastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUserSeachContrastOperationCompleted);
+            }
+            this.InvokeAsync("UserSeachContrast", new object[] {
+                        list,
+                        userId,
+                        username,
+                        pwd}, this.UserSeachContrastOperationCompleted, userState);
+        }
+        
+        private void OnUserSeachContrastOperationCompleted(object arg) {
+            if ((this.UserSeachContrastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UserSeachContrastCompleted(this, new UserSeachContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/PublicPartContrast", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string PublicPartContrast([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] list, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("PublicPartContrast", new object[] {
+                        list,
+                        userId,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void PublicPartContrastAsync(string[] list, string userId, string username, string pwd) {
+            this.PublicPartContrastAsync(list, userId, username, pwd, null);
+        }
+        
+        public void PublicPartContrastAsync(string[] list, string userId, string username, string pwd, object userState) {
+            if ((this.PublicPartContrastOperationCompleted == null)) {
+                this.PublicPartContrastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPublicPartContrastOperationCompleted);
+            }
+            this.InvokeAsync("PublicPartContrast", new object[] {
+                        list,
+                        userId,
+                        username,
+                        pwd}, this.PublicPartContrastOperationCompleted, userState);
+        }
+        
+        private void OnPublicPartContrastOperationCompleted(object arg) {
+            if ((this.PublicPartContrastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.PublicPartContrastCompleted(this, new PublicPartContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/PublicOneContrast", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string PublicOneContrast([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] idTime, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("PublicOneContrast", new object[] {
+                        idTime,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void PublicOneContrastAsync(string[] idTime, string username, string pwd) {
+            this.PublicOneContrastAsync(idTime, username, pwd, null);
+        }
+        
+        public void PublicOneContrastAsync(string[] idTime, string username, string pwd, object userState) {
+            if ((this.PublicOneContrastOperationCompleted == null)) {
+                this.PublicOneContrastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPublicOneContrastOperationCompleted);
+            }
+            this.InvokeAsync("PublicOneContrast", new object[] {
+                        idTime,
+                        username,
+                        pwd}, this.PublicOneContrastOperationCompleted, userState);
+        }
+        
+        private void OnPublicOneContrastOperationCompleted(object arg) {
+            if ((this.PublicOneContrastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.PublicOneContrastCompleted(this, new PublicOneContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/CityCivilContrast", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string CityCivilContrast([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] list, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("CityCivilContrast", new object[] {
+                        list,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void CityCivilContrastAsync(string[] list, string username, string pwd) {
+            this.CityCivilContrastAsync(list, username, pwd, null);
+        }
+        
+        public void CityCivilContrastAsync(string[] list, string username, string pwd, object userState) {
+            if ((this.CityCivilContrastOperationCompleted == null)) {
+                this.CityCivilContrastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCityCivilContrastOperationCompleted);
+            }
+            this.InvokeAsync("CityCivilContrast", new object[] {
+                        list,
+                        username,
+                        pwd}, this.CityCivilContrastOperationCompleted, userState);
+        }
+        
+        private void OnCityCivilContrastOperationCompleted(object arg) {
+            if ((this.CityCivilContrastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CityCivilContrastCompleted(this, new CityCivilContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/ProvinceCivilContrast", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string ProvinceCivilContrast([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] list, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("ProvinceCivilContrast", new object[] {
+                        list,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void ProvinceCivilContrastAsync(string[] list, string username, string pwd) {
+            this.ProvinceCivilContrastAsync(list, username, pwd, null);
+        }
+        
+        public void ProvinceCivilContrastAsync(string[] list, string username, string pwd, object userState) {
+            if ((this.ProvinceCivilContrastOperationCompleted == null)) {
+                this.ProvinceCivilContrastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnProvinceCivilContrastOperationCompleted);
+            }
+            this.InvokeAsync("ProvinceCivilContrast", new object[] {
+                        list,
+                        username,
+                        pwd}, this.ProvinceCivilContrastOperationCompleted, userState);
+        }
+        
+        private void OnProvinceCivilContrastOperationCompleted(object arg) {
+            if ((this.ProvinceCivilContrastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ProvinceCivilContrastCompleted(this, new ProvinceCivilContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/InterviewContrast", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string InterviewContrast([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] times, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("InterviewContrast", new object[] {
+                        times,
+                        userId,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void InterviewContrastAsync(string[] times, string userId, string username, string pwd) {
+            this.InterviewContrastAsync(times, userId, username, pwd, null);
+        }
+        
+        public void InterviewContrastAsync(string[] times, string userId, string username, string pwd, object userState) {
+            if ((this.InterviewContrastOperationCompleted == null)) {
+                this.InterviewContrastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnInterviewContrastOperationCompleted);
+            }
+            this.InvokeAsync("InterviewContrast", new object[] {
+                        times,
+                        userId,
+                        username,
+                        pwd}, this.InterviewContrastOperationCompleted, userState);
+        }
+        
+        private void OnInterviewContrastOperationCompleted(object arg) {
+            if ((this.InterviewContrastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.InterviewContrastCompleted(this, new InterviewContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/SeachJobInfoFirst", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SeachJobInfoFirst([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string city, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string JobType, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string Industry, int publishTime, [System.Xml.Serialization.XmlIgnoreAttribute()] bool publishTimeSpecified, int workyear, [System.Xml.Serialization.XmlIgnoreAttribute()] bool workyearSpecified, int beginSalary, [System.Xml.Serialization.XmlIgnoreAttribute()] bool beginSalarySpecified, int endSalary, [System.Xml.Serialization.XmlIgnoreAttribute()] bool endSalarySpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string companyIndustry, int education, [System.Xml.Serialization.XmlIgnoreAttribute()] bool educationSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string workType, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string Jobkeyword, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string Comkeyword, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string delkeyword, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("SeachJobInfoFirst", new object[] {
+                        city,
+                        JobType,
+                        Industry,
+                        publishTime,
+                        publishTimeSpecified,
+                        workyear,
+                        workyearSpecified,
+                        beginSalary,
+                        beginSalarySpecified,
+                        endSalary,
+                        endSalarySpecified,
+                        companyIndustry,
+                        education,
+                        educationSpecified,
+                        workType,
+                        Jobkeyword,
+                        Comkeyword,
+                        delkeyword,
+                        pageSize,
+                        pageSizeSpecified,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void SeachJobInfoFirstAsync(string city, string JobType, string Industry, int publishTime, bool publishTimeSpecified, int workyear, bool workyearSpecified, int beginSalary, bool beginSalarySpecified, int endSalary, bool endSalarySpecified, string companyIndustry, int education, bool educationSpecified, string workType, string Jobkeyword, string Comkeyword, string delkeyword, int pageSize, bool pageSizeSpecified, string username, string pwd) {
+            this.SeachJobInfoFirstAsync(city, JobType, Industry, publishTime, publishTimeSpecified, workyear, workyearSpecified, beginSalary, beginSalarySpecified, endSalary, endSalarySpecified, companyIndustry, education, educationSpecified, workType, Jobkeyword, Comkeyword, delkeyword, pageSize, pageSizeSpecified, username, pwd, null);
+        }
+        
+        public void SeachJobInfoFirstAsync(string city, string JobType, string Industry, int publishTime, bool publishTimeSpecified, int workyear, bool workyearSpecified, int beginSalary, bool beginSalarySpecified, int endSalary, bool endSalarySpecified, string companyIndustry, int education, bool educationSpecified, string workType, string Jobkeyword, string Comkeyword, string delkeyword, int pageSize, bool pageSizeSpecified, string username, string pwd, object userState) {
+            if ((this.SeachJobInfoFirstOperationCompleted == null)) {
+                this.SeachJobInfoFirstOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSeachJobInfoFirstOperationCompleted);
+            }
+            this.InvokeAsync("SeachJobInfoFirst", new object[] {
+                        city,
+                        JobType,
+                        Industry,
+                        publishTime,
+                        publishTimeSpecified,
+                        workyear,
+                        workyearSpecified,
+                        beginSalary,
+                        beginSalarySpecified,
+                        endSalary,
+                        endSalarySpecified,
+                        companyIndustry,
+                        education,
+                        educationSpecified,
+                        workType,
+                        Jobkeyword,
+                        Comkeyword,
+                        delkeyword,
+                        pageSize,
+                        pageSizeSpecified,
+                        username,
+                        pwd}, this.SeachJobInfoFirstOperationCompleted, userState);
+        }
+        
+        private void OnSeachJobInfoFirstOperationCompleted(object arg) {
+            if ((this.SeachJobInfoFirstCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SeachJobInfoFirstCompleted(this, new SeachJobInfoFirstCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/GetJobInfolittle", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetJobInfolittle(int jobId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool jobIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("GetJobInfolittle", new object[] {
+                        jobId,
+                        jobIdSpecified,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void GetJobInfolittleAsync(int jobId, bool jobIdSpecified, string username, string pwd) {
+            this.GetJobInfolittleAsync(jobId, jobIdSpecified, username, pwd, null);
+        }
+        
+        public void GetJobInfolittleAsync(int jobId, bool jobIdSpecified, string username, string pwd, object userState) {
+            if ((this.GetJobInfolittleOperationCompleted == null)) {
+                this.GetJobInfolittleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetJobInfolittleOperationCompleted);
+            }
+            this.InvokeAsync("GetJobInfolittle", new object[] {
+                        jobId,
+                        jobIdSpecified,
+                        username,
+                        pwd}, this.GetJobInfolittleOperationCompleted, userState);
+        }
+        
+        private void OnGetJobInfolittleOperationCompleted(object arg) {
+            if ((this.GetJobInfolittleCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetJobInfolittleCompleted(this, new GetJobInfolittleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/AddFavorites", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AddFavorites([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] favorite, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("AddFavorites", new object[] {
+                        favorite,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void AddFavoritesAsync(string[] favorite, string username, string pwd) {
+            this.AddFavoritesAsync(favorite, username, pwd, null);
+        }
+        
+        public void AddFavoritesAsync(string[] favorite, string username, string pwd, object userState) {
+            if ((this.AddFavoritesOperationCompleted == null)) {
+                this.AddFavoritesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddFavoritesOperationCompleted);
+            }
+            this.InvokeAsync("AddFavorites", new object[] {
+                        favorite,
+                        username,
+                        pwd}, this.AddFavoritesOperationCompleted, userState);
+        }
+        
+        private void OnAddFavoritesOperationCompleted(object arg) {
+            if ((this.AddFavoritesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddFavoritesCompleted(this, new AddFavoritesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/AddUserSeach", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AddUserSeach([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] search, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("AddUserSeach", new object[] {
+                        search,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void AddUserSeachAsync(string[] search, string username, string pwd) {
+            this.AddUserSeachAsync(search, username, pwd, null);
+        }
+        
+        public void AddUserSeachAsync(string[] search, string username, string pwd, object userState) {
+            if ((this.AddUserSeachOperationCompleted == null)) {
+                this.AddUserSeachOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddUserSeachOperationCompleted);
+            }
+            this.InvokeAsync("AddUserSeach", new object[] {
+                        search,
+                        username,
+                        pwd}, this.AddUserSeachOperationCompleted, userState);
+        }
+        
+        private void OnAddUserSeachOperationCompleted(object arg) {
+            if ((this.AddUserSeachCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddUserSeachCompleted(this, new AddUserSeachCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/UpdateUserSeach", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UpdateUserSeach([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string ID, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] search, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("UpdateUserSeach", new object[] {
+                        ID,
+                        search,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void UpdateUserSeachAsync(string ID, string[] search, string username, string pwd) {
+            this.UpdateUserSeachAsync(ID, search, username, pwd, null);
+        }
+        
+        public void UpdateUserSeachAsync(string ID, string[] search, string username, string pwd, object userState) {
+            if ((this.UpdateUserSeachOperationCompleted == null)) {
+                this.UpdateUserSeachOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateUserSeachOperationCompleted);
+            }
+            this.InvokeAsync("UpdateUserSeach", new object[] {
+                        ID,
+                        search,
+                        username,
+                        pwd}, this.UpdateUserSeachOperationCompleted, userState);
+        }
+        
+        private void OnUpdateUserSeachOperationCompleted(object arg) {
+            if ((this.UpdateUserSeachCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateUserSeachCompleted(this, new UpdateUserSeachCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/AddResume", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AddResume([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] resume, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("AddResume", new object[] {
+                        resume,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void AddResumeAsync(string[] resume, string username, string pwd) {
+            this.AddResumeAsync(resume, username, pwd, null);
+        }
+        
+        public void AddResumeAsync(string[] resume, string username, string pwd, object userState) {
+            if ((this.AddResumeOperationCompleted == null)) {
+                this.AddResumeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddResumeOperationCompleted);
+            }
+            this.InvokeAsync("AddResume", new object[] {
+                        resume,
+                        username,
+                        pwd}, this.AddResumeOperationCompleted, userState);
+        }
+        
+        private void OnAddResumeOperationCompleted(object arg) {
+            if ((this.AddResumeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddResumeCompleted(this, new AddResumeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/UpdateResume", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UpdateResume([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string resumeId, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] add, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] update, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] delete, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("UpdateResume", new object[] {
+                        resumeId,
+                        add,
+                        update,
+                        delete,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void UpdateResumeAsync(string resumeId, string[] add, string[] update, string[] delete, string username, string pwd) {
+            this.UpdateResumeAsync(resumeId, add, update, delete, username, pwd, null);
+        }
+        
+        public void UpdateResumeAsync(string resumeId, string[] add, string[] update, string[] delete, string username, string pwd, object userState) {
+            if ((this.UpdateResumeOperationCompleted == null)) {
+                this.UpdateResumeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateResumeOperationCompleted);
+            }
+            this.InvokeAsync("UpdateResume", new object[] {
+                        resumeId,
+                        add,
+                        update,
+                        delete,
+                        username,
+                        pwd}, this.UpdateResumeOperationCompleted, userState);
+        }
+        
+        private void OnUpdateResumeOperationCompleted(object arg) {
+            if ((this.UpdateResumeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateResumeCompleted(this, new UpdateResumeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/UpdateTemplate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UpdateTemplate([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string resumeNames, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string templateTypes, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("UpdateTemplate", new object[] {
+                        resumeNames,
+                        templateTypes,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void UpdateTemplateAsync(string resumeNames, string templateTypes, string username, string pwd) {
+            this.UpdateTemplateAsync(resumeNames, templateTypes, username, pwd, null);
+        }
+        
+        public void UpdateTemplateAsync(string resumeNames, string templateTypes, string username, string pwd, object userState) {
+            if ((this.UpdateTemplateOperationCompleted == null)) {
+                this.UpdateTemplateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateTemplateOperationCompleted);
+            }
+            this.InvokeAsync("UpdateTemplate", new object[] {
+                        resumeNames,
+                        templateTypes,
+                        username,
+                        pwd}, this.UpdateTemplateOperationCompleted, userState);
+        }
+        
+        private void OnUpdateTemplateOperationCompleted(object arg) {
+            if ((this.UpdateTemplateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateTemplateCompleted(this, new UpdateTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/UploadPicture", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UploadPicture(int Uid, [System.Xml.Serialization.XmlIgnoreAttribute()] bool UidSpecified, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)] byte[] bs, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string ext, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("UploadPicture", new object[] {
+                        Uid,
+                        UidSpecified,
+                        bs,
+                        ext,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void UploadPictureAsync(int Uid, bool UidSpecified, byte[] bs, string ext, string username, string pwd) {
+            this.UploadPictureAsync(Uid, UidSpecified, bs, ext, username, pwd, null);
+        }
+        
+        public void UploadPictureAsync(int Uid, bool UidSpecified, byte[] bs, string ext, string username, string pwd, object userState) {
+            if ((this.UploadPictureOperationCompleted == null)) {
+                this.UploadPictureOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUploadPictureOperationCompleted);
+            }
+            this.InvokeAsync("UploadPicture", new object[] {
+                        Uid,
+                        UidSpecified,
+                        bs,
+                        ext,
+                        username,
+                        pwd}, this.UploadPictureOperationCompleted, userState);
+        }
+        
+        private void OnUploadPictureOperationCompleted(object arg) {
+            if ((this.cf != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cf(this, new UploadPictureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/AddPosition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AddPosition([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] positions, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("AddPosition", new object[] {
+                        positions,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void AddPositionAsync(string[] positions, string username, string pwd) {
+            this.AddPositionAsync(positions, username, pwd, null);
+        }
+        
+        public void AddPositionAsync(string[] positions, string username, string pwd, object userState) {
+            if ((this.AddPositionOperationCompleted == null)) {
+                this.AddPositionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddPositionOperationCompleted);
+            }
+            this.InvokeAsync("AddPosition", new object[] {
+                        positions,
+                        username,
+                        pwd}, this.AddPositionOperationCompleted, userState);
+        }
+        
+        private void OnAddPositionOperationCompleted(object arg) {
+            if ((this.AddPositionCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddPositionCompleted(this, new AddPositionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/UpdatePublic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UpdatePublic([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string ID, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] positions, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("UpdatePublic", new object[] {
+                        ID,
+                        positions,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void UpdatePublicAsync(string ID, string[] positions, string username, string pwd) {
+            this.UpdatePublicAsync(ID, positions, username, pwd, null);
+        }
+        
+        public void UpdatePublicAsync(string ID, string[] positions, string username, string pwd, object userState) {
+            if ((this.UpdatePublicOperationCompleted == null)) {
+                this.UpdatePublicOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdatePublicOperationCompleted);
+            }
+            this.InvokeAsync("UpdatePublic", new object[] {
+                        ID,
+                        positions,
+                        username,
+                        pwd}, this.UpdatePublicOperationCompleted, userState);
+        }
+        
+        private void OnUpdatePublicOperationCompleted(object arg) {
+            if ((this.UpdatePublicCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdatePublicCompleted(this, new UpdatePublicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -348,4 +348,598 @@ namespace VELNOLIA.ServiceJob {
             }
         }
     }
+    public delegate void GetUsersInfoCompletedEventHandler(object sender, GetUsersInfoCompletedEventArgs e);
+    public delegate void AnswersareRightCompletedEventHandler(object sender, AnswersareRightCompletedEventArgs e);
+    public delegate void GetIDCompletedEventHandler(object sender, GetIDCompletedEventArgs e);
+    public delegate void CreateJobHistoryCompletedEventHandler(object sender, CreateJobHistoryCompletedEventArgs e);
+    public delegate void DeleteJobHistoryCompletedEventHandler(object sender, DeleteJobHistoryCompletedEventArgs e);
+    public delegate void UpdateJobHistoryCompletedEventHandler(object sender, UpdateJobHistoryCompletedEventArgs e);
+    public delegate void CreateInterviewCompletedEventHandler(object sender, CreateInterviewCompletedEventArgs e);
+    public delegate void DeleteInterviewCompletedEventHandler(object sender, DeleteInterviewCompletedEventArgs e);
+    public delegate void UpdateInterviewCompletedEventHandler(object sender, UpdateInterviewCompletedEventArgs e);
+    public delegate void SeachJobInfoCompletedEventHandler(object sender, SeachJobInfoCompletedEventArgs e);
+    public delegate void LoginCompletedEventHandler(object sender, LoginCompletedEventArgs e);
+    public delegate void CheckNeedUpCompletedEventHandler(object sender, CheckNeedUpCompletedEventArgs e);
+    public delegate void AutoUpgradeCompletedEventHandler(object sender, AutoUpgradeCompletedEventArgs e);
+    public delegate void HeartbeatCompletedEventHandler(object sender, HeartbeatCompletedEventArgs e);
+    public delegate void GetStateCompletedEventHandler(object sender, GetStateCompletedEventArgs e);
+    public delegate void GetTopThreeCompletedEventHandler(object sender, GetTopThreeCompletedEventArgs e);
+    public delegate void ResumeContrastCompletedEventHandler(object sender, ResumeContrastCompletedEventArgs e);
+    public delegate void JobHistoryContrastCompletedEventHandler(object sender, JobHistoryContrastCompletedEventArgs e);
+    public delegate void JobFavoritesContrastCompletedEventHandler(object sender, JobFavoritesContrastCompletedEventArgs e);
+    public delegate void UserSeachContrastCompletedEventHandler(object sender, UserSeachContrastCompletedEventArgs e);
+    public delegate void PublicPartContrastCompletedEventHandler(object sender, PublicPartContrastCompletedEventArgs e);
+    public delegate void PublicOneContrastCompletedEventHandler(object sender, PublicOneContrastCompletedEventArgs e);
+    public delegate void CityCivilContrastCompletedEventHandler(object sender, CityCivilContrastCompletedEventArgs e);
+    public delegate void ProvinceCivilContrastCompletedEventHandler(object sender, ProvinceCivilContrastCompletedEventArgs e);
+    public delegate void InterviewContrastCompletedEventHandler(object sender, InterviewContrastCompletedEventArgs e);
+    public delegate void SeachJobInfoFirstCompletedEventHandler(object sender, SeachJobInfoFirstCompletedEventArgs e);
+    public delegate void GetJobInfolittleCompletedEventHandler(object sender, GetJobInfolittleCompletedEventArgs e);
+    public delegate void AddFavoritesCompletedEventHandler(object sender, AddFavoritesCompletedEventArgs e);
+    public delegate void AddUserSeachCompletedEventHandler(object sender, AddUserSeachCompletedEventArgs e);
+    public delegate void UpdateUserSeachCompletedEventHandler(object sender, UpdateUserSeachCompletedEventArgs e);
+    public delegate void AddResumeCompletedEventHandler(object sender, AddResumeCompletedEventArgs e);
+    public delegate void UpdateResumeCompletedEventHandler(object sender, UpdateResumeCompletedEventArgs e);
+    public delegate void UpdateTemplateCompletedEventHandler(object sender, UpdateTemplateCompletedEventArgs e);
+    public delegate void UploadPictureCompletedEventHandler(object sender, UploadPictureCompletedEventArgs e);
+    public delegate void AddPositionCompletedEventHandler(object sender, AddPositionCompletedEventArgs e);
+    public delegate void UpdatePublicCompletedEventHandler(object sender, UpdatePublicCompletedEventArgs e);
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetUsersInfoCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetUsersInfoCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetIDCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetIDCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CreateJobHistoryCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CreateJobHistoryCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdateJobHistoryCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal UpdateJobHistoryCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CreateInterviewCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CreateInterviewCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DeleteInterviewCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal DeleteInterviewCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool DeleteInterviewResult {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public bool DeleteInterviewResultSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdateInterviewCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal UpdateInterviewCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SeachJobInfoCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SeachJobInfoCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class LoginCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal LoginCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CheckNeedUpCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CheckNeedUpCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class AutoUpgradeCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal AutoUpgradeCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class HeartbeatCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal HeartbeatCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetStateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetStateCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ResumeContrastCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ResumeContrastCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PublicPartContrastCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal PublicPartContrastCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CityCivilContrastCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CityCivilContrastCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProvinceCivilContrastCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ProvinceCivilContrastCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class InterviewContrastCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal InterviewContrastCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SeachJobInfoFirstCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SeachJobInfoFirstCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class AddFavoritesCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal AddFavoritesCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class AddUserSeachCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal AddUserSeachCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdateUserSeachCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal UpdateUserSeachCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class AddResumeCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal AddResumeCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdateResumeCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal UpdateResumeCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdateTemplateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal UpdateTemplateCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UploadPictureCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal UploadPictureCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class AddPositionCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal AddPositionCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdatePublicCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal UpdatePublicCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CheckUpgradeCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CheckUpgradeCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool CheckUpgradeResult {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
 }

@@ -188,7 +188,7 @@ namespace VELNOLIA.Forms.Entrance
         //注册
         private void lblRegister_MouseEnter(object sender, EventArgs e)
         {
-            Image imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\register+forget\register_forget_piexlate.png"); //读取图像
+            Image imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/register+forget/register_forget_piexlate.png"); //读取图像
             Rectangle rect = new Rectangle(-58, 0, 116, 24);                                                //截取区域
             Bitmap bitmap = new Bitmap(58, 24);                                                             //定义注册按钮图片大小
             Graphics g = Graphics.FromImage(bitmap);
@@ -198,7 +198,7 @@ namespace VELNOLIA.Forms.Entrance
         }
         private void lblRegister_MouseLeave(object sender, EventArgs e)
         {
-            Image imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\register+forget\register_forget_piexlate.png"); //读取图像
+            Image imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/register+forget/register_forget_piexlate.png"); //读取图像
             Rectangle rect = new Rectangle(0, 0, 116, 24);                                                  //截取区域
             Bitmap bitmap = new Bitmap(58, 24);                                                             //定义注册按钮图片大小
             Graphics g = Graphics.FromImage(bitmap);
@@ -210,7 +210,7 @@ namespace VELNOLIA.Forms.Entrance
         //忘记密码
         private void lblPwd_MouseEnter(object sender, EventArgs e)
         {
-            Image imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\register+forget\Register_Forget_piexlate_1.png"); //读取图像
+            Image imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/register+forget/Register_Forget_piexlate_1.png"); //读取图像
             Rectangle rect = new Rectangle(-51, 0, 102, 20);                                                //截取区域
             Bitmap bitmap = new Bitmap(51, 20);                                                             //定义忘记密码按钮图片大小
             Graphics g = Graphics.FromImage(bitmap);
@@ -220,7 +220,7 @@ namespace VELNOLIA.Forms.Entrance
         }
         private void lblPwd_MouseLeave(object sender, EventArgs e)
         {
-            Image imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\register+forget\Register_Forget_piexlate_1.png"); //读取图像
+            Image imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/register+forget/Register_Forget_piexlate_1.png"); //读取图像
             Rectangle rect = new Rectangle(0, 0, 102, 20);                                                  //截取区域
             Bitmap bitmap = new Bitmap(51, 20);                                                             //定义忘记密码按钮图片大小
             Graphics g = Graphics.FromImage(bitmap);
@@ -232,7 +232,7 @@ namespace VELNOLIA.Forms.Entrance
         //登录按钮
         private void picLogin_MouseHover(object sender, EventArgs e)
         {
-            Image imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\Login\login_btn_piexlate.png"); //读取图像
+            Image imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/Login/login_btn_piexlate.png"); //读取图像
             Rectangle rect = new Rectangle(-109, 0, 327, 31);                                               //截取区域
             Bitmap bitmap = new Bitmap(109, 31);                                                            //定义登陆按钮图片大小
             Graphics g = Graphics.FromImage(bitmap);
@@ -243,7 +243,7 @@ namespace VELNOLIA.Forms.Entrance
         }
         private void picLogin_MouseLeave(object sender, EventArgs e)
         {
-            Image imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\Login\login_btn_piexlate.png"); //读取图像
+            Image imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/Login/login_btn_piexlate.png"); //读取图像
             Rectangle rect = new Rectangle(0, 0, 327, 31);                                                 //截取区域
             Bitmap bitmap = new Bitmap(109, 31);                                                            //定义登陆按钮图片大小
             Graphics g = Graphics.FromImage(bitmap);
@@ -254,7 +254,7 @@ namespace VELNOLIA.Forms.Entrance
         }
         private void picLogin_MouseDown(object sender, MouseEventArgs e)
         {
-            Image imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\Login\login_btn_piexlate.png"); //读取图像
+            Image imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/Login/login_btn_piexlate.png"); //读取图像
             Rectangle rect = new Rectangle(-218, 0, 327, 31);                                                   //截取区域
             Bitmap bitmap = new Bitmap(109, 31);                                                                //定义登陆按钮图片大小
             Graphics g = Graphics.FromImage(bitmap);
@@ -267,7 +267,7 @@ namespace VELNOLIA.Forms.Entrance
         //关闭登陆窗口
         private void picClosebtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\Close\close_btn_piexlate.png"); //读取图像
+            Image imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/Close/close_btn_piexlate.png"); //读取图像
             Rectangle rect = new Rectangle(-84, 0, 118, 28);                                                //截取区域
             Bitmap bitmap = new Bitmap(28, 28);                                                             //定义关闭按钮图片大小
             Graphics g = Graphics.FromImage(bitmap);
@@ -278,7 +278,7 @@ namespace VELNOLIA.Forms.Entrance
         }
         private void picClosebtn_MouseHover(object sender, EventArgs e)
         {
-            Image imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\Close\close_btn_piexlate.png"); //读取图像
+            Image imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/Close/close_btn_piexlate.png"); //读取图像
             Rectangle rect = new Rectangle(-42, 0, 118, 28);                                                //截取区域
             Bitmap bitmap = new Bitmap(28, 28);                                                             //定义关闭按钮图片大小
             Graphics g = Graphics.FromImage(bitmap);
@@ -289,7 +289,7 @@ namespace VELNOLIA.Forms.Entrance
         }
         private void picClosebtn_MouseLeave(object sender, EventArgs e)
         {
-            Image imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\Close\close_btn_piexlate.png"); //读取图像
+            Image imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/Close/close_btn_piexlate.png"); //读取图像
             Rectangle rect = new Rectangle(0, 0, 118, 28);                                                  //截取区域
             Bitmap bitmap = new Bitmap(28, 28);                                                             //定义关闭按钮图片大小
             Graphics g = Graphics.FromImage(bitmap);
@@ -302,16 +302,16 @@ namespace VELNOLIA.Forms.Entrance
         private void Login_Load(object sender, EventArgs e)
         {
             //加载点击动画
-            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"\Skins\Images\Login\login_move.png"));
+            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"/Skins/Images/Login/login_move.png"));
 
-            Image imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\register+forget\register_forget_piexlate.png"); //读取图像
+            Image imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/register+forget/register_forget_piexlate.png"); //读取图像
             Rectangle rect = new Rectangle(0, 0, 116, 24);                                                  //截取区域
             Bitmap bitmap = new Bitmap(58, 24);                                                             //定义注册按钮图片大小
             Graphics g = Graphics.FromImage(bitmap);
             g.Clear(Color.Transparent);
             g.DrawImage(imgOriginal, rect);                                                                 //绘制选定区域 
             this.lblRegister.Image = bitmap;
-            imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\register+forget\Register_Forget_piexlate_1.png"); //读取图像
+            imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/register+forget/Register_Forget_piexlate_1.png"); //读取图像
             rect = new Rectangle(0, 0, 102, 20);                                                            //截取区域
             bitmap = new Bitmap(51, 20);                                                                    //定义忘记密码按钮图片大小
             g = Graphics.FromImage(bitmap);
@@ -319,7 +319,7 @@ namespace VELNOLIA.Forms.Entrance
             g.DrawImage(imgOriginal, rect);                                                                 //绘制选定区域  
             this.lblPwd.Image = bitmap;
 
-            imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\Close\close_btn_piexlate.png"); //读取图像
+            imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/Close/close_btn_piexlate.png"); //读取图像
             rect = new Rectangle(0, 0, 118, 28);                                                            //截取区域
             bitmap = new Bitmap(28, 28);                                                                    //定义关闭按钮图片大小
             g = Graphics.FromImage(bitmap);
@@ -330,7 +330,7 @@ namespace VELNOLIA.Forms.Entrance
             //切割白色默认背景
             Middle.TransparentCS.GetBGImage(this.picClosebtn, -this.picClosebtn.Location.X, -this.picClosebtn.Location.Y);
 
-            imgOriginal = Image.FromFile(Application.StartupPath + @"\Skins\Images\Login\login_btn_piexlate.png"); //读取图像
+            imgOriginal = Image.FromFile(Application.StartupPath + @"/Skins/Images/Login/login_btn_piexlate.png"); //读取图像
             rect = new Rectangle(0, 0, 327, 31);                                                            //截取区域
             bitmap = new Bitmap(109, 31);                                                                   //定义登陆按钮图片大小
             g = Graphics.FromImage(bitmap);

@@ -103,8 +103,8 @@ namespace VELNOLIA.Forms.PositionSearch
         private void AddSet_Load(object sender, EventArgs e)
         {
             // The form has no border, so its visible outline is cut from bg.png.
-            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"\Image\bg.png"));
-            Image image = Image.FromFile(Application.StartupPath + @"\Image\btn_closePush.png");
+            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"/Image/bg.png"));
+            Image image = Image.FromFile(Application.StartupPath + @"/Image/btn_closePush.png");
             // The sprite is 118 pixels wide and is drawn into a 28x28 bitmap. The x offset picks
             // which slice shows: 0 here, -42 on hover and -84 on press.
             Rectangle rectangle = new Rectangle(0, 0, 0x76, 0x1c);
@@ -115,7 +115,7 @@ namespace VELNOLIA.Forms.PositionSearch
             this.picColsebtn.SizeMode = PictureBoxSizeMode.Normal;
             this.picColsebtn.Image = bitmap;
             this.SetFont();
-            image = Image.FromFile(Application.StartupPath + @"\Image\btn_closehover.png");
+            image = Image.FromFile(Application.StartupPath + @"/Image/btn_closehover.png");
             rectangle = new Rectangle(0, 0, 0x76, 0x1c);
             bitmap = new Bitmap(0x1c, 0x1c);
             graphics = Graphics.FromImage(bitmap);
@@ -1122,7 +1122,7 @@ namespace VELNOLIA.Forms.PositionSearch
 
         private void picClosebtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + @"\Image\btn_closeOver.png");
+            Image image = Image.FromFile(Application.StartupPath + @"/Image/btn_closeOver.png");
             Rectangle rectangle = new Rectangle(-84, 0, 0x76, 0x1c);
             Bitmap bitmap = new Bitmap(0x1c, 0x1c);
             Graphics graphics = Graphics.FromImage(bitmap);
@@ -1134,7 +1134,7 @@ namespace VELNOLIA.Forms.PositionSearch
 
         private void picClosebtn_MouseHover(object sender, EventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + @"\Image\btn_closeOut.png");
+            Image image = Image.FromFile(Application.StartupPath + @"/Image/btn_closeOut.png");
             Rectangle rectangle = new Rectangle(-42, 0, 0x76, 0x1c);
             Bitmap bitmap = new Bitmap(0x1c, 0x1c);
             Graphics graphics = Graphics.FromImage(bitmap);
@@ -1146,7 +1146,7 @@ namespace VELNOLIA.Forms.PositionSearch
 
         private void picClosebtn_MouseLeave(object sender, EventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + @"\Image\btn_closePush.png");
+            Image image = Image.FromFile(Application.StartupPath + @"/Image/btn_closePush.png");
             Rectangle rectangle = new Rectangle(0, 0, 0x76, 0x1c);
             Bitmap bitmap = new Bitmap(0x1c, 0x1c);
             Graphics graphics = Graphics.FromImage(bitmap);
@@ -1192,7 +1192,7 @@ namespace VELNOLIA.Forms.PositionSearch
 
         private void picMinbtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + @"\Image\btn_50.png");
+            Image image = Image.FromFile(Application.StartupPath + @"/Image/btn_50.png");
             Rectangle rectangle = new Rectangle(-84, 0, 0x76, 0x1c);
             Bitmap bitmap = new Bitmap(30, 30);
             Graphics graphics = Graphics.FromImage(bitmap);
@@ -1204,7 +1204,7 @@ namespace VELNOLIA.Forms.PositionSearch
 
         private void picMinbtn_MouseHover(object sender, EventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + @"\Image\btn_closeOut.png");
+            Image image = Image.FromFile(Application.StartupPath + @"/Image/btn_closeOut.png");
             Rectangle rectangle = new Rectangle(-42, 0, 0x76, 0x1c);
             Bitmap bitmap = new Bitmap(30, 30);
             Graphics graphics = Graphics.FromImage(bitmap);
@@ -1216,7 +1216,7 @@ namespace VELNOLIA.Forms.PositionSearch
 
         private void picMinbtn_MouseLeave(object sender, EventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + @"\Image\btn_50.png");
+            Image image = Image.FromFile(Application.StartupPath + @"/Image/btn_50.png");
             Rectangle rectangle = new Rectangle(0, 0, 0x76, 0x1c);
             Bitmap bitmap = new Bitmap(30, 30);
             Graphics graphics = Graphics.FromImage(bitmap);

@@ -7,12 +7,6 @@ using System.Xml;
 using System.Web;
 using ComponentFactory.Krypton.Toolkit;
 using VELNOLIA.ServiceJob;
-using VELNOLIA.BLL.SingleTableOperate;
-using VELNOLIA.Common;
-using VELNOLIA.BLL.ProjectInfoOperate;
-using VELNOLIA.Model;
-using VELNOLIA.BLL.DataProvider;
-using VELNOLIA.Service;
 
 namespace VELNOLIA.Forms.PositionSearch
 {

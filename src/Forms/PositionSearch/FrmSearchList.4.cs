@@ -10,13 +10,8 @@ using System.Windows.Forms;
 using System.Xml;
 using ComponentFactory.Krypton.Toolkit;
 using VELNOLIA.ServiceJob;
-using VELNOLIA.ServicesResume;
 using VELNOLIA.UserControls.OthersUC;
-using VELNOLIA.UsercontrolsManager;
-using VELNOLIA.WebService;
-using VELNOLIA.UserControls.SpecialUC;
 using VELNOLIA.UserControls;
-using VELNOLIA.ViewResume;
 
 #endregion
 

@@ -6,9 +6,7 @@ using System.Web;
 using System.Web.Services;
 using System.Windows.Forms;
 using System.Xml;
-using VELNOLIA.Forms.FindPerson.YellowPageSearch;
 using VELNOLIA.ServiceJob;
-using VELNOLIA.Tools;
 using VELNOLIA.UserControls.SearchUC;
 
 namespace VELNOLIA.Forms.PositionSearch

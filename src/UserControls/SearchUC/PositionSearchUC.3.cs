@@ -6,16 +6,12 @@ using System.Data;
 
 using System.Collections.Generic;
 
-using GZBasicDataInfoSvc;
 
 using VELNOLIA;
 using VELNOLIA.Forms;
 using VELNOLIA.Forms.FormJob;
-using VELNOLIA.Forms.FormUser;
 using System.Data.OleDb;
 
-using Resume;
-using JobFair;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using System.Drawing;
@@ -68,7 +64,7 @@ namespace VELNOLIA.UserControls.SearchUC
         {
             // The file is read from the Resources folder beside the executable, so these images
             // must ship with the program. A missing file makes the handler throw.
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\attentiondown.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/attentiondown.png");
             Image img1 = new Bitmap(90, 31);
             Rectangle rec = new Rectangle(-184, 0, 273, 32);
             Graphics g = Graphics.FromImage(img1);
@@ -84,7 +80,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// </summary>
         private void picHanghead2_MouseLeave(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\attention.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/attention.png");
             Image img1 = new Bitmap(90, 31);
             Rectangle rec = new Rectangle(0, 0, 273, 32);
             Graphics g = Graphics.FromImage(img1);
@@ -100,7 +96,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// </summary>
         private void picHanghead2_MouseMove(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\attentionover.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/attentionover.png");
             Image img1 = new Bitmap(90, 31);
             Rectangle rec = new Rectangle(-92, 0, 273, 32);
             Graphics g = Graphics.FromImage(img1);
@@ -116,7 +112,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// </summary>
         private void picHanghead3_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\searchhistorydown.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/searchhistorydown.png");
             Image img1 = new Bitmap(90, 31);
             Rectangle rec = new Rectangle(-184, 0, 273, 32);
             Graphics g = Graphics.FromImage(img1);
@@ -128,7 +124,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
         private void picHanghead3_MouseLeave(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\searchhistory.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/searchhistory.png");
             Image img1 = new Bitmap(90, 31);
             Rectangle rec = new Rectangle(0, 0, 273, 32);
             Graphics g = Graphics.FromImage(img1);
@@ -140,7 +136,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
         private void picHanghead3_MouseMove(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\searchhistoryover.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Resources/searchhistoryover.png");
             Image img1 = new Bitmap(90, 31);
             Rectangle rec = new Rectangle(-92, 0, 273, 32);
             Graphics g = Graphics.FromImage(img1);

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using VELNOLIA.Forms.PositionSearch;
 using VELNOLIA.ServiceJob;
-using VELNOLIA.ServiceCommon;
 
 namespace VELNOLIA.UserControls.SearchUC
 {

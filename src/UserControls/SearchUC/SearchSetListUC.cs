@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using VELNOLIA.Forms.PositionSearch;
 using System.Data.OleDb;
 using VELNOLIA.ServiceJob;
-using VELNOLIA.Forms.DealResume;
 
 
 namespace VELNOLIA.UserControls.SearchUC
@@ -54,7 +53,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     AddSet frm = new AddSet();
                     // A missing image file throws in the Bitmap constructor, and the edit form is
                     // then never shown.
-                    frm.picHead.Image = new Bitmap(Application.StartupPath + @"\Images\positiontable1.png");
+                    frm.picHead.Image = new Bitmap(Application.StartupPath + @"/Images/positiontable1.png");
                     frm.bolFlag = true;
                     // label3 holds the plan ID that goes to the form as StrID.
                     string strID = label3.Text;

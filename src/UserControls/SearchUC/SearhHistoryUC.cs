@@ -265,7 +265,7 @@ namespace VELNOLIA.UserControls.SearchUC
             // Each header button shows a 90x31 window of HangheadImage.png. Drawing the sprite at
             // X offset 0, -92 or -184 picks one of three frames: normal, hover or pressed. Buttons
             // 1 and 2 start on frame 0, and button 3 starts on the -184 frame.
-            Image image = Image.FromFile(Application.StartupPath + "\\HangheadImage.png");
+            Image image = Image.FromFile(Application.StartupPath + "/HangheadImage.png");
             Rectangle rectangle = new Rectangle(0, 0, 273, 32);
             Bitmap bitmap0 = new Bitmap(90, 31);
             Graphics g0 = Graphics.FromImage(bitmap0);
@@ -274,7 +274,7 @@ namespace VELNOLIA.UserControls.SearchUC
             picHanghead1.SizeMode = PictureBoxSizeMode.Normal;
             picHanghead1.Image = bitmap0;
 
-            Image image1 = Image.FromFile(Application.StartupPath + "\\HangheadImage.png");
+            Image image1 = Image.FromFile(Application.StartupPath + "/HangheadImage.png");
             Rectangle rectangle1 = new Rectangle(0, 0, 273, 32);
             Bitmap bitmap1 = new Bitmap(90, 31);
             Graphics g1 = Graphics.FromImage(bitmap1);
@@ -283,7 +283,7 @@ namespace VELNOLIA.UserControls.SearchUC
             picHanghead2.SizeMode = PictureBoxSizeMode.Normal;
             picHanghead2.Image = bitmap1;
 
-            Image image2 = Image.FromFile(Application.StartupPath + "\\HangheadImage.png");
+            Image image2 = Image.FromFile(Application.StartupPath + "/HangheadImage.png");
             Rectangle rectangle2 = new Rectangle(-184, 0, 273, 32);
             Bitmap bitmap2 = new Bitmap(90, 31);
             Graphics g2 = Graphics.FromImage(bitmap2);
@@ -848,7 +848,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// </summary>
         private void picHanghead2_MouseDown(object sender, MouseEventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + "\\HangheadImage.png");
+            Image image = Image.FromFile(Application.StartupPath + "/HangheadImage.png");
             Rectangle rectangle = new Rectangle(-184, 0, 273, 32);
             Bitmap bitmap0 = new Bitmap(90, 31);
             Graphics g0 = Graphics.FromImage(bitmap0);
@@ -863,7 +863,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// </summary>
         private void picHanghead2_MouseLeave(object sender, EventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + "\\HangheadImage.png");
+            Image image = Image.FromFile(Application.StartupPath + "/HangheadImage.png");
             Rectangle rectangle = new Rectangle(0, 0, 273, 32);
             Bitmap bitmap0 = new Bitmap(90, 31);
             Graphics g0 = Graphics.FromImage(bitmap0);
@@ -878,7 +878,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// </summary>
         private void picHanghead2_MouseMove(object sender, MouseEventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + "\\HangheadImage.png");
+            Image image = Image.FromFile(Application.StartupPath + "/HangheadImage.png");
             Rectangle rectangle = new Rectangle(-92, 0, 273, 32);
             Bitmap bitmap0 = new Bitmap(90, 31);
             Graphics g0 = Graphics.FromImage(bitmap0);
@@ -890,7 +890,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
         private void picHanghead1_MouseDown(object sender, MouseEventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + "\\HangheadImage.png");
+            Image image = Image.FromFile(Application.StartupPath + "/HangheadImage.png");
             Rectangle rectangle = new Rectangle(-184, 0, 273, 32);
             Bitmap bitmap0 = new Bitmap(90, 31);
             Graphics g0 = Graphics.FromImage(bitmap0);
@@ -902,7 +902,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
         private void picHanghead1_MouseLeave(object sender, EventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + "\\HangheadImage.png");
+            Image image = Image.FromFile(Application.StartupPath + "/HangheadImage.png");
             Rectangle rectangle = new Rectangle(0, 0, 273, 32);
             Bitmap bitmap0 = new Bitmap(90, 31);
             Graphics g0 = Graphics.FromImage(bitmap0);
@@ -914,7 +914,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
         private void picHanghead1_MouseMove(object sender, MouseEventArgs e)
         {
-            Image image = Image.FromFile(Application.StartupPath + "\\HangheadImage.png");
+            Image image = Image.FromFile(Application.StartupPath + "/HangheadImage.png");
             Rectangle rectangle = new Rectangle(-92, 0, 273, 32);
             Bitmap bitmap0 = new Bitmap(90, 31);
             Graphics g0 = Graphics.FromImage(bitmap0);

@@ -10,9 +10,7 @@ using System.Windows.Forms;
 using VELNOLIA.Middle;
 using VELNOLIA.ServiceJob;
 using ComponentFactory.Krypton.Toolkit;
-using VELNOLIA.Forms.Manage.Resume.SetResume;
 using VELNOLIA.UserControls.ManageUC.ResumeUC;
-using VELNOLIA.Forms.DictionaryComparer;
 
 
 namespace VELNOLIA.Forms.Manage.Resume

@@ -6,14 +6,10 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using bbst.AccessDBOperation;
 using VELNOLIA.UserControls.ManageUC;
 using VELNOLIA.Forms.FormJob;
 using System.Collections;
-using VELNOLIA.HelpClass;
 using VELNOLIA.UserControls.ManageUC.ResumeUC;
-using VELNOLIA.UserControls.PublicUC;
-using ClassLibraryCRMusr;
 using System.Data.OleDb;
 
 namespace VELNOLIA.Forms.Manage.Resume

@@ -38,7 +38,7 @@ namespace VELNOLIA.Forms.Manage.Resume
         private void Scan_Load(object sender, EventArgs e)
         {
             //显示非矩形窗体
-            BitmapRegion.CreateControlRegion(this, new Bitmap(System.Windows.Forms.Application.StartupPath + @"\Resources\Image\frmfram_Head.png"));
+            BitmapRegion.CreateControlRegion(this, new Bitmap(System.Windows.Forms.Application.StartupPath + @"/Resources/Image/frmfram_Head.png"));
         }
 
         private void picColsebtn_Click(object sender, EventArgs e)
@@ -48,7 +48,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picClosebtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Resources\Image\SIMULATIVE_CLOSE2.png");
+            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Resources/Image/SIMULATIVE_CLOSE2.png");
             // The button image is a horizontal strip of 28-pixel frames. Shifting it left by 28·n
             // shows frame n in the 28×28 bitmap, so -84 shows x 84–111, the pressed frame. Hover
             // uses frame 1 and leave uses frame 0.
@@ -64,7 +64,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picClosebtn_MouseHover(object sender, EventArgs e)
         {
-            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Resources\Image\SIMULATIVE_CLOSE3.png");
+            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Resources/Image/SIMULATIVE_CLOSE3.png");
             Rectangle Picrc = new Rectangle(-(28 * 1), 0, 118, 28);
             Bitmap Bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(Bmp);
@@ -76,7 +76,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picClosebtn_MouseLeave(object sender, EventArgs e)
         {
-            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Resources\Image\SIMULATIVE_CLOSE1.png");
+            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Resources/Image/SIMULATIVE_CLOSE1.png");
             Rectangle Picrc = new Rectangle(-(28 * 0), 0, 118, 28);
             Bitmap Bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(Bmp);
@@ -284,7 +284,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picMinbtn_MouseHover(object sender, EventArgs e)
         {
-            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Resources\Image\SIMULATIVE_MIN3.png");
+            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Resources/Image/SIMULATIVE_MIN3.png");
             // Same frame strip as the close button (hover is frame 1), drawn into a 30×30 bitmap.
             Rectangle Picrc = new Rectangle(-(28 * 1), 0, 118, 28);
             Bitmap Bmp = new Bitmap(30, 30);
@@ -297,7 +297,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picMinbtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Resources\Image\SIMULATIVE_MIN2.png");
+            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Resources/Image/SIMULATIVE_MIN2.png");
             Rectangle Picrc = new Rectangle(-(28 * 3), 0, 118, 28);
             Bitmap Bmp = new Bitmap(30, 30);
             Graphics g = Graphics.FromImage(Bmp);
@@ -309,7 +309,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picMinbtn_MouseLeave(object sender, EventArgs e)
         {
-            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Resources\Image\SIMULATIVE_MIN1.png");
+            Image Image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Resources/Image/SIMULATIVE_MIN1.png");
             Rectangle Picrc = new Rectangle(-(28 * 0), 0, 118, 28);
             Bitmap Bmp = new Bitmap(30, 30);
             Graphics g = Graphics.FromImage(Bmp);

@@ -120,9 +120,9 @@ namespace VELNOLIA.Forms.Manage.Resume
         }
         private void SelectDot_Load(object sender, EventArgs e)
         {
-            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"\Image\background-apply.gif"));
+            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"/Image/background-apply.gif"));
 
-            Image img = Image.FromFile(Application.StartupPath + @"\Image\关闭区域.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Image/关闭区域.png");
             // The image is a 118 px strip of button states; drawing it at x = 0, -42 or -84 brings
             // the normal, hover or pressed frame to the bitmap's origin.
             Rectangle rect = new Rectangle(0, 0, 118, 28);
@@ -135,7 +135,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.picColsebtn.Image = bmp;
 
 
-            img = Image.FromFile(Application.StartupPath + @"\Image\最小化按钮.png");
+            img = Image.FromFile(Application.StartupPath + @"/Image/最小化按钮.png");
             rect = new Rectangle(0, 0, 118, 28);
             bmp = new Bitmap(30, 30);
             g = Graphics.FromImage(bmp);
@@ -156,7 +156,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picClosebtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Image\关闭区域.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Image/关闭区域.png");
             // Pressed frame: drawing at -84 shifts strip columns 84 onward into the 28 px bitmap.
             Rectangle rect = new Rectangle(-84, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
@@ -170,7 +170,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picClosebtn_MouseHover(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Image\关闭区域.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Image/关闭区域.png");
             Rectangle rect = new Rectangle(-42, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -182,7 +182,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picClosebtn_MouseLeave(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Image\关闭区域.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Image/关闭区域.png");
             Rectangle rect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -224,7 +224,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picMinbtn_MouseHover(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Image\最小化按钮.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Image/最小化按钮.png");
             Rectangle rect = new Rectangle(-42, 0, 118, 28);
             Bitmap bmp = new Bitmap(30, 30);
             Graphics g = Graphics.FromImage(bmp);
@@ -238,7 +238,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picMinbtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Image\最小化按钮.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Image/最小化按钮.png");
             Rectangle rect = new Rectangle(-84, 0, 118, 28);
             Bitmap bmp = new Bitmap(30, 30);
             Graphics g = Graphics.FromImage(bmp);
@@ -251,7 +251,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picMinbtn_MouseLeave(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Image\最小化按钮.png");
+            Image img = Image.FromFile(Application.StartupPath + @"/Image/最小化按钮.png");
             Rectangle rect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(30, 30);
             Graphics g = Graphics.FromImage(bmp);

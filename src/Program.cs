@@ -21,6 +21,7 @@ namespace VELNOLIA
         public static int intRecommand = 1;
 
         public static string UserID = "", UserName = "", strExpiredUrlFile, strPictures, strResumeWeb;
+        public static string VersionType = Application.ProductName, VersionNumber = Application.ProductVersion;//升级时上报的版本类型和版本号
         public static DataTable dtblMyjobAttention = null;
         public static DataTable dtblSearchhistoryConditions = null;
         public static string UserPwd = null, Email = null, State = null,IsfirstLogin=null;//email是账户 UserPwd是密码

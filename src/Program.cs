@@ -67,7 +67,7 @@ namespace VELNOLIA
             // AddFontFile throws if the file is missing from the startup folder, and Families[0]
             // assumes the file holds at least one family.
             p_Font.AddFontFile(Application.StartupPath + "\\VELNOLIA_Font1.ttf");
-            fontCommon = new Font(p_Font.Families[0], size, fontStyle_Common);
+            fontCommon = new Font(p_Font.Families[0].Name, size, fontStyle_Common);
 
 
             return fontCommon;
@@ -84,7 +84,7 @@ namespace VELNOLIA
             Font fontCommon = null;
             PrivateFontCollection p_Font = new PrivateFontCollection();
             p_Font.AddFontFile(Application.StartupPath + "\\VELNOLIA_Font2.ttf");
-            fontCommon = new Font(p_Font.Families[0], FontSize, fontStyle_Common);
+            fontCommon = new Font(p_Font.Families[0].Name, FontSize, fontStyle_Common);
             return fontCommon;
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace VELNOLIA
             Font f = null;
             PrivateFontCollection p_Font = new PrivateFontCollection();
             p_Font.AddFontFile(Application.StartupPath + "\\VELNOLIA_Font2.ttf");
-            f = new Font(p_Font.Families[0], FontSize, fs);
+            f = new Font(p_Font.Families[0].Name, FontSize, fs);
             return f;
         }
         /// <summary>
@@ -170,24 +170,24 @@ namespace VELNOLIA
                 p_Font.AddFontFile(Application.StartupPath + "\\VELNOLIA_Font1.ttf");
                 // All shared fonts come from the static collection and Font1. Families[0] is valid
                 // only after AddFontFile succeeds, so this line has to come after it.
-                msgFont = new Font(p_Font.Families[0], 9, FontStyle.Regular);
-                lblShowpnltitleFont = new Font(p_Font.Families[0], 10, FontStyle.Regular);
-                lblShowpnlItemFont = new Font(p_Font.Families[0], 9, FontStyle.Regular);
-                lblShowpnlMoreFont = new Font(p_Font.Families[0], 9, FontStyle.Bold);
-                lblitemFont = new Font(p_Font.Families[0], 9, FontStyle.Regular);
-                lbltitleFont = new Font(p_Font.Families[0], 12, FontStyle.Regular);
-                btnFont = new Font(p_Font.Families[0], 8, FontStyle.Regular);
-                frmTitleFont = new Font(p_Font.Families[0], 11, FontStyle.Bold);
-                jobfrmTitleFont = new Font(p_Font.Families[0], 10, FontStyle.Bold);
-                frmlblFont = new Font(p_Font.Families[0], 9, FontStyle.Bold);
-                fontListHead = new Font(p_Font.Families[0], 9, FontStyle.Regular);
-                fontListBody = new Font(p_Font.Families[0], 9, FontStyle.Regular);
-                fontResumeTitle = new Font(p_Font.Families[0], 13, FontStyle.Bold);
-                fontDialogTitle = new Font(p_Font.Families[0], 11, FontStyle.Bold);
-                fontDialogBody = new Font(p_Font.Families[0], 9, FontStyle.Regular);
+                msgFont = new Font(p_Font.Families[0].Name, 9, FontStyle.Regular);
+                lblShowpnltitleFont = new Font(p_Font.Families[0].Name, 10, FontStyle.Regular);
+                lblShowpnlItemFont = new Font(p_Font.Families[0].Name, 9, FontStyle.Regular);
+                lblShowpnlMoreFont = new Font(p_Font.Families[0].Name, 9, FontStyle.Bold);
+                lblitemFont = new Font(p_Font.Families[0].Name, 9, FontStyle.Regular);
+                lbltitleFont = new Font(p_Font.Families[0].Name, 12, FontStyle.Regular);
+                btnFont = new Font(p_Font.Families[0].Name, 8, FontStyle.Regular);
+                frmTitleFont = new Font(p_Font.Families[0].Name, 11, FontStyle.Bold);
+                jobfrmTitleFont = new Font(p_Font.Families[0].Name, 10, FontStyle.Bold);
+                frmlblFont = new Font(p_Font.Families[0].Name, 9, FontStyle.Bold);
+                fontListHead = new Font(p_Font.Families[0].Name, 9, FontStyle.Regular);
+                fontListBody = new Font(p_Font.Families[0].Name, 9, FontStyle.Regular);
+                fontResumeTitle = new Font(p_Font.Families[0].Name, 13, FontStyle.Bold);
+                fontDialogTitle = new Font(p_Font.Families[0].Name, 11, FontStyle.Bold);
+                fontDialogBody = new Font(p_Font.Families[0].Name, 9, FontStyle.Regular);
                 // This is the only fractional size, 8.5pt, slightly smaller than the 9pt dialog
                 // body text.
-                fontDialogOther = new Font(p_Font.Families[0], 8.5f, FontStyle.Regular);
+                fontDialogOther = new Font(p_Font.Families[0].Name, 8.5f, FontStyle.Regular);
 
                 //初始化关注表
                 dtblMyjobAttention = new DataTable();

@@ -396,9 +396,12 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteInputControlTripleStates StateNormal { get; private set; }
     }
 
-    public class KryptonComboBox : ComboBox
+    // 设计器代码在布局前后调用 BeginInit/EndInit
+    public class KryptonComboBox : ComboBox, System.ComponentModel.ISupportInitialize
     {
         public PaletteMode PaletteMode { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class KryptonRichTextBox : RichTextBox

@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Net.Mail;
 using System.Windows.Forms;
 
 namespace VELNOLIA
@@ -7,14 +9,30 @@ namespace VELNOLIA
     {
         public System.Data.DataTable str;
 
-        public static bool Send_Email(string strFrom, string strTo, string strSubject, string strBody, string strUser, string strPwd)
+        public ApplyforPosition()
         {
             throw new NotImplementedException();
         }
 
-        public ApplyforPosition()
+        /// <summary>
+        /// 发送邮件，端口取程序设置 SmtpPort；发送成功返回 true
+        /// </summary>
+        public static bool Send_Email(string strFrom, string strFromPwd, string strSmtpHost, string strTo, string strSubject, string strBody)
         {
-            throw new NotImplementedException();
+            try
+            {
+                MailMessage mail = new MailMessage(strFrom, strTo, strSubject, strBody);
+                mail.BodyEncoding = System.Text.Encoding.UTF8;
+                mail.IsBodyHtml = true;
+                SmtpClient smtp = new SmtpClient(strSmtpHost, Properties.Settings.Default.SmtpPort);
+                smtp.Credentials = new NetworkCredential(strFrom, strFromPwd);
+                smtp.Send(mail);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
     }
 }

@@ -73,7 +73,7 @@ namespace VELNOLIA
                 strCode = HttpUtility.UrlEncode(strCode);
                 string strSender = "noreply@mail.example";
                 string strSenderPwd = "MAIL_PASSWORD";
-                string strSmtpHost = "smtp.mail.example";
+                string strSmtpHost = Properties.Settings.Default.SmtpHost;
                 string strReceiver = Program.Email;
                 string strSubject = "MAIL_SUBJECT";
                 bool bolSent;

@@ -109,6 +109,9 @@ namespace VELNOLIA
             // current one, so a count above one means another copy is already open. This run then
             // shows the message and skips startup, leaving the earlier instance running.
             System.Diagnostics.Process[] TaskProcesses = System.Diagnostics.Process.GetProcessesByName("示例_招聘宝");
+            // Mono 下其他 Mono 进程的名称都是 mono-sgen，改按 /proc 中的命令行找本程序
+            if (File.Exists("/proc/self/cmdline"))
+                TaskProcesses = Array.FindAll(System.Diagnostics.Process.GetProcesses(), p => { try { return File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("示例_招聘宝.exe"); } catch { return false; } });
             if (TaskProcesses.Length > 1)
             {
                 flag = false;

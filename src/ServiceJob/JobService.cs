@@ -11,6 +11,12 @@ namespace VELNOLIA.ServiceJob {
         
         private System.Threading.SendOrPostCallback GetIDOperationCompleted;
         
+        private System.Threading.SendOrPostCallback isexistOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUserPwdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RegisterOperationCompleted;
+        
         private System.Threading.SendOrPostCallback CreateJobHistoryOperationCompleted;
         
         private System.Threading.SendOrPostCallback DeleteJobHistoryOperationCompleted;
@@ -121,6 +127,12 @@ namespace VELNOLIA.ServiceJob {
             add { this.aq += value; }
             remove { this.aq -= value; }
         }
+        
+        public event isexistCompletedEventHandler isexistCompleted;
+        
+        public event GetUserPwdCompletedEventHandler GetUserPwdCompleted;
+        
+        public event RegisterCompletedEventHandler RegisterCompleted;
         
         public event CreateJobHistoryCompletedEventHandler CreateJobHistoryCompleted {
             add { this.ar += value; }
@@ -353,6 +365,99 @@ namespace VELNOLIA.ServiceJob {
             if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.aq(this, new GetIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/isexist", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void isexist([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, out bool isexistResult, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool isexistResultSpecified) {
+            object[] results = this.Invoke("isexist", new object[] {
+                        username});
+            isexistResult = ((bool)(results[0]));
+            isexistResultSpecified = ((bool)(results[1]));
+        }
+        
+        public void isexistAsync(string username) {
+            this.isexistAsync(username, null);
+        }
+        
+        public void isexistAsync(string username, object userState) {
+            if ((this.isexistOperationCompleted == null)) {
+                this.isexistOperationCompleted = new System.Threading.SendOrPostCallback(this.OnisexistOperationCompleted);
+            }
+            this.InvokeAsync("isexist", new object[] {
+                        username}, this.isexistOperationCompleted, userState);
+        }
+        
+        private void OnisexistOperationCompleted(object arg) {
+            if ((this.isexistCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.isexistCompleted(this, new isexistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/GetUserPwd", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetUserPwd([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string ID, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] Answers, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd, out bool GetUserPwdResult, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool GetUserPwdResultSpecified) {
+            object[] results = this.Invoke("GetUserPwd", new object[] {
+                        ID,
+                        Answers,
+                        pwd});
+            GetUserPwdResult = ((bool)(results[0]));
+            GetUserPwdResultSpecified = ((bool)(results[1]));
+        }
+        
+        public void GetUserPwdAsync(string ID, string[] Answers, string pwd) {
+            this.GetUserPwdAsync(ID, Answers, pwd, null);
+        }
+        
+        public void GetUserPwdAsync(string ID, string[] Answers, string pwd, object userState) {
+            if ((this.GetUserPwdOperationCompleted == null)) {
+                this.GetUserPwdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserPwdOperationCompleted);
+            }
+            this.InvokeAsync("GetUserPwd", new object[] {
+                        ID,
+                        Answers,
+                        pwd}, this.GetUserPwdOperationCompleted, userState);
+        }
+        
+        private void OnGetUserPwdOperationCompleted(object arg) {
+            if ((this.GetUserPwdCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUserPwdCompleted(this, new GetUserPwdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/Register", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string Register([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string email, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] questions, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] answers) {
+            object[] results = this.Invoke("Register", new object[] {
+                        username,
+                        pwd,
+                        email,
+                        questions,
+                        answers});
+            return ((string)(results[0]));
+        }
+        
+        public void RegisterAsync(string username, string pwd, string email, string[] questions, string[] answers) {
+            this.RegisterAsync(username, pwd, email, questions, answers, null);
+        }
+        
+        public void RegisterAsync(string username, string pwd, string email, string[] questions, string[] answers, object userState) {
+            if ((this.RegisterOperationCompleted == null)) {
+                this.RegisterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRegisterOperationCompleted);
+            }
+            this.InvokeAsync("Register", new object[] {
+                        username,
+                        pwd,
+                        email,
+                        questions,
+                        answers}, this.RegisterOperationCompleted, userState);
+        }
+        
+        private void OnRegisterOperationCompleted(object arg) {
+            if ((this.RegisterCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RegisterCompleted(this, new RegisterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

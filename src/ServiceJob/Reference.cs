@@ -351,6 +351,9 @@ namespace VELNOLIA.ServiceJob {
     public delegate void GetUsersInfoCompletedEventHandler(object sender, GetUsersInfoCompletedEventArgs e);
     public delegate void AnswersareRightCompletedEventHandler(object sender, AnswersareRightCompletedEventArgs e);
     public delegate void GetIDCompletedEventHandler(object sender, GetIDCompletedEventArgs e);
+    public delegate void isexistCompletedEventHandler(object sender, isexistCompletedEventArgs e);
+    public delegate void GetUserPwdCompletedEventHandler(object sender, GetUserPwdCompletedEventArgs e);
+    public delegate void RegisterCompletedEventHandler(object sender, RegisterCompletedEventArgs e);
     public delegate void CreateJobHistoryCompletedEventHandler(object sender, CreateJobHistoryCompletedEventArgs e);
     public delegate void DeleteJobHistoryCompletedEventHandler(object sender, DeleteJobHistoryCompletedEventArgs e);
     public delegate void UpdateJobHistoryCompletedEventHandler(object sender, UpdateJobHistoryCompletedEventArgs e);
@@ -411,6 +414,25 @@ namespace VELNOLIA.ServiceJob {
         private object[] results;
 
         internal GetIDCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class RegisterCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal RegisterCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
         }

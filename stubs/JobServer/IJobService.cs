@@ -15,6 +15,8 @@ namespace JobServer
         [OperationContract] string GetUsersInfo(string ID);
         [OperationContract] bool AnswersareRight(string ID, string[] Answers);
         [OperationContract] string GetID(string UserName);
+        [OperationContract] bool isexist(string username);
+        [OperationContract] bool GetUserPwd(string ID, string[] Answers, string pwd);
         [OperationContract] string CheckNeedUp(string version1, string version2);
         [OperationContract] byte[] AutoUpgrade(string fileName, string version);
         [OperationContract] void UpLoadError(string code, string message, string time, string username, string pwd);

@@ -102,8 +102,10 @@ namespace JobServer
         {
             Dictionary<string, string> u = db.Row("SELECT * FROM users WHERE id=@p0", ID);
             if (u == null) return "";
+            string questions = "";
+            foreach (string q in u["questions"].Split('\n')) questions += E("question", q);
             return "<returns><info>" + E("ubid", u["id"]) + E("name", u["name"]) + E("email", u["email"]) + E("state", u["state"])
-                + E("isfirstlogin", u["firstlogin"]) + "</info></returns>";
+                + E("isfirstlogin", u["firstlogin"]) + "<questions>" + questions + "</questions></info></returns>";
         }
 
         public string GetID(string UserName)
@@ -116,6 +118,17 @@ namespace JobServer
         {
             Dictionary<string, string> u = db.Row("SELECT answers FROM users WHERE id=@p0", ID);
             return u != null && u["answers"] == string.Join("\n", Answers ?? new string[0]);
+        }
+
+        public bool isexist(string username)
+        {
+            return db.Row("SELECT id FROM users WHERE name=@p0", username) != null;
+        }
+
+        // 密保答案都对时把密码改为客户端加密后的新密码串
+        public bool GetUserPwd(string ID, string[] Answers, string pwd)
+        {
+            return !string.IsNullOrEmpty(pwd) && AnswersareRight(ID, Answers) && db.Exec("UPDATE users SET pwd=@p0 WHERE id=@p1", pwd, ID) == 1;
         }
         #endregion
 

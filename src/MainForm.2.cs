@@ -63,7 +63,7 @@ namespace VELNOLIA
                 MessageBoxEx.Show("未获取到推荐信息！");
                 return;
             }
-            if (js != "什么也没有")
+            if (js != "null")
             {
                 this.kryptonLabel2.Text = "欢迎您访问河北远航公共招聘系统，今日推荐：\n" + js+"  祝您好运！";                 
             }

@@ -246,7 +246,7 @@ namespace VELNOLIA
                         lblLogin.Visible = false;
                         kryptonLabel1.Visible = false;
                         lblRegister.Visible = false;
-                        if (Program.State == "Activate")
+                        if (Program.State == "正常")
                         {
                             string strTemp = client.GetTopThree(Program.UserID, Program.UserName, Program.UserPwd);
                             if (strTemp != "null")
@@ -264,7 +264,7 @@ namespace VELNOLIA
                             this.llblActivate.Visible = false;
 
 
-                            if (Program.IsfirstLogin == "1")
+                            if (Program.IsfirstLogin == "是")
                             {
                                 if (frmshowmsgR != null)
                                 {
@@ -374,7 +374,7 @@ namespace VELNOLIA
             }
             try
             {
-                if (Program.State == "Activate")
+                if (Program.State == "正常")
                 {
                     bolActivateFlag = true;
                 }

@@ -292,24 +292,24 @@ namespace VELNOLIA
                             lblRegister.Visible = false;
                             if (Program.State == "正常")
                             {
-                                // GetTopThree is a blocking call. The string "1000" is the only
-                                // value treated as a server error; any other value is shown as the
-                                // résumé's rank.
+                                // GetTopThree is a blocking call. The string "null" means no job
+                                // was applied for lately; any other value names the jobs with the
+                                // most applicants.
                                 string strResult = client.GetTopThree(Program.UserID, Program.UserName, Program.UserPwd);
-                                if (strResult != "1000")
+                                if (strResult != "null")
                                 {
-                                    kryptonLabel2.Text = "简历位于本站" + strResult + "名！";
+                                    kryptonLabel2.Text = "最近：" + strResult + " 投递人数最多！";
                                     blnIsresumeOk = true;
                                 }
                                 else
                                 {
-                                    kryptonLabel2.Text = "简历状态服务器异常";
+                                    kryptonLabel2.Text = "最近没有职位投递人数最多！";
                                     blnIsresumeOk = false;
                                 }
                                 llblActivate.Visible = false;
                                 // The reminder pop-up type depends on the login path. Type 1 is a
-                                // first login, type 2 an active account with a valid rank, type 3
-                                // an active account when the rank call failed, type 4 an inactive
+                                // first login, type 2 an active account with recent applications,
+                                // type 3 an active account without any, type 4 an inactive
                                 // account and type 5 a cancelled login. Any earlier pop-up is
                                 // closed first, so only one exists at a time.
                                 if (Program.IsfirstLogin == "是")
@@ -533,14 +533,14 @@ namespace VELNOLIA
                     if (Program.State == "正常")
                     {
                         string strResult = client.GetTopThree(Program.UserID, Program.UserName, Program.UserPwd);
-                        if (strResult != "1000")
+                        if (strResult != "null")
                         {
-                            kryptonLabel2.Text = "简历位于本站" + strResult + "名！";
+                            kryptonLabel2.Text = "最近：" + strResult + " 投递人数最多！";
                             blnIsresumeOk = true;
                         }
                         else
                         {
-                            kryptonLabel2.Text = "简历状态服务器异常";
+                            kryptonLabel2.Text = "最近没有职位投递人数最多！";
                             blnIsresumeOk = false;
                         }
                         llblActivate.Visible = false;

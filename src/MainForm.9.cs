@@ -17,7 +17,7 @@ namespace VELNOLIA
 
         private void picClose_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            this.Close();
         }
 
         public void picEdu_Click(object sender, EventArgs e)
@@ -42,7 +42,7 @@ namespace VELNOLIA
 
         private void picMinbox_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            this.WindowState = FormWindowState.Minimized;
         }
 
         public void picOffice_Click(object sender, EventArgs e)
@@ -72,32 +72,50 @@ namespace VELNOLIA
 
         private void picClose_MouseHover(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            //关闭按钮：悬停
+            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(27, 20);
+            System.Drawing.Graphics.FromImage(bitmap).DrawImage(System.Drawing.Image.FromFile(Application.StartupPath + "//Images//btnclose1.png"), new System.Drawing.Rectangle(-27, 0, 81, 20));
+            picClose.Image = bitmap;
         }
 
         private void picClose_MouseLeave(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            //关闭按钮：正常
+            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(27, 20);
+            System.Drawing.Graphics.FromImage(bitmap).DrawImage(System.Drawing.Image.FromFile(Application.StartupPath + "//Images//btnclose1.png"), new System.Drawing.Rectangle(0, 0, 81, 20));
+            picClose.Image = bitmap;
         }
 
         private void picMinbox_MouseHover(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            //最小化按钮：悬停
+            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(27, 19);
+            System.Drawing.Graphics.FromImage(bitmap).DrawImage(System.Drawing.Image.FromFile(Application.StartupPath + "//Images//btnmin1.png"), new System.Drawing.Rectangle(-27, 0, 81, 19));
+            picMinbox.Image = bitmap;
         }
 
         private void picMinbox_MouseLeave(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            //最小化按钮：正常
+            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(27, 19);
+            System.Drawing.Graphics.FromImage(bitmap).DrawImage(System.Drawing.Image.FromFile(Application.StartupPath + "//Images//btnmin1.png"), new System.Drawing.Rectangle(0, 0, 81, 19));
+            picMinbox.Image = bitmap;
         }
 
         private void picClose_MouseDown(object sender, MouseEventArgs e)
         {
-            throw new NotImplementedException();
+            //关闭按钮：按下
+            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(27, 20);
+            System.Drawing.Graphics.FromImage(bitmap).DrawImage(System.Drawing.Image.FromFile(Application.StartupPath + "//Images//btnclose1.png"), new System.Drawing.Rectangle(-54, 0, 81, 20));
+            picClose.Image = bitmap;
         }
 
         private void picMinbox_MouseDown(object sender, MouseEventArgs e)
         {
-            throw new NotImplementedException();
+            //最小化按钮：按下
+            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(27, 19);
+            System.Drawing.Graphics.FromImage(bitmap).DrawImage(System.Drawing.Image.FromFile(Application.StartupPath + "//Images//btnmin1.png"), new System.Drawing.Rectangle(-54, 0, 81, 19));
+            picMinbox.Image = bitmap;
         }
     }
 }

@@ -36,7 +36,8 @@ namespace VELNOLIA.Forms.Entrance
         private void timer1_Tick(object sender, EventArgs e)
         {
             intTick++;
-            if (intTick > 50)                   //显示5秒后每次降低透明度
+            //显示5秒后每次降低透明度；有模态对话框时窗体不可用（Mono 不关闭不可用的窗体），等它关掉再渐隐
+            if (intTick > 50 && Enabled)
             {
                 Opacity = Math.Max(0, Opacity - 0.05);
             }

@@ -196,98 +196,96 @@ namespace VELNOLIA
                 DataColumn dataColumn;
 
                 dataColumn = new DataColumn();
-                dataColumn.DataType = System.Type.GetType("System.Boolean");
+                dataColumn.DataType = System.Type.GetType("System.String");
                 // Column names are the keys other code uses to read rows, so renaming one breaks
                 // those lookups without any compile error.
-                dataColumn.ColumnName = "check";
+                dataColumn.ColumnName = "外语要求";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "id";
+                dataColumn.ColumnName = "JobAttentionId";//关注记录号
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "titleid";//链接目标id;
+                dataColumn.ColumnName = "JobID";//职位ID
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "title";        //职位名称;
+                dataColumn.ColumnName = "职位名称";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "companyid";//公司链接目标id
+                dataColumn.ColumnName = "CompanyID";//公司ID
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "companyname";//公司名称
+                dataColumn.ColumnName = "企业名称";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "district1";     //北京;
+                dataColumn.ColumnName = "工作地点";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "districtid1";     //地区1的id	
+                dataColumn.ColumnName = "UserID";     //关注的用户ID
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "district2";     //广州
+                dataColumn.ColumnName = "所属行业";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "districtid2";     //地区链接	
+                dataColumn.ColumnName = "RecordDate";     //关注时间
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "updatetime";     //刷新时间;
+                dataColumn.ColumnName = "更新时间";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                // rank holds a click count but is typed as a string, so sorting this column sorts
-                // as text: "10" comes before "9".
-                dataColumn.ColumnName = "rank";    //点击量
+                dataColumn.ColumnName = "招聘人数";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "url";    //跳转url
+                dataColumn.ColumnName = "Remark";    //备注
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "yid";      //公司ID
+                dataColumn.ColumnName = "工作性质";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "hymc";    //行业名称
+                dataColumn.ColumnName = "学历要求";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "postid";   //行业ID  
+                dataColumn.ColumnName = "工作经验";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "catid";     //职位性质ID 
+                dataColumn.ColumnName = "性别要求";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
                 dataColumn = new DataColumn();
                 dataColumn.DataType = System.Type.GetType("System.String");
-                dataColumn.ColumnName = "catName";     //职位类型名称
+                dataColumn.ColumnName = "职位类别";
                 dtblMyjobAttention.Columns.Add(dataColumn);
 
 
@@ -299,12 +297,12 @@ namespace VELNOLIA
 
                 dataColumnConditions = new DataColumn();
                 dataColumnConditions.DataType = System.Type.GetType("System.String");
-                dataColumnConditions.ColumnName = "strQueryConditions";     //条件列表;
+                dataColumnConditions.ColumnName = "searchLablename";     //条件的显示文字
                 dtblSearchhistoryConditions.Columns.Add(dataColumnConditions);
 
                 dataColumnConditions = new DataColumn();
                 dataColumnConditions.DataType = System.Type.GetType("System.String");
-                dataColumnConditions.ColumnName = "strQueryConditionsName";     //条件列表;
+                dataColumnConditions.ColumnName = "searchLablenameID";     //条件串（“:”分隔）
                 dtblSearchhistoryConditions.Columns.Add(dataColumnConditions);
 
                 //解密相关始

@@ -16,6 +16,8 @@ namespace JobServer
             { 0, new[] { 10, 15 } }, { -2, new[] { 15, 20 } }, { -3, new[] { 20, 99 } }, { -1, new[] { 0, 0 } } };
         // 学历：0不限 1初中 2高中 3大专 4本科 5硕士 6博士
         private static readonly string[] Educations = { "不限", "初中", "高中", "大专", "本科", "硕士", "博士" };
+        // 工作性质：1一次性 2长期 3见习
+        private static readonly string[] WorkTypes = { "", "一次性", "长期", "见习" };
 
         private List<Dictionary<string, string>> FindJobs(string city, string JobType, string Industry, int publishTime, int workyear, int beginSalary, int endSalary,
             string companyIndustry, int education, string workType, string Jobkeyword, string Comkeyword, string delkeyword)
@@ -157,18 +159,20 @@ namespace JobServer
             return sb.Append("</Rows></l>").ToString();
         }
 
-        // 一个职位的详情：<l><Rows><row>…</row></Rows></l>，列名同 Program.dtblMyjobAttention；职位不存在时 Rows 为空
+        // 一个职位的详情：<l><Rows><row>…</row></Rows></l>，列名同 Program.dtblMyjobAttention（关注记录号即职位ID，关注时间为此刻）；职位不存在时 Rows 为空
         public string GetJobInfolittle(int jobId, string username, string pwd)
         {
             StringBuilder sb = new StringBuilder("<l><Rows>");
-            Dictionary<string, string> j = Auth(username, pwd) == 0 ? null : db.Row("SELECT * FROM jobs WHERE id=@p0", jobId);
+            long uid = Auth(username, pwd);
+            Dictionary<string, string> j = uid == 0 ? null : db.Row("SELECT * FROM jobs WHERE id=@p0", jobId);
             if (j != null)
             {
-                sb.Append("<row>").Append(E("id", j["id"])).Append(E("titleid", j["id"])).Append(E("title", j["title"]))
-                    .Append(E("companyid", j["company_id"])).Append(E("companyname", j["company"])).Append(E("district1", j["province"]))
-                    .Append(E("districtid1", j["province_id"])).Append(E("district2", j["city"])).Append(E("districtid2", j["city_id"]))
-                    .Append(E("updatetime", j["updated"])).Append(E("hymc", j["industry"])).Append(E("postid", j["jobtype_id"]))
-                    .Append(E("catid", j["industry_id"])).Append(E("catName", j["jobtype"])).Append("</row>");
+                sb.Append("<row>").Append(E("JobAttentionId", j["id"])).Append(E("JobID", j["id"])).Append(E("职位名称", j["title"]))
+                    .Append(E("CompanyID", j["company_id"])).Append(E("企业名称", j["company"])).Append(E("工作地点", j["province"] == j["city"] ? j["city"] : j["province"] + j["city"]))
+                    .Append(E("UserID", uid.ToString())).Append(E("所属行业", j["industry"])).Append(E("RecordDate", Now()))
+                    .Append(E("更新时间", j["updated"])).Append(E("招聘人数", j["people"])).Append(E("工作性质", WorkTypes[int.Parse(j["worktype"])]))
+                    .Append(E("学历要求", Educations[int.Parse(j["education"])])).Append(E("工作经验", j["workyear"] == "0" ? "不限" : j["workyear"] + "年"))
+                    .Append(E("职位类别", j["jobtype"])).Append("</row>");
             }
             return sb.Append("</Rows></l>").ToString();
         }

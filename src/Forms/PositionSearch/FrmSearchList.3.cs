@@ -183,7 +183,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 // invalidates the foreach.
                 foreach (DataRow dr1 in dtblNewsearchConditions.Rows)
                 {
-                    string keyWord = dr1["Type_Name"].ToString();
+                    string keyWord = dr1["searchLablenameID"].ToString();
                     if (keyWord == lblSearchTile.Tag.ToString())
                     {
                         dtblNewsearchConditions.Rows.Remove(dr1);
@@ -192,8 +192,8 @@ namespace VELNOLIA.Forms.PositionSearch
                 }
 
                 DataRow dr2 = dtblNewsearchConditions.NewRow();
-                dr2["Name"] = lblSearchTile.Text;
-                dr2["Type_Name"] = lblSearchTile.Tag.ToString();
+                dr2["searchLablename"] = lblSearchTile.Text;
+                dr2["searchLablenameID"] = lblSearchTile.Tag.ToString();
                 dtblNewsearchConditions.Rows.Add(dr2);
                 // The history keeps at most 30 searches. The oldest rows sit at the front because
                 // new ones are always appended.

@@ -299,7 +299,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 //添加搜索历史，始终只保留最近30次搜索                 
                 foreach( DataRow row in dtblNewsearchConditions.Rows )
                 {
-                    string labelText = row["searchLabelName"].ToString();
+                    string labelText = row["searchLablenameID"].ToString();
                     if( labelText == lblSearchTile.Tag.ToString() )
                     {
                         dtblNewsearchConditions.Rows.Remove(row);
@@ -309,8 +309,8 @@ namespace VELNOLIA.Forms.PositionSearch
                 // New entries are always appended last, so the most recent search is at the end
                 // and the oldest ones are at the front.
                 DataRow dr = dtblNewsearchConditions.NewRow();
-                dr["searchLabelName"] = lblSearchTile.Text;
-                dr["searchCondition"] = lblSearchTile.Tag.ToString();
+                dr["searchLablename"] = lblSearchTile.Text;
+                dr["searchLablenameID"] = lblSearchTile.Tag.ToString();
                 dtblNewsearchConditions.Rows.Add(dr);
                 // The history is trimmed from the front once it exceeds 30. For example, 31 rows
                 // give numawait = 1, and row 0, the oldest, is removed, leaving 30.
@@ -463,7 +463,7 @@ namespace VELNOLIA.Forms.PositionSearch
             //添加搜索历史，始终只保留最近30次搜索                 
             foreach( DataRow row in dtblNewsearchConditions.Rows )
             {
-                string labelText = row["searchLabelName"].ToString();
+                string labelText = row["searchLablenameID"].ToString();
                 if( labelText == lblSearchTile.Tag.ToString() )
                 {
                     dtblNewsearchConditions.Rows.Remove(row);
@@ -471,8 +471,8 @@ namespace VELNOLIA.Forms.PositionSearch
                 }
             }
             DataRow dr = dtblNewsearchConditions.NewRow();
-            dr["searchLabelName"] = lblSearchTile.Text;
-            dr["searchCondition"] = lblSearchTile.Tag.ToString();
+            dr["searchLablename"] = lblSearchTile.Text;
+            dr["searchLablenameID"] = lblSearchTile.Tag.ToString();
             dtblNewsearchConditions.Rows.Add(dr);
             if( dtblNewsearchConditions.Rows.Count > 30 )
             {

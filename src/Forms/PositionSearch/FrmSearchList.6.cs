@@ -303,7 +303,7 @@ namespace VELNOLIA.Forms.PositionSearch
                     string positionID = dr["PositionID"].ToString();
                     foreach (DataRow drJobAttention in Program.dtblMyjobAttention.Rows)
                     {
-                        if (drJobAttention["PositionID"].ToString() == positionID)
+                        if (drJobAttention["JobID"].ToString() == positionID)
                         {
                             intAttentionSelectednum--;
                             break;
@@ -340,7 +340,7 @@ namespace VELNOLIA.Forms.PositionSearch
                     bool blnInAttention = false;
                     foreach (DataRow drJobAttention in Program.dtblMyjobAttention.Rows)
                     {
-                        if (drJobAttention["PositionID"].ToString() == positionID)
+                        if (drJobAttention["JobID"].ToString() == positionID)
                         {
                             blnInAttention = true;
                             break;

@@ -556,7 +556,7 @@ namespace VELNOLIA.Forms.PositionSearch
 				// moves it to the end instead of adding a duplicate.
 				foreach (DataRow drltest in dtblNewsearchConditions.Rows)
 				{
-					string firstsearchCondition = drltest["firstsearchCondition"].ToString();
+					string firstsearchCondition = drltest["searchLablenameID"].ToString();
 					if (firstsearchCondition == lblSearchTile.Tag.ToString())
 					{
 						dtblNewsearchConditions.Rows.Remove(drltest);
@@ -564,8 +564,8 @@ namespace VELNOLIA.Forms.PositionSearch
 					}
 				}
 				DataRow drtest = dtblNewsearchConditions.NewRow();
-				drtest["Condition"] = this.lblSearchTile.Text;
-				drtest["firstsearchCondition"] = lblSearchTile.Tag.ToString();
+				drtest["searchLablename"] = this.lblSearchTile.Text;
+				drtest["searchLablenameID"] = lblSearchTile.Tag.ToString();
 				dtblNewsearchConditions.Rows.Add(drtest);
 				// The history is trimmed when it grows past 30 entries, starting from the oldest
 				// rows at the front.

@@ -1,20 +1,15 @@
-using System;
 using System.Windows.Forms;
 
 namespace VELNOLIA.UserControls.SearchUC
 {
-    public partial class JobAttentionListUC : System.Windows.Forms.UserControl
+    /// <summary>
+    /// “我关注的职位”列表的一行：选择框、展开备注、各显示列（lblcolname1…9），展开后是备注区
+    /// </summary>
+    public partial class JobAttentionListUC : UserControl
     {
-        public CheckBox chkSelectitem;
-        public Label lbl1, lbl2, lbl3, lbl4, lbl5, lbl6, lbl7, lbl8, lblJobid, lblRemarktxt;
-        public LinkLabel llblCanselRemark, llblModifyRemark, llblSaveRemark;
-        public PictureBox picExpandRemark;
-        public Panel pnlUchead;
-        public TextBox txtRemarkcontent;
-
         public JobAttentionListUC()
         {
-            throw new NotImplementedException();
+            InitializeComponent();
         }
     }
 }

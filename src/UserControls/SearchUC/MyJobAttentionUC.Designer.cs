@@ -88,16 +88,16 @@ namespace VELNOLIA.UserControls.SearchUC
             // 显示在设置表里所设选的控制显示的标头
             if (lstShowColnames.Count == 0)
             {
-                lstShowColnames.Add("姓名");
-                lstShowColnames.Add("性别");
-                lstShowColnames.Add("出生年月");
-                lstShowColnames.Add("外语");
-                lstShowColnames.Add("婚姻状况");
-                lstShowColnames.Add("裸分");
-                lstShowColnames.Add("中考成绩");
-                lstShowColnames.Add("教育程度");
-                lstShowColnames.Add("工作年限");
-                lstShowColnames.Add("最近所在单位");
+                lstShowColnames.Add("职位名称");
+                lstShowColnames.Add("企业名称");
+                lstShowColnames.Add("工作地点");
+                lstShowColnames.Add("所属行业");
+                lstShowColnames.Add("职位类别");
+                lstShowColnames.Add("工作性质");
+                lstShowColnames.Add("学历要求");
+                lstShowColnames.Add("工作经验");
+                lstShowColnames.Add("招聘人数");
+                lstShowColnames.Add("备注");
             }
 
             //从主窗体Program类里获得整表
@@ -329,6 +329,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
             //写到结果到控件里，并加入到集合中
             uc.lblRemarktxt.Text = drowInfolist["Remark"].ToString();
+            uc.lblJobid.Text = drowInfolist["JobID"].ToString();
             uc.picExpandRemark.Click += new EventHandler(picExpandRemark_Click);
             uc.llblModifyRemark.LinkClicked += new LinkLabelLinkClickedEventHandler(llblModifyRemark_LinkClicked);
             uc.llblSaveRemark.LinkClicked += new LinkLabelLinkClickedEventHandler(llblSaveRemark_LinkClicked);
@@ -1088,12 +1089,12 @@ namespace VELNOLIA.UserControls.SearchUC
                 foreach (DataRow dr in dtblSelectedJobinfo.Rows)
                 {
                     DataRow newDr = dtblSelectedJobinfoNew.NewRow();
-                    newDr["ResumeAttachFullName"] = dr["ResumeAttachFullName"];
-                    newDr["IsAuth"] = dr["IsAuth"];
+                    newDr["ResumeAttachFullName"] = dtblUserResume.Rows[0]["ResumeAttachFullName"];
+                    newDr["IsAuth"] = dtblUserResume.Rows[0]["IsAuth"];
                     newDr["JobID"] = dr["JobID"];
                     newDr["JobName"] = dr["JobName"];
                     newDr["CompanyID"] = dr["CompanyID"];
-                    newDr["CompanyName"] = dr["CompanyName"];
+                    newDr["CompanyName"] = Program.dtblMyjobAttention.Select("JobID = '" + dr["JobID"] + "'")[0]["企业名称"];
                     newDr["ApplyForState"] = "简历已投递";
                     dtblSelectedJobinfoNew.Rows.Add(newDr);
                 }
@@ -1139,7 +1140,7 @@ namespace VELNOLIA.UserControls.SearchUC
                             dr["JobID"] = drow[0]["JobID"];
                             dr["RecordDate"] = drow[0]["RecordDate"];
                             dr["CompanyID"] = drow[0]["CompanyID"];
-                            dr["JobName"] = drow[0]["JobName"];
+                            dr["JobName"] = drow[0]["职位名称"];
                             dtblSelectedJobinfo.Rows.Add(dr);
                         }
                     }
@@ -1219,8 +1220,8 @@ namespace VELNOLIA.UserControls.SearchUC
                         {
                             String strRemark = drow[0]["Remark"].ToString();
                             String[] paramstr = {Program.UserID.ToString(), drow[0]["JobID"].ToString(),
-                                            drow[0]["CompanyID"].ToString(), drow[0]["JobName"].ToString(), drow[0]["HireType"].ToString(),
-                                            strRemark, drow[0]["PlanNumber"].ToString(), drow[0]["Sex"].ToString(), drow[0]["EducationalLevel"].ToString(), drow[0]["ForeignLanguageLevel"].ToString(), drow[0]["Experience"].ToString()};
+                                            drow[0]["CompanyID"].ToString(), drow[0]["职位名称"].ToString(), drow[0]["工作性质"].ToString(),
+                                            strRemark, drow[0]["招聘人数"].ToString(), drow[0]["性别要求"].ToString(), drow[0]["学历要求"].ToString(), drow[0]["外语要求"].ToString(), drow[0]["工作经验"].ToString()};
 
                             try
                             {
@@ -1283,11 +1284,11 @@ namespace VELNOLIA.UserControls.SearchUC
                     String strSql = "insert into Favorites(AssociateID, UserID, JobID, CompanyID, JobName, HireType, Remark, PlanNumber,"
                         + " Sex, EducationalLevel, ForeignLanguageLevel, Experience) values("
                     + lngAssociateID.ToString() + "," + Program.UserID + ",'" + intDr[0]["JobID"].ToString().Replace("'", "''") + "'"
-                    + ",'" + intDr[0]["CompanyID"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["JobName"].ToString().Replace("'", "''") + "'"
-                    + ",'" + intDr[0]["HireType"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["Remark"].ToString().Replace("'", "''")
-                    + "'" + ",'" + intDr[0]["PlanNumber"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["Sex"].ToString().Replace("'", "''") + "'"
-                    + ",'" + intDr[0]["EducationalLevel"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["ForeignLanguageLevel"].ToString().Replace("'", "''") + "'"
-                    + ",'" + intDr[0]["Experience"].ToString().Replace("'", "''") + "'" + ")";
+                    + ",'" + intDr[0]["CompanyID"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["职位名称"].ToString().Replace("'", "''") + "'"
+                    + ",'" + intDr[0]["工作性质"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["Remark"].ToString().Replace("'", "''")
+                    + "'" + ",'" + intDr[0]["招聘人数"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["性别要求"].ToString().Replace("'", "''") + "'"
+                    + ",'" + intDr[0]["学历要求"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["外语要求"].ToString().Replace("'", "''") + "'"
+                    + ",'" + intDr[0]["工作经验"].ToString().Replace("'", "''") + "'" + ")";
 
                     blnADDf = db.AddnewData(strSql);
                     }

@@ -254,7 +254,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
                 foreach (Control control in this.pnlNewJobsearch.Controls)
                 {
-                    if (control.Name.Contains("newlabel"))
+                    if (control.Name.Contains("llblNewresearch"))
                     {
                         control.Visible = false;
                     }
@@ -269,7 +269,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     llblNewresearch1.Tag = null;
                 }
                 int i = 1;
-                // Rows are read from last to first, so the newest search fills newlabel1. At most
+                // Rows are read from last to first, so the newest search fills llblNewresearch1. At most
                 // 10 labels are filled; with 25 rows, rows 25 down to 16 are shown.
                 for (int j = dtblNewsearchConditions.Rows.Count; j >= 1; j--)
                 {
@@ -280,12 +280,12 @@ namespace VELNOLIA.UserControls.SearchUC
                     string newstr = i.ToString();
                     foreach (Control control in this.pnlNewJobsearch.Controls)
                     {
-                        if (control.Name == "newlabel" + newstr)
+                        if (control.Name == "llblNewresearch" + newstr)
                         {
                             string text = "";
                             // A stored condition joins its parts with '+'. Empty parts are dropped
                             // and each part goes on its own line, so "a++b" shows as two lines.
-                            string[] onlys = dtblNewsearchConditions.Rows[j - 1]["condition"].ToString().Split('+');
+                            string[] onlys = dtblNewsearchConditions.Rows[j - 1]["searchLablename"].ToString().Split('+');
                             foreach (string only in onlys)
                             {
                                 if (only != "")
@@ -299,9 +299,9 @@ namespace VELNOLIA.UserControls.SearchUC
                                 text = text.Substring(0, text.Length - 1);
                             }
                             control.Text = text;
-                            // The label's Tag holds the QUERY_ID so a click on it can find the
+                            // The label's Tag holds the condition string so a click on it can find the
                             // stored query.
-                            control.Tag = dtblNewsearchConditions.Rows[j - 1]["QUERY_ID"].ToString();
+                            control.Tag = dtblNewsearchConditions.Rows[j - 1]["searchLablenameID"].ToString();
                             control.Visible = true;
                             break;
                         }
@@ -352,7 +352,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
                 foreach (Control control in this.pnlNewAttention.Controls)
                 {
-                    if (control.Name.Contains("newattlabel"))
+                    if (control.Name.Contains("llblNewatt"))
                     {
                         control.Visible = false;
                     }
@@ -360,7 +360,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 #endregion
                 llblNewatt1.Visible = true;
                 // The followed-company panel follows the same pattern: newest entry first, at most
-                // 10 labels, and the company ID is kept in the Tag.
+                // 10 labels, and the followed job's ID is kept in the Tag.
                 if (Program.dtblMyjobAttention.Rows.Count == 0)//判断是否有关注企业
                 {
                     llblNewatt1.Text = "暂无最新关注企业的信息";
@@ -376,11 +376,11 @@ namespace VELNOLIA.UserControls.SearchUC
                     string newstr = i.ToString();
                     foreach (Control control in this.pnlNewAttention.Controls)
                     {
-                        if (control.Name == "newattlabel" + newstr)
+                        if (control.Name == "llblNewatt" + newstr)
                         {
                             string text = Program.dtblMyjobAttention.Rows[j - 1]["企业名称"].ToString();
                             control.Text = text;
-                            control.Tag = Program.dtblMyjobAttention.Rows[j - 1]["企业ID"].ToString();
+                            control.Tag = Program.dtblMyjobAttention.Rows[j - 1]["JobID"].ToString();
                             control.Visible = true;
                             break;
                         }

@@ -591,9 +591,9 @@ namespace VELNOLIA.UserControls.SearchUC
         #region public function
         /// <summary>
         /// Turns a stored history string into display text, with the city first. The stored form is
-        /// pubtime:jobtype:industry:city:workyear:salary:nature:edu:style:keyword:;. Splitting it
-        /// gives 11 parts, the last being ";". So "a:b:c:Paris:e:f:g:h:i:k:;" shows as "Paris
-        /// --a;b;c;e;f;g;h;i;k;;". There must be at least 10 parts, or indexing throws
+        /// jobtype:industry:city:pubtime:workyear:salary:nature:edu:style:keyword:;. Splitting it
+        /// gives 11 parts, the last being ";". So "a:b:Paris:d:e:f:g:h:i:k:;" shows as "Paris
+        /// --a;b;d;e;f;g;h;i;k;;". There must be at least 10 parts, or indexing throws
         /// IndexOutOfRangeException.
         /// </summary>
         public string _ShowSearchtxtFormat(string stritemtxt0)
@@ -601,10 +601,10 @@ namespace VELNOLIA.UserControls.SearchUC
             string Searchtxt = "";
             string itemtxt0 = stritemtxt0;
             string[] itemtxts = itemtxt0.Split(':');
-            Searchtxt = Searchtxt + itemtxts[3].ToString() + " --";
+            Searchtxt = Searchtxt + itemtxts[2].ToString() + " --";
             Searchtxt = Searchtxt + itemtxts[0].ToString() + ";";
             Searchtxt = Searchtxt + itemtxts[1].ToString() + ";";
-            Searchtxt = Searchtxt + itemtxts[2].ToString() + ";";
+            Searchtxt = Searchtxt + itemtxts[3].ToString() + ";";
             Searchtxt = Searchtxt + itemtxts[4].ToString() + ";";
             Searchtxt = Searchtxt + itemtxts[5].ToString() + ";";
             Searchtxt = Searchtxt + itemtxts[6].ToString() + ";";
@@ -624,8 +624,8 @@ namespace VELNOLIA.UserControls.SearchUC
         }
 
         /// <summary>
-        /// Adds the current conditions to both history tables, newest last. column1 holds the
-        /// ';'-joined key used to spot duplicates. column2 holds the ':'-joined text read by
+        /// Adds the current conditions to both history tables, newest last. searchLablenameID holds
+        /// the ':'-joined condition read by _DosearchByTag, searchLablename its display text from
         /// _ShowSearchtxtFormat. An identical earlier search is removed first, so repeating a
         /// search moves it to the end instead of adding a second row.
         /// </summary>
@@ -634,17 +634,8 @@ namespace VELNOLIA.UserControls.SearchUC
             string searchtxtItems0 = "";
             string SearchConditionItems = "";
 
-            //发布时间
-            if (cbox_publishedTime.Text != "所有人")
-            {
-                searchtxtItems0 = cbox_publishedTime.Text;
-            }
-
             // Every field adds its separator even when empty, so field positions stay fixed for
-            // splitting. The two strings use different field orders: searchtxtItems0 puts publish
-            // time first, while the key puts it fourth.
-            searchtxtItems0 += ":";
-
+            // splitting. Both strings put publish time fourth, the order _DosearchByTag reads.
             //工作岗位
             if (btnSelectJobtype.Text != "不限")
             {
@@ -672,9 +663,11 @@ namespace VELNOLIA.UserControls.SearchUC
             //发布时间
             if (cbox_publishedTime.Text != "所有人")
             {
+                searchtxtItems0 += cbox_publishedTime.Text;
                 SearchConditionItems += cbox_publishedTime.Text;
             }
 
+            searchtxtItems0 += ":";
             SearchConditionItems += ";";
 
             //工作年限
@@ -747,7 +740,7 @@ namespace VELNOLIA.UserControls.SearchUC
             // row while enumerating would invalidate the foreach.
             foreach (DataRow drow in dtblNewsearchConditions.Rows)
             {
-                if (drow["column1"].ToString() == SearchConditionItems)
+                if (drow["searchLablenameID"].ToString() == searchtxtItems0)
                 {
                     dtblNewsearchConditions.Rows.Remove(drow);
                     break;
@@ -755,7 +748,7 @@ namespace VELNOLIA.UserControls.SearchUC
             }
             foreach (DataRow drow in Program.dtblSearchhistoryConditions.Rows)
             {
-                if (drow["column1"].ToString() == SearchConditionItems)
+                if (drow["searchLablenameID"].ToString() == searchtxtItems0)
                 {
                     Program.dtblSearchhistoryConditions.Rows.Remove(drow);
                     break;
@@ -763,8 +756,8 @@ namespace VELNOLIA.UserControls.SearchUC
             }
            
             DataRow dRow = dtblNewsearchConditions.NewRow();
-            dRow["column2"] = searchtxtItems0;
-            dRow["column1"] = SearchConditionItems;
+            dRow["searchLablenameID"] = searchtxtItems0;
+            dRow["searchLablename"] = _ShowSearchtxtFormat(searchtxtItems0);
             dtblNewsearchConditions.Rows.Add(dRow);
 
             // Caps the history at 30 rows by removing from the front, where the oldest entries

@@ -409,14 +409,14 @@ namespace VELNOLIA.UserControls.SearchUC
             string deletewords = "";
             
             // With 12 parts, fields 10 and 11 are the include and exclude words. With 11 parts,
-            // field 10 is expected to be "include-exclude". Splitting it on '-' needs at least one
-            // '-' there, or index 1 throws.
+            // field 10 is "include-exclude" when it holds a '-'; the closing ':' of a saved
+            // condition leaves a field 10 without one, which adds no words.
             if (strSearchArray.Length == 12)
             {
                 searchwords = strSearchArray[10];
                 deletewords = strSearchArray[11];
             }
-            if (strSearchArray.Length == 11)
+            if (strSearchArray.Length == 11 && strSearchArray[10].Contains("-"))
             {
                 string[] strtmpwords = strSearchArray[10].Split('-');
                 searchwords = strtmpwords[0];
@@ -451,7 +451,7 @@ namespace VELNOLIA.UserControls.SearchUC
             {
                 // The row is removed and the loop breaks at once. Going on with foreach after
                 // changing Rows would throw. Only the first match is removed.
-                if (row["postion"].ToString() == strTag)
+                if (row["searchLablenameID"].ToString() == strTag)
                 {
                     //删除此行
                     dtblNewsearchConditions.Rows.Remove(row);
@@ -460,7 +460,7 @@ namespace VELNOLIA.UserControls.SearchUC
             }
             foreach (DataRow row in Program.dtblSearchhistoryConditions.Rows)
             {
-                if (row["postion"].ToString() == strTag)
+                if (row["searchLablenameID"].ToString() == strTag)
                 {
                     //删除此行
                     Program.dtblSearchhistoryConditions.Rows.Remove(row);
@@ -471,8 +471,8 @@ namespace VELNOLIA.UserControls.SearchUC
             //把以前的检索条件插入修改后的检索条件里
             DataRow rownew = dtblNewsearchConditions.NewRow();
             string strSearchtxt = _ShowSearchtxtFormat(strTag);
-            rownew["strSearchtxt"] = strSearchtxt;
-            rownew["postion"] = strTag;
+            rownew["searchLablename"] = strSearchtxt;
+            rownew["searchLablenameID"] = strTag;
             dtblNewsearchConditions.Rows.Add(rownew);
 
             //传检索列表结果
@@ -503,7 +503,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// <summary>
         /// This is the same flow as _DosearchByTag, with three differences. Ids are joined with a
         /// single ':' (3 and 5 give "3:5"), the extra include and exclude word fields are not read,
-        /// and the rows use the columns "0", "searchhistory" and "searchpostion".
+        /// and the shared tables are replaced only on OK.
         /// </summary>
         public void _DosearchByTag1(string strTag)
         {
@@ -692,9 +692,7 @@ namespace VELNOLIA.UserControls.SearchUC
             //查询条件多选删掉此条记录
             foreach (DataRow row in dtblNewsearchConditions.Rows)
             {
-                // These rows are matched on a column named "0", not "postion". The tables passed
-                // here must have that column, or the indexer throws.
-                if (row["0"].ToString() == strTag)
+                if (row["searchLablenameID"].ToString() == strTag)
                 {
                     //删除此行
                     dtblNewsearchConditions.Rows.Remove(row);
@@ -704,7 +702,7 @@ namespace VELNOLIA.UserControls.SearchUC
             //查询条件多选删掉此条记录
             foreach (DataRow row in Program.dtblSearchhistoryConditions.Rows)
             {
-                if (row["0"].ToString() == strTag)
+                if (row["searchLablenameID"].ToString() == strTag)
                 {
                     //删除此行
                     Program.dtblSearchhistoryConditions.Rows.Remove(row);
@@ -714,8 +712,8 @@ namespace VELNOLIA.UserControls.SearchUC
             //把以前的检索条件插入修改后的检索条件里
             DataRow rownew = dtblNewsearchConditions.NewRow();
             string strSearchtxt = _ShowSearchtxtFormat(strTag);
-            rownew["searchhistory"] = strSearchtxt;
-            rownew["searchpostion"] = strTag;
+            rownew["searchLablename"] = strSearchtxt;
+            rownew["searchLablenameID"] = strTag;
             dtblNewsearchConditions.Rows.Add(rownew);
 
             //传检索列表结果

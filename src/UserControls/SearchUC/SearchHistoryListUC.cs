@@ -1,16 +1,15 @@
-using System;
 using System.Windows.Forms;
 
 namespace VELNOLIA.UserControls.SearchUC
 {
-    public partial class SearchHistoryListUC : System.Windows.Forms.UserControl
+    /// <summary>
+    /// “搜索历史”列表的一行：单击 lblSearchtxt 按该条件重新搜索
+    /// </summary>
+    public partial class SearchHistoryListUC : UserControl
     {
-        public Label lblSearchtxt;
-        public Panel pnlShowbody;
-
         public SearchHistoryListUC()
         {
-            throw new NotImplementedException();
+            InitializeComponent();
         }
     }
 }

@@ -410,7 +410,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     //传递搜索条件列表
                     foreach (DataRow item in Program.dtblSearchhistoryConditions.Rows)
                     {
-                        if (item["SearchConditions"].ToString() == str1)
+                        if (item["searchLablenameID"].ToString() == str1)
                         {
                             Program.dtblSearchhistoryConditions.Rows.Remove(item);
                             break;
@@ -419,8 +419,8 @@ namespace VELNOLIA.UserControls.SearchUC
                     DataRow dtrNewSearchConditions = Program.dtblSearchhistoryConditions.NewRow();
                     //搜索条件
                     string strSearchConditionstxt = _ShowSearchtxtFormat(str1);
-                    dtrNewSearchConditions["SearchConditionstxt"] = strSearchConditionstxt; 
-                    dtrNewSearchConditions["SearchConditions"] = str1;
+                    dtrNewSearchConditions["searchLablename"] = strSearchConditionstxt; 
+                    dtrNewSearchConditions["searchLablenameID"] = str1;
                     Program.dtblSearchhistoryConditions.Rows.Add(dtrNewSearchConditions);
                     // The search form receives the shared history table. On OK, the table it hands
                     // back replaces Program's one.

@@ -294,18 +294,18 @@ namespace VELNOLIA.UserControls.SearchUC
 
             // Columns are built only when the table has no rows. A table passed in through
             // DtblNewsearchConditions that has no rows is replaced by a fresh one. A table that
-            // has rows is kept as it is and must already have the SearchCondition and SearchTag
+            // has rows is kept as it is and must already have the searchLablename and searchLablenameID
             // columns.
             if (dtblNewsearchConditions.Rows.Count == 0)
             {
                 dtblNewsearchConditions = new DataTable();
                 DataColumn dc = new DataColumn();
                 dc.DataType = System.Type.GetType("System.String");
-                dc.ColumnName = "SearchCondition";
+                dc.ColumnName = "searchLablename";
                 dtblNewsearchConditions.Columns.Add(dc);
                 dc = new DataColumn();
                 dc.DataType = System.Type.GetType("System.String");
-                dc.ColumnName = "SearchTag";
+                dc.ColumnName = "searchLablenameID";
                 dtblNewsearchConditions.Columns.Add(dc);
             }
             // This runs after the columns exist, because _addSearchlist reads both columns by
@@ -388,7 +388,7 @@ namespace VELNOLIA.UserControls.SearchUC
         {
             string strSearchTxt = "";
 
-            string strSearchcondition = drowTest["SearchCondition"].ToString();
+            string strSearchcondition = drowTest["searchLablename"].ToString();
             // Empty segments are dropped and the rest are rejoined with '+'. For example,
             // "Java++Beijing+" becomes "Java+Beijing".
             string[] arrCondition = strSearchcondition.Split('+');
@@ -417,7 +417,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     {
                         control.Width = label2.Width;
                         control.Text = strSearchTxt;                      // 给Label标签赋值
-                        control.Tag = drowTest["SearchTag"].ToString();
+                        control.Tag = drowTest["searchLablenameID"].ToString();
 
                         ((Label)control).Font = Program.lblitemFont;
                         ((Label)control).ForeColor = Color.Black;
@@ -672,14 +672,14 @@ namespace VELNOLIA.UserControls.SearchUC
             string strSearchKeyWord = "";
             string strDeleteKeyword = "";
             // With 12 fields, the search and delete keywords are separate fields. With 11 fields,
-            // they share field 10 and are joined by '-', which must be present or str[1] throws.
-            // With 10 fields, both stay "".
+            // they share field 10 when it holds a '-'; a closing ':' (field 10 without '-') adds
+            // no keywords. With 10 fields, both stay "".
             if (searchconditions.Length == 12)
             {
                 strSearchKeyWord = searchconditions[10];
                 strDeleteKeyword = searchconditions[11];
             }
-            if (searchconditions.Length == 11)
+            if (searchconditions.Length == 11 && searchconditions[10].Contains("-"))
             {
                 string[] str = searchconditions[10].Split('-');
                 strSearchKeyWord = str[0];

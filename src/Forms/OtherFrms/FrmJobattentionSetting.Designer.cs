@@ -28,7 +28,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.lblTitle.AutoSize = true;
             this.lblTitle.Location = new System.Drawing.Point(12, 12);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Text = "请勾选列表中要显示的字段（最多9个）：";
+            this.lblTitle.Text = "勾选要显示的字段（最多9个）：";
             // 
             // chklstColnames：“我关注的职位”表里可显示的列
             // 

@@ -17,7 +17,6 @@ namespace VELNOLIA.Forms.OtherFrms
         public FrmJobattentionSetting()
         {
             InitializeComponent();
-            lblTitle.Font = Program.fontDialogTitle ?? lblTitle.Font;
         }
 
         #region 事件

@@ -97,7 +97,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 lstShowColnames.Add("学历要求");
                 lstShowColnames.Add("工作经验");
                 lstShowColnames.Add("招聘人数");
-                lstShowColnames.Add("备注");
+                lstShowColnames.Add("Remark");
             }
 
             //从主窗体Program类里获得整表
@@ -152,6 +152,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 {
                     ((Label)cl).Font = Program.fontListHead;
                     ((Label)cl).ForeColor = Color.Black;
+                    ((Label)cl).Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);//Mono：20高的列头去掉上下边距后才放得下一行字
                 }
             }
             lblMsg.Font = Program.msgFont;
@@ -1015,7 +1016,7 @@ namespace VELNOLIA.UserControls.SearchUC
             else
             {
                 lstShowColnames = frm.LstShowColnames;
-                lstShowColnames.Add("备注");
+                lstShowColnames.Add("Remark");
                 for (int i = 0; i < lstAttentioninfos.Count; i++)
                 {
                     foreach (Control c in pnlShowListbody.Controls)
@@ -2310,9 +2311,9 @@ namespace VELNOLIA.UserControls.SearchUC
             this.llblSettingItems.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.llblSettingItems.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
             this.llblSettingItems.LinkColor = System.Drawing.Color.DarkOrange;
-            this.llblSettingItems.Location = new System.Drawing.Point(116, 260);
+            this.llblSettingItems.Location = new System.Drawing.Point(108, 258);
             this.llblSettingItems.Name = "llblSettingItems";
-            this.llblSettingItems.Size = new System.Drawing.Size(55, 12);
+            this.llblSettingItems.Size = new System.Drawing.Size(66, 18);
             this.llblSettingItems.TabIndex = 15;
             this.llblSettingItems.TabStop = true;
             this.llblSettingItems.Text = "更多设置";

@@ -260,6 +260,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     if (ctr.Name != "lbl_pnlNewjobExpand")
                     {
                         ((System.Windows.Forms.LinkLabel)ctr).Font = Program.lblShowpnlItemFont;
+                        ctr.Height = 20;//Mono：15高放不下一行字
                         ((System.Windows.Forms.LinkLabel)ctr).LinkColor = Color.DimGray;
                     }
                 }
@@ -290,6 +291,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     if (ctr.Name != "lbl_pnlNewattentionExpand")
                     {
                         ((System.Windows.Forms.LinkLabel)ctr).Font = Program.lblShowpnlItemFont;
+                        ctr.Height = 20;//Mono：15高放不下一行字
                         ((System.Windows.Forms.LinkLabel)ctr).LinkColor = Color.DimGray;
                     }
                 }

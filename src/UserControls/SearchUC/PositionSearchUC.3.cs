@@ -549,7 +549,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     {
                         if (i < listJobtype.Count - 1)
                         {
-                            btnSelectJobtype.Text += listJobtype[i] + "；";
+                            btnSelectJobtype.Text += listJobtype[i] + "+";
                         }
                         else
                         {
@@ -596,7 +596,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     {
                         if (i < listJobtype.Count - 1)
                         {
-                            btnSelectJobtype.Text += listJobtype[i] + "；";
+                            btnSelectJobtype.Text += listJobtype[i] + "+";
                         }
                         else
                         {

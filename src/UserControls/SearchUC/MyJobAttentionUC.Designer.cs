@@ -88,16 +88,16 @@ namespace VELNOLIA.UserControls.SearchUC
             // 显示在设置表里所设选的控制显示的标头
             if (lstShowColnames.Count == 0)
             {
-                lstShowColnames.Add("姓名");
-                lstShowColnames.Add("性别");
-                lstShowColnames.Add("出生年月");
-                lstShowColnames.Add("外语");
-                lstShowColnames.Add("婚姻状况");
-                lstShowColnames.Add("裸分");
-                lstShowColnames.Add("中考成绩");
-                lstShowColnames.Add("教育程度");
-                lstShowColnames.Add("工作年限");
-                lstShowColnames.Add("最近所在单位");
+                lstShowColnames.Add("职位名称");
+                lstShowColnames.Add("企业名称");
+                lstShowColnames.Add("工作地点");
+                lstShowColnames.Add("所属行业");
+                lstShowColnames.Add("职位类别");
+                lstShowColnames.Add("工作性质");
+                lstShowColnames.Add("学历要求");
+                lstShowColnames.Add("工作经验");
+                lstShowColnames.Add("招聘人数");
+                lstShowColnames.Add("Remark");
             }
 
             //从主窗体Program类里获得整表
@@ -152,6 +152,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 {
                     ((Label)cl).Font = Program.fontListHead;
                     ((Label)cl).ForeColor = Color.Black;
+                    ((Label)cl).Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);//Mono：20高的列头去掉上下边距后才放得下一行字
                 }
             }
             lblMsg.Font = Program.msgFont;
@@ -329,6 +330,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
             //写到结果到控件里，并加入到集合中
             uc.lblRemarktxt.Text = drowInfolist["Remark"].ToString();
+            uc.lblJobid.Text = drowInfolist["JobID"].ToString();
             uc.picExpandRemark.Click += new EventHandler(picExpandRemark_Click);
             uc.llblModifyRemark.LinkClicked += new LinkLabelLinkClickedEventHandler(llblModifyRemark_LinkClicked);
             uc.llblSaveRemark.LinkClicked += new LinkLabelLinkClickedEventHandler(llblSaveRemark_LinkClicked);
@@ -1014,7 +1016,7 @@ namespace VELNOLIA.UserControls.SearchUC
             else
             {
                 lstShowColnames = frm.LstShowColnames;
-                lstShowColnames.Add("备注");
+                lstShowColnames.Add("Remark");
                 for (int i = 0; i < lstAttentioninfos.Count; i++)
                 {
                     foreach (Control c in pnlShowListbody.Controls)
@@ -1088,12 +1090,12 @@ namespace VELNOLIA.UserControls.SearchUC
                 foreach (DataRow dr in dtblSelectedJobinfo.Rows)
                 {
                     DataRow newDr = dtblSelectedJobinfoNew.NewRow();
-                    newDr["ResumeAttachFullName"] = dr["ResumeAttachFullName"];
-                    newDr["IsAuth"] = dr["IsAuth"];
+                    newDr["ResumeAttachFullName"] = dtblUserResume.Rows[0]["ResumeAttachFullName"];
+                    newDr["IsAuth"] = dtblUserResume.Rows[0]["IsAuth"];
                     newDr["JobID"] = dr["JobID"];
                     newDr["JobName"] = dr["JobName"];
                     newDr["CompanyID"] = dr["CompanyID"];
-                    newDr["CompanyName"] = dr["CompanyName"];
+                    newDr["CompanyName"] = Program.dtblMyjobAttention.Select("JobID = '" + dr["JobID"] + "'")[0]["企业名称"];
                     newDr["ApplyForState"] = "简历已投递";
                     dtblSelectedJobinfoNew.Rows.Add(newDr);
                 }
@@ -1139,7 +1141,7 @@ namespace VELNOLIA.UserControls.SearchUC
                             dr["JobID"] = drow[0]["JobID"];
                             dr["RecordDate"] = drow[0]["RecordDate"];
                             dr["CompanyID"] = drow[0]["CompanyID"];
-                            dr["JobName"] = drow[0]["JobName"];
+                            dr["JobName"] = drow[0]["职位名称"];
                             dtblSelectedJobinfo.Rows.Add(dr);
                         }
                     }
@@ -1219,8 +1221,8 @@ namespace VELNOLIA.UserControls.SearchUC
                         {
                             String strRemark = drow[0]["Remark"].ToString();
                             String[] paramstr = {Program.UserID.ToString(), drow[0]["JobID"].ToString(),
-                                            drow[0]["CompanyID"].ToString(), drow[0]["JobName"].ToString(), drow[0]["HireType"].ToString(),
-                                            strRemark, drow[0]["PlanNumber"].ToString(), drow[0]["Sex"].ToString(), drow[0]["EducationalLevel"].ToString(), drow[0]["ForeignLanguageLevel"].ToString(), drow[0]["Experience"].ToString()};
+                                            drow[0]["CompanyID"].ToString(), drow[0]["职位名称"].ToString(), drow[0]["工作性质"].ToString(),
+                                            strRemark, drow[0]["招聘人数"].ToString(), drow[0]["性别要求"].ToString(), drow[0]["学历要求"].ToString(), drow[0]["外语要求"].ToString(), drow[0]["工作经验"].ToString()};
 
                             try
                             {
@@ -1283,11 +1285,11 @@ namespace VELNOLIA.UserControls.SearchUC
                     String strSql = "insert into Favorites(AssociateID, UserID, JobID, CompanyID, JobName, HireType, Remark, PlanNumber,"
                         + " Sex, EducationalLevel, ForeignLanguageLevel, Experience) values("
                     + lngAssociateID.ToString() + "," + Program.UserID + ",'" + intDr[0]["JobID"].ToString().Replace("'", "''") + "'"
-                    + ",'" + intDr[0]["CompanyID"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["JobName"].ToString().Replace("'", "''") + "'"
-                    + ",'" + intDr[0]["HireType"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["Remark"].ToString().Replace("'", "''")
-                    + "'" + ",'" + intDr[0]["PlanNumber"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["Sex"].ToString().Replace("'", "''") + "'"
-                    + ",'" + intDr[0]["EducationalLevel"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["ForeignLanguageLevel"].ToString().Replace("'", "''") + "'"
-                    + ",'" + intDr[0]["Experience"].ToString().Replace("'", "''") + "'" + ")";
+                    + ",'" + intDr[0]["CompanyID"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["职位名称"].ToString().Replace("'", "''") + "'"
+                    + ",'" + intDr[0]["工作性质"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["Remark"].ToString().Replace("'", "''")
+                    + "'" + ",'" + intDr[0]["招聘人数"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["性别要求"].ToString().Replace("'", "''") + "'"
+                    + ",'" + intDr[0]["学历要求"].ToString().Replace("'", "''") + "'" + ",'" + intDr[0]["外语要求"].ToString().Replace("'", "''") + "'"
+                    + ",'" + intDr[0]["工作经验"].ToString().Replace("'", "''") + "'" + ")";
 
                     blnADDf = db.AddnewData(strSql);
                     }
@@ -2309,9 +2311,9 @@ namespace VELNOLIA.UserControls.SearchUC
             this.llblSettingItems.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.llblSettingItems.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
             this.llblSettingItems.LinkColor = System.Drawing.Color.DarkOrange;
-            this.llblSettingItems.Location = new System.Drawing.Point(116, 260);
+            this.llblSettingItems.Location = new System.Drawing.Point(108, 258);
             this.llblSettingItems.Name = "llblSettingItems";
-            this.llblSettingItems.Size = new System.Drawing.Size(55, 12);
+            this.llblSettingItems.Size = new System.Drawing.Size(66, 18);
             this.llblSettingItems.TabIndex = 15;
             this.llblSettingItems.TabStop = true;
             this.llblSettingItems.Text = "更多设置";

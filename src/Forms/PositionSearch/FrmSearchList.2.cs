@@ -32,10 +32,10 @@ namespace VELNOLIA.Forms.PositionSearch
                 return;
             }
             string[] sArray1 = new string[2];
-            // The text before the first "*##*" marker is the record count, and the text after it
+            // The text before the first "@" marker is the record count, and the text after it
             // is loaded as XML below.
-            sArray1[0] = ReturnMsg.Substring(0, ReturnMsg.IndexOf("*##*"));
-            sArray1[1] = ReturnMsg.Substring(ReturnMsg.IndexOf("*##*") + 1);
+            sArray1[0] = ReturnMsg.Substring(0, ReturnMsg.IndexOf("@"));
+            sArray1[1] = ReturnMsg.Substring(ReturnMsg.IndexOf("@") + 1);
             // int.Parse is outside the try block, so a reply whose prefix is not a number throws
             // here.
             recordsNum = int.Parse(sArray1[0]);
@@ -57,17 +57,17 @@ namespace VELNOLIA.Forms.PositionSearch
                 dcId.ColumnName = "count";
                 dtblDataAnalysis.Columns.Add(dcId);
 
-                // Only children named "Items" become rows. Any other child of Root is skipped.
-                foreach (XmlNode xn in xmlDoc3.SelectSingleNode("Root").ChildNodes)
+                // Only children named "Row" become rows. Any other child of Rows is skipped.
+                foreach (XmlNode xn in xmlDoc3.SelectSingleNode("l/Rows").ChildNodes)
                 {
                     DataRow dr = dtblDataAnalysis.NewRow();
-                    if (xn.Name == "Items")
+                    if (xn.Name == "Row")
                     {
                         string postCount = xn.InnerText;
-                        // Each Items text holds a count and an ID, split at the last "/=" in the
+                        // Each Row text holds an ID and a count, split at the last "_" in the
                         // text.
-                        dr["count"] = postCount.Substring(0, postCount.LastIndexOf("/="));
-                        dr["ID"] = postCount.Substring(postCount.LastIndexOf("/=") + 1, postCount.Length - postCount.LastIndexOf("/=") - 1);
+                        dr["ID"] = postCount.Substring(0, postCount.LastIndexOf("_"));
+                        dr["count"] = postCount.Substring(postCount.LastIndexOf("_") + 1, postCount.Length - postCount.LastIndexOf("_") - 1);
                         dtblDataAnalysis.Rows.Add(dr);
                     }
                 }
@@ -236,7 +236,7 @@ namespace VELNOLIA.Forms.PositionSearch
                     dtInit.Rows.Add(dr);
                 }
                 #endregion
-                dtShowdgv = dtInit;
+                dtShowdgv = dtShowdgv.Clone();
                 // Clone copies only the columns, so dtblShow starts empty and holds just the page
                 // being shown.
                 DataTable dtblShow = dtShowdgv.Clone();//定义临时的datatable用于绑定datagridview
@@ -403,64 +403,64 @@ namespace VELNOLIA.Forms.PositionSearch
             string ReturnMsg = e.Result;
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.LoadXml(ReturnMsg);
-            // An empty Items node sets the record count to zero, so the pager below is built with
+            // An empty Rows node sets the record count to zero, so the pager below is built with
             // a single page.
-            if (xmlDoc.SelectSingleNode("Root").SelectSingleNode("Items").ChildNodes.Count == 0)
+            if (xmlDoc.SelectSingleNode("l").SelectSingleNode("Rows").ChildNodes.Count == 0)
             {
                 recordsNum = 0;
             }
-            foreach (XmlNode xn in xmlDoc.SelectSingleNode("Root").SelectSingleNode("Items").ChildNodes)
+            foreach (XmlNode xn in xmlDoc.SelectSingleNode("l").SelectSingleNode("Rows").ChildNodes)
             {
                 DataRow dr = dtblShow.NewRow(); //建立新行来存储item数据
                 foreach (XmlNode childxn in xn.ChildNodes)
                 {
-                    //循环Items下的所有子节点
-                    if (childxn.Name == "ID")
+                    //循环row下的所有子节点
+                    if (childxn.Name == "identify")
                     {
-                        dr["ID"] = childxn.InnerText;
-                    }
-                    else if (childxn.Name == "JobID")
-                    {
-                        dr["职位ID"] = childxn.InnerText;
                         dr["JobID"] = childxn.InnerText;
                     }
-                    else if (childxn.Name == "JobName")
+                    else if (childxn.Name == "companyInfoID")
                     {
-                        dr["职位名称"] = childxn.InnerText;
+                        dr["CompanyInfoID"] = childxn.InnerText;
+                        dr["NewsearchCondition"] = childxn.InnerText;
+                    }
+                    else if (childxn.Name == "JobTitle")
+                    {
+                        dr["JobTitle"] = childxn.InnerText;
                     }
                     else if (childxn.Name == "CompanyName")
                     {
-                        dr["单位名"] = childxn.InnerText;
+                        dr["CompanyName"] = childxn.InnerText;
                     }
-                    else if (childxn.Name == "DutyPlaceID")
+                    else if (childxn.Name == "workCityName")
                     {
-                        dr["工作地区"] = getCityName(childxn.InnerText);
+                        dr["CityName"] = getCityName(childxn.InnerText);
                     }
-                    else if (childxn.Name == "Pubdate")
+                    else if (childxn.Name == "publishTime")
                     {
                         if (childxn.InnerText == null || childxn.InnerText == "")
                         {
-                            dr["发布日期"] = "";
+                            dr["PublishTime"] = "";
                         }
                         else
                         {
-                            dr["发布日期"] = DateTime.Parse(childxn.InnerText).ToString("yyyy年MM月dd日");
+                            dr["PublishTime"] = DateTime.Parse(childxn.InnerText).ToString("yyyy-MM-dd");
                         }
                     }
-                    else if (childxn.Name == "WorkingYear")
+                    else if (childxn.Name == "salaryLow")
                     {
-                        dr["工作年限"] = childxn.InnerText;
+                        dr["Salary"] = childxn.InnerText;
                     }
-                    else if (childxn.Name == "MinWage")
+                    else if (childxn.Name == "recruitingPeopleNum")
                     {
-                        dr["周薪资"] = childxn.InnerText;
+                        dr["RecruitingNum"] = childxn.InnerText;
                     }
-                    else if (childxn.Name == "MaxWage")
+                    else if (childxn.Name == "endDate")
                     {
-                        dr["周薪资上限"] = childxn.InnerText;
+                        dr["EndDate"] = childxn.InnerText;
                     }
                 }
-                dr["链接"] = "";
+                dr["Command"] = "";
 
                 dtblShow.Rows.Add(dr);
             }

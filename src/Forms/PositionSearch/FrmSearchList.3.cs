@@ -30,83 +30,83 @@ namespace VELNOLIA.Forms.PositionSearch
 
                 // When the root node has no children the total is forced to zero, which later
                 // gives zero pages and takes the single-page branch of the page control setup.
-                if (docXml.SelectSingleNode("NewDataSet").SelectSingleNode("根结点").ChildNodes.Count == 0)
+                if (docXml.SelectSingleNode("l").SelectSingleNode("Rows").ChildNodes.Count == 0)
                 {
                     recordsNum = 0;
                 }
 
-                foreach (XmlNode xn in docXml.SelectSingleNode("NewDataSet").SelectSingleNode("JobInfo").ChildNodes)
+                foreach (XmlNode xn in docXml.SelectSingleNode("l").SelectSingleNode("Rows").ChildNodes)
                 {
 
                     DataRow dr = dtbl.NewRow();
                     foreach (XmlNode xtemp in xn.ChildNodes)
                     {
-                        if (xtemp.Name == "rows_no")
+                        if (xtemp.Name == "identify")
                         {
-                            dr["序号"] = xtemp.InnerText;
+                            dr["JobID"] = xtemp.InnerText;
                         }
-                        else if (xtemp.Name == "job_id")
+                        else if (xtemp.Name == "companyInfoID")
                         {
-                            dr["职位ID"] = xtemp.InnerText;
-                            // The job_id value fills both ID columns.
-                            dr["简历ID"] = xtemp.InnerText;
+                            dr["CompanyInfoID"] = xtemp.InnerText;
+                            // The company id fills both company columns.
+                            dr["NewsearchCondition"] = xtemp.InnerText;
                         }
-                        else if (xtemp.Name == "name")
+                        else if (xtemp.Name == "JobTitle")
                         {
-                            dr["姓名"] = xtemp.InnerText;
+                            dr["JobTitle"] = xtemp.InnerText;
                         }
-                        else if (xtemp.Name == "post_name")
+                        else if (xtemp.Name == "CompanyName")
                         {
-                            dr["求职意向"] = xtemp.InnerText;
+                            dr["CompanyName"] = xtemp.InnerText;
                         }
-                        else if (xtemp.Name == "city_id")
+                        else if (xtemp.Name == "workCityName")
                         {
                             // The city id from the service is shown as a name, not as the raw id.
-                            dr["期望城市"] = getCityName(xtemp.InnerText);
+                            dr["CityName"] = getCityName(xtemp.InnerText);
                         }
-                        else if (xtemp.Name == "active_time")
+                        else if (xtemp.Name == "publishTime")
                         {
-                            // An empty active_time stays an empty cell, so DateTime.Parse is only
+                            // An empty publishTime stays an empty cell, so DateTime.Parse is only
                             // called on non-empty text. A non-empty but unparsable value throws.
                             if (xtemp.InnerText == null || xtemp.InnerText == "")
                             {
-                                dr["刷新时间"] = "";
+                                dr["PublishTime"] = "";
                             }
                             else
                             {
-                                // The time is normalised to a fixed 24-hour layout, for example
-                                // 2:05 PM becomes 14:05:00.
-                                dr["刷新时间"] = DateTime.Parse(xtemp.InnerText).ToString("yyyy-MM-dd HH:mm:ss");
+                                // The time is cut down to the date, for example
+                                // 2010-3-5 14:00 becomes 2010-03-05.
+                                dr["PublishTime"] = DateTime.Parse(xtemp.InnerText).ToString("yyyy-MM-dd");
                             }
                         }
-                        else if (xtemp.Name == "school_name")
+                        else if (xtemp.Name == "salaryLow")
                         {
-                            dr["毕业院校"] = xtemp.InnerText;
+                            dr["Salary"] = xtemp.InnerText;
                         }
-                        else if (xtemp.Name == "major_name")
+                        else if (xtemp.Name == "recruitingPeopleNum")
                         {
-                            dr["专业"] = xtemp.InnerText;
+                            dr["RecruitingNum"] = xtemp.InnerText;
                         }
-                        else if (xtemp.Name == "graduate_date")
+                        else if (xtemp.Name == "endDate")
                         {
-                            dr["毕业年份"] = xtemp.InnerText;
+                            dr["EndDate"] = xtemp.InnerText;
                         }
                         else
                         {
                         }
                     }
-                    // The favourite column starts empty for every row.
-                    dr["收藏"] = "";
+                    // The command column starts empty for every row.
+                    dr["Command"] = "";
 
                     //删除包含关键字的结果
 
 
                     if (deleteKeyWord != null)
                     {
-                        // A row is dropped when the keyword appears in either the name or the
-                        // job-intent column. Matching is case-sensitive and ordinal, as
+                        // A row is dropped when the keyword appears in either the job title or the
+                        // company column. Matching is case-sensitive and ordinal, as
                         // string.Contains is.
-                        if (dr["姓名"].ToString().Contains(deleteKeyWord) || dr["求职意向"].ToString().Contains(deleteKeyWord))
+                        if (dr["JobTitle"].ToString().Contains(deleteKeyWord) || dr["CompanyName"].ToString().Contains(deleteKeyWord))
                         {
                             continue;
                         }
@@ -228,7 +228,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 // FullPath joins node texts with the tree's path separator. The split below takes
                 // the first level as the criterion group and the second as the chosen value.
                 string strPath = e.Node.FullPath.ToString();
-                if (strPath.Contains("/"))
+                if (strPath.Contains("\\"))
                 {
                     string[] arr = strPath.Split('\\');
                     string condad = arr[0];

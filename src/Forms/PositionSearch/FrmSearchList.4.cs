@@ -500,26 +500,26 @@ namespace VELNOLIA.Forms.PositionSearch
 
         #region 根据查询结果里的“发布几日内”选择项返回对应的天数
         /// <summary>
-        /// This maps a posting-age label to a number of days. Any label not listed, including null,
-        /// falls through to 60. "半月内" maps to 14 and "四周内" to 42.
+        /// This maps a posting-age label to the code the home page sends for it. Any label not listed,
+        /// including null and "不限", falls through to 60. "二十天以内" maps to 14 and "两个月以内" to 42.
         /// </summary>
         public int SetPublishedTime( string str )
         {
             switch( str )
             {
-                case "一日内":
+                case "今天":
                     return 1;
-                case "两日内":
+                case "三天以内":
                     return 2;
-                case "三日内":
+                case "一周以内":
                     return 3;
-                case "一周内":
+                case "一个月以内":
                     return 7;
-                case "半月内":
+                case "二十天以内":
                     return 14;
-                case "一月内":
+                case "一个半月以内":
                     return 30;
-                case "四周内":
+                case "两个月以内":
                     return 42;
             }
             return 60;
@@ -528,31 +528,31 @@ namespace VELNOLIA.Forms.PositionSearch
 
         #region 根据查询结果里的“工作年限”选择项返回对应的工作年限相应的索引值
         /// <summary>
-        /// This maps a work-experience label to a code, not a year count. For example, "10-20年"
-        /// maps to 5 and "20年以上" to 8. "无工作经验" is 0, the two "经验最近" labels are -2 and -3, and any
-        /// other label, including null, is -1.
+        /// This maps a work-experience label to the home page's code, not a year count. For example,
+        /// "2-4年" maps to 5 and "3-5年" to 8. "不限" is 1, "10-15年" is 0, "15-20年" and "20年以上" are -2 and
+        /// -3, and any other label, including null and "应届毕业生", is -1.
         /// </summary>
         public int SetWorkYear( string str )
         {
             switch( str )
             {
-                case "1-3年":
+                case "不限":
                     return 1;
-                case "3-5年":
+                case "一年以下":
                     return 2;
-                case "5-10年":
+                case "1-3年":
                     return 3;
-                case "10-20年":
+                case "2-4年":
                     return 5;
-                case "20年以上":
+                case "3-5年":
                     return 8;
-                case "在校生":
+                case "5-10年":
                     return 10;
-                case "无工作经验":
+                case "10-15年":
                     return 0;
-                case "经验最近1年":
+                case "15-20年":
                     return -2;
-                case "经验最近2年":
+                case "20年以上":
                     return -3;
             }
             return -1;

@@ -18,63 +18,63 @@ namespace VELNOLIA.Forms.PositionSearch
         /// <returns></returns>
         public int[] SetSalary(string str)
         {
-            // Returns a two-value pair, [0] and [1]. The numbers are not the amounts shown in the
-            // label. For example, "3000~5000" yields 2000 and 2999. Both open-ended choices return
+            // Returns a two-value pair, [0] and [1], the bounds in the label, as the home page sends
+            // them. For example, "2000-2999元" yields 2000 and 2999. Both open-ended choices return
             // the same value twice.
             int[] salary = new int[2];
             switch (str)
             {
-                case "2000以下":
+                case "1500元以下":
                     salary[0] = 1500;
                     salary[1] = 1500;
                     break;
-                case "2000~3000":
+                case "1500-1999元":
                     salary[0] = 1500;
                     salary[1] = 1999;
                     break;
-                case "3000~5000":
+                case "2000-2999元":
                     salary[0] = 2000;
                     salary[1] = 2999;
                     break;
-                case "5000~8000":
+                case "3000-4499元":
                     salary[0] = 3000;
                     salary[1] = 4499;
                     break;
-                case "8000~10000":
+                case "4500-5999元":
                     salary[0] = 4500;
                     salary[1] = 5999;
                     break;
-                case "10000~15000":
+                case "6000-7999元":
                     salary[0] = 6000;
                     salary[1] = 7999;
                     break;
-                case "15000~20000":
+                case "8000-9999元":
                     salary[0] = 8000;
                     salary[1] = 9999;
                     break;
-                case "20000~30000":
+                case "10000-14999元":
                     salary[0] = 10000;
                     salary[1] = 14999;
                     break;
-                case "30000~50000":
+                case "15000-19999元":
                     salary[0] = 15000;
                     salary[1] = 19999;
                     break;
-                case "50000~80000":
+                case "20000-29999元":
                     salary[0] = 20000;
                     salary[1] = 29999;
                     break;
-                case "80000~120000":
+                case "30000-49999元":
                     salary[0] = 30000;
                     salary[1] = 49999;
                     break;
-                case "120000以上":
+                case "50000元以上":
                     salary[0] = 50000;
                     salary[1] = 50000;
                     break;
-                // "无要求" gives 0,0, while any unlisted text gives -1,-1, so a caller can tell "no
-                // requirement" from an unknown choice.
-                case "无要求":
+                // "面议" gives 0,0, while any unlisted text gives -1,-1, so a caller can tell
+                // "negotiable" from an unknown choice or "不限".
+                case "面议":
                     salary[0] = 0;
                     salary[1] = 0;
                     break;
@@ -93,25 +93,25 @@ namespace VELNOLIA.Forms.PositionSearch
         /// <returns></returns>
         public int SetEduDegree(string str)
         {
-            // "无要求" returns -2 and an unrecognised option returns -1. The listed degrees run from
-            // 0 to 7 in the order shown.
+            // "无要求" returns -2 and an unrecognised option returns -1. The listed options run from
+            // 0 to 7 in the order shown, the codes the home page sends.
             switch (str)
             {
-                case "小学":
+                case "不限":
                     return 0;
-                case "初中":
+                case "初中及以下":
                     return 1;
-                case "高中/中专/技校":
+                case "高中及以下":
                     return 2;
-                case "大专":
+                case "专科及以上":
                     return 3;
-                case "本科":
+                case "专科及以下":
                     return 4;
-                case "硕士":
+                case "本科及以上":
                     return 5;
-                case "博士":
+                case "本科及以下":
                     return 6;
-                case "MBA/EMBA":
+                case "硕士及以上":
                     return 7;
                 case "无要求":
                     return -2;
@@ -127,20 +127,20 @@ namespace VELNOLIA.Forms.PositionSearch
         /// <returns></returns>
         public string SetComNature(string str)
         {
-            // The checks run in this order, and the first substring that matches wins. A null str
-            // throws. Text matching none of them, including an empty string, falls through to
-            // "合作企业".
+            // The checks run in this order, and the first substring that matches wins; a type the
+            // postings carry gives its code as the home page sends it. A null str throws. Text
+            // matching none of them, including an empty string, falls through to "合作企业".
             if (str.Contains("国有企业"))
             {
-                return "国有企业";
+                return "2";
             }
             else if (str.Contains("三资企业"))
             {
-                return "三资企业";
+                return "3";
             }
             else if (str.Contains("民营企业"))
             {
-                return "民营企业";
+                return "5";
             }
             else if (str.Contains("上市公司"))
             {
@@ -148,23 +148,23 @@ namespace VELNOLIA.Forms.PositionSearch
             }
             else if (str.Contains("政府机关"))
             {
-                return "政府机关";
+                return "7";
             }
             else if (str.Contains("事业单位"))
             {
-                return "事业单位";
+                return "4";
             }
             else if (str.Contains("其它性质"))
             {
-                return "其它性质";
+                return "8";
             }
             else if (str.Contains("外商独资"))
             {
-                return "外商独资";
+                return "3";
             }
             else if (str.Contains("合资企业"))
             {
-                return "合资企业";
+                return "1";
             }
             else if (str.Contains("有限公司"))
             {
@@ -187,19 +187,19 @@ namespace VELNOLIA.Forms.PositionSearch
         /// <returns></returns>
         public string SetJobStyle(string str)
         {
-            // Substring match in the order full-time, part-time, internship. Returns null when
-            // none is found, and a null str throws.
+            // Substring match in the order full-time, part-time, internship, giving the home page's
+            // codes 2, 1 and 3. Returns null when none is found, and a null str throws.
             if (str.Contains("全职"))
             {
-                return "全职";
+                return "2";
             }
             else if (str.Contains("兼职"))
             {
-                return "兼职";
+                return "1";
             }
             else if (str.Contains("实习"))
             {
-                return "实习";
+                return "3";
             }
             else
             {

@@ -210,7 +210,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 else
                 {
                     DataBaseConnection myconnection = new DataBaseConnection();
-                    DataTable dt = myconnection.GetDataTable("select ID from Resume_Baseinfo where ResumeState = '1' and vip_pid = " + Program.UserID);
+                    DataTable dt = myconnection.GetDataTable("select ID from Resume_UserMessage where UserID = " + Program.UserID);
                     if (dt.Rows.Count == 0)
                     {
                         MessageBoxEx.Show("您的帐户中没有用于和企业交流的简历,无法申请职位！");

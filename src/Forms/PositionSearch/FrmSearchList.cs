@@ -319,10 +319,10 @@ namespace VELNOLIA.Forms.PositionSearch
 				return;
 			}
 			string[] arr = new string[2];
-			// The response has the form "count|xml". For example, "25|<xml>…" gives a record count
-			// of 25. A response without '|' makes Substring throw.
-			arr[0] = resultstr.Substring(0, resultstr.IndexOf("|"));//记录数
-			arr[1] = resultstr.Substring(resultstr.IndexOf("|") + 1);
+			// The response has the form "count@xml". For example, "25@<l>…" gives a record count
+			// of 25. A response without '@' makes Substring throw.
+			arr[0] = resultstr.Substring(0, resultstr.IndexOf("@"));//记录数
+			arr[1] = resultstr.Substring(resultstr.IndexOf("@") + 1);
 			recordsNum = int.Parse(arr[0]);
 			if (recordsNum != 0)
 			{
@@ -337,16 +337,16 @@ namespace VELNOLIA.Forms.PositionSearch
 				dataColumn.DataType = Type.GetType("System.Int32");
 				dataColumn.ColumnName = "RecordsNum";
 				dtblDataAnalysis.Columns.Add(dataColumn);
-				foreach (XmlNode node in xml.SelectSingleNode("xml/BigDataFenxi").ChildNodes)
+				foreach (XmlNode node in xml.SelectSingleNode("l/Rows").ChildNodes)
 				{
 					DataRow dr = dtblDataAnalysis.NewRow();
-					if (node.Name == "row")
+					if (node.Name == "Row")
 					{
 						string str = node.InnerText;
-						// LastIndexOf splits on the final colon, so an ID that contains colons
-						// stays whole. For example, "a:b:12" gives the ID "a:b" and the count 12.
-						dr["PublicCityID"] = str.Substring(0, str.LastIndexOf(":"));
-						dr["RecordsNum"] = str.Substring(str.LastIndexOf(":") + 1, str.Length - str.LastIndexOf(":") - 1);
+						// LastIndexOf splits on the final underscore, so an ID that contains
+						// underscores stays whole. For example, "a_b_12" gives the ID "a_b" and the count 12.
+						dr["PublicCityID"] = str.Substring(0, str.LastIndexOf("_"));
+						dr["RecordsNum"] = str.Substring(str.LastIndexOf("_") + 1, str.Length - str.LastIndexOf("_") - 1);
 						dtblDataAnalysis.Rows.Add(dr);
 					}
 					else
@@ -488,7 +488,7 @@ namespace VELNOLIA.Forms.PositionSearch
 					dr["WorkingProperty"] = "";
 					tblNewsearchresult.Rows.Add(dr);
 				}
-				dtShowdgv = tblNewsearchresult;
+				dtShowdgv = dtShowdgv.Clone();
 				// Only the first 10 rows are copied. This is the first page shown to the user.
 				DataTable testDt = dtShowdgv.Clone();int i = 0;int jj = 1;
 				for (; i < dtShowdgv.Rows.Count; i++)

@@ -33,12 +33,12 @@ namespace VELNOLIA.UserControls.SearchUC
             if (str.Contains("民营")) return "5";
             if (str.Contains("合资")) return "1";
             if (str.Contains("个体经营")) return "6";
-            // "国营" and "国企或国控" both map to "2".
+            // "国营" and "国企" both map to "2".
             if (str.Contains("国营")) return "2";
-            if (str.Contains("国企或国控")) return "2";
+            if (str.Contains("国企")) return "2";
             if (str.Contains("三资")) return "3";
             if (str.Contains("其他")) return "8";
-            if (str.Contains("党政机关")) return "7";
+            if (str.Contains("政府机关")) return "7";
             if (str.Contains("")) return null;
             return "";
         }
@@ -51,9 +51,9 @@ namespace VELNOLIA.UserControls.SearchUC
         {
             // Returns null when none of the three keywords appears, so callers must handle a null
             // code.
-            if (str.Contains("一次性")) return "1";
-            if (str.Contains("长期")) return "2";
-            if (str.Contains("见习")) return "3";
+            if (str.Contains("兼职")) return "1";
+            if (str.Contains("全职")) return "2";
+            if (str.Contains("实习")) return "3";
             return null;
         }
         /// <summary>

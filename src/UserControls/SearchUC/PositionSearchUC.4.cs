@@ -636,8 +636,8 @@ namespace VELNOLIA.UserControls.SearchUC
 
             // Every field adds its separator even when empty, so field positions stay fixed for
             // splitting. Both strings put publish time fourth, the order _DosearchByTag reads.
-            //工作岗位
-            if (btnSelectJobtype.Text != "不限")
+            //工作岗位（按钮上没有选择时是提示文字）
+            if (listJobtype.Count > 0)
             {
                 searchtxtItems0 += btnSelectJobtype.Text;
                 SearchConditionItems = btnSelectJobtype.Text;
@@ -647,7 +647,7 @@ namespace VELNOLIA.UserControls.SearchUC
             SearchConditionItems += ";";
 
             //行业类别
-            if (btnSelectJobindustry.Text != "不限")
+            if (listJobindustry.Count > 0)
             {
                 searchtxtItems0 += btnSelectJobindustry.Text;
                 SearchConditionItems += btnSelectJobindustry.Text;

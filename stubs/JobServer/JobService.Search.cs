@@ -159,7 +159,7 @@ namespace JobServer
             return sb.Append("</Rows></l>").ToString();
         }
 
-        // 一个职位的详情：<l><Rows><row>…</row></Rows></l>，列名同 Program.dtblMyjobAttention（关注记录号即职位ID，关注时间为此刻），另有职位详情所示的月薪、截止日期、关键字；职位不存在时 Rows 为空
+        // 一个职位的详情：<l><Rows><row>…</row></Rows></l>，列名同 Program.dtblMyjobAttention（关注记录号即职位ID，关注时间为此刻）；职位不存在时 Rows 为空
         public string GetJobInfolittle(int jobId, string username, string pwd)
         {
             StringBuilder sb = new StringBuilder("<l><Rows>");
@@ -172,8 +172,7 @@ namespace JobServer
                     .Append(E("UserID", uid.ToString())).Append(E("所属行业", j["industry"])).Append(E("RecordDate", Now()))
                     .Append(E("更新时间", j["updated"])).Append(E("招聘人数", j["people"])).Append(E("工作性质", WorkTypes[int.Parse(j["worktype"])]))
                     .Append(E("学历要求", Educations[int.Parse(j["education"])])).Append(E("工作经验", j["workyear"] == "0" ? "不限" : j["workyear"] + "年"))
-                    .Append(E("职位类别", j["jobtype"]))
-                    .Append(E("月薪", j["salary_low"] == "0" ? "面议" : j["salary_low"] + "-" + j["salary_high"] + "元")).Append(E("截止日期", j["enddate"])).Append(E("关键字", j["keywords"])).Append("</row>");
+                    .Append(E("职位类别", j["jobtype"])).Append("</row>");
             }
             return sb.Append("</Rows></l>").ToString();
         }

@@ -291,7 +291,7 @@ namespace VELNOLIA.Tests
             SearchDetail detail = Application.OpenForms.OfType<SearchDetail>().Single();
             Pump(() => ((Label)Get(detail, "lblTitle")).Text == "护士");
             Assert.Equal("滨海新区人民医院", ((Label)Get(detail, "lblCompany")).Text);
-            Assert.Contains("月薪：5000-7000元", ((TextBox)Get(detail, "txtDetail")).Text);
+            Assert.Contains("所属行业：医疗、护理", ((TextBox)Get(detail, "txtDetail")).Text);
         }
 
         [Fact]

@@ -45,7 +45,7 @@ namespace VELNOLIA.Forms.PositionSearch
             lblTitle.Text = xn["职位名称"].InnerText;
             lblCompany.Text = xn["企业名称"].InnerText;
             string strText = "";
-            foreach (string strName in new string[] { "工作地点", "职位类别", "所属行业", "月薪", "工作经验", "学历要求", "工作性质", "招聘人数", "更新时间", "截止日期", "关键字" })
+            foreach (string strName in new string[] { "工作地点", "职位类别", "所属行业", "工作经验", "学历要求", "工作性质", "招聘人数", "更新时间" })
             {
                 strText += strName + "：" + xn[strName].InnerText + "\r\n";
             }

@@ -636,7 +636,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
             // Every field adds its separator even when empty, so field positions stay fixed for
             // splitting. Both strings put publish time fourth, the order _DosearchByTag reads.
-            //工作岗位（按钮上没有选择时是提示文字）
+            //工作岗位
             if (listJobtype.Count > 0)
             {
                 searchtxtItems0 += btnSelectJobtype.Text;

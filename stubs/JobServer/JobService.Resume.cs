@@ -215,7 +215,7 @@ namespace JobServer
         {
             long uid = Auth(username, pwd);
             if (uid == 0 || positions == null || positions.Length < 27) return "添加失败";
-            return uid + "," + db.Insert("INSERT INTO publics (user_id,positions,updated) VALUES (@p0,@p1,@p2)", uid, string.Join(Sep.ToString(), positions), Now());
+            return uid + "," + db.Insert("INSERT INTO publics (user_id,positions,created,updated) VALUES (@p0,@p1,@p2,@p2)", uid, string.Join(Sep.ToString(), positions), Now());
         }
 
         public string UpdatePublic(string ID, string[] positions, string username, string pwd)

@@ -265,32 +265,32 @@ namespace JobServer
         }
         #endregion
 
-        #region 关注企业的职位
-        // list 每项 "企业ID,yyyy-MM-dd"：回这些企业在该日之后发布或更新的职位，以及已过截止日的职位ID
+        #region 本人对外发布的求职信息（极速达）
+        // list 每项 "信息ID,yyyy-MM-dd"（客户端已有的）：回本人在该日之后发布或更新的信息；DeleteIDString 为他人的信息ID（换了账户时客户端删掉）
         public string PublicPartContrast(string[] list, string userId, string username, string pwd)
         {
             StringBuilder rows = new StringBuilder();
-            List<string> expired = new List<string>();
-            if (Auth(username, pwd) != 0)
+            List<string> others = new List<string>();
+            long uid = Auth(username, pwd);
+            if (uid != 0)
             {
-                foreach (KeyValuePair<string, DateTime> c in IdTimes(list, ',', null))
+                Dictionary<string, DateTime> client = IdTimes(list, ',', null);
+                foreach (Dictionary<string, string> p in db.Rows("SELECT * FROM publics ORDER BY id"))
                 {
-                    foreach (Dictionary<string, string> j in db.Rows("SELECT * FROM jobs WHERE company_id=@p0 ORDER BY id", c.Key))
+                    if (p["user_id"] != uid.ToString())
                     {
-                        if (Time(j["enddate"]) < DateTime.Today)
-                        {
-                            expired.Add(j["id"]);
-                        }
-                        else if (Time(j["updated"]) >= c.Value.AddDays(1))
-                        {
-                            rows.Append("<Job>").Append(E("ID", j["id"])).Append(E("PublishStartDate", j["publish"])).Append(E("PublishEndDate", j["enddate"]))
-                                .Append(E("RecruitmentNumber", j["people"])).Append(E("Experience", j["workyear"] == "0" ? "不限" : j["workyear"] + "年"))
-                                .Append(E("EducationBackground", Educations[int.Parse(j["education"])])).Append(E("PublishUpdateDate", j["updated"])).Append("</Job>");
-                        }
+                        others.Add(p["id"]);
+                    }
+                    else if (!client.ContainsKey(p["id"]) || Time(p["updated"]) >= client[p["id"]].AddDays(1))
+                    {
+                        string[] v = p["positions"].Split(Sep);
+                        rows.Append("<Job>").Append(E("ID", p["id"])).Append(E("PublishStartDate", p["created"])).Append(E("PublishEndDate", ""))
+                            .Append(E("RecruitmentNumber", "")).Append(E("Experience", v[15])).Append(E("EducationBackground", v[4]))
+                            .Append(E("PublishUpdateDate", p["updated"])).Append("</Job>");
                     }
                 }
             }
-            return "<JobSvr><PublicJobList>" + rows + "</PublicJobList>" + E("DeleteIDString", string.Join(",", expired.ToArray())) + "</JobSvr>";
+            return "<JobSvr><PublicJobList>" + rows + "</PublicJobList>" + E("DeleteIDString", string.Join(",", others.ToArray())) + "</JobSvr>";
         }
         #endregion
 

@@ -86,14 +86,14 @@ namespace VELNOLIA
                 resumeNameArr = cboResumes.Tag.ToString().Split(',');
             string strResumeName = resumeNameArr[cboResumes.SelectedIndex];//简历文件标题
             VELNOLIA.Middle.ResumeCS resume = new VELNOLIA.Middle.ResumeCS();
-            DataTable dt = resume.Search(strResumeName, "PERSONAL_INFORMATION", "RESUME_NAME", "USER_ID");
+            DataTable dt = resume.Search(strResumeName, "r.ResumeName", "ResumeInfo r JOIN Resume_UserMessage m ON m.ID = r.ID", "m.Name,m.Sex,m.Birthday,m.WorkYear,m.Email,m.MobileCode,(SELECT Education FROM Resume_Education WHERE ResumeID = m.ID ORDER BY EndYear DESC),m.Temp2");
             if (dt.Rows.Count > 0)//个人基本信息
             {
                 txt_name.Text = dt.Rows[0][0].ToString();//姓名
                 cbox_sex.Text = dt.Rows[0][1].ToString();//性别
                 DateTime birthDate = DateTime.Parse(dt.Rows[0][2].ToString());//出生年月
                 cbox_year.Text = birthDate.Year.ToString();//年
-                cbox_month.Text = birthDate.Month.ToString();
+                cbox_month.Text = birthDate.Month + "月";
                 cbox_workyear.Text = dt.Rows[0][3].ToString();//工作年限
                 txt_email.Text = dt.Rows[0][4].ToString();//邮箱
                 txt_mobile.Text = dt.Rows[0][5].ToString();//手机号
@@ -110,7 +110,7 @@ namespace VELNOLIA
                 pictureBox6.SizeMode = PictureBoxSizeMode.StretchImage;
 
             }
-            dt = resume.Search(strResumeName, "JOB_INTENTIONS", "RESUME_NAME", "JOB_TITLE");
+            dt = resume.Search(strResumeName, "r.ResumeName", "ResumeInfo r JOIN Resume_Intention i ON i.ResumeID = r.ID", "i.WorkType,i.City,i.Salary,i.HillockTime,i.Remark");
             if (dt.Rows.Count > 0)//期望职位
             {
                 kCboWorkType.Text = dt.Rows[0][0].ToString();//工作性质
@@ -127,7 +127,7 @@ namespace VELNOLIA
                 txtSelfIntroduction.Text = dt.Rows[0][4].ToString();//自我介绍
             }
             //教育经历
-            dt = resume.Search(strResumeName, "EDUCATION_BACKGROUND", "RESUME_NAME", "JOB_TITLEID");
+            dt = resume.Search(strResumeName, "r.ResumeName", "ResumeInfo r JOIN Resume_Education e ON e.ResumeID = r.ID", "e.BeginYear||'.'||e.BeginMonth,e.EndYear||'.'||e.EndMonth,e.SchoolName,e.Professional,e.Education,e.Description,'','',''");
             string str = "";
             if (dt.Rows.Count > 0)
             {
@@ -144,7 +144,7 @@ namespace VELNOLIA
                 txtEdu.Text = str;
             }
             //工作经验
-            dt = resume.Search(strResumeName, "WORK_EXPERIENCE", "RESUME_NAME", "JOB_TITLEID");
+            dt = resume.Search(strResumeName, "r.ResumeName", "ResumeInfo r JOIN Resume_Work w ON w.ResumeID = r.ID", "w.BeginYear||'.'||w.BeginMonth,w.EndYear||'.'||w.EndMonth,w.CompanyName,w.CompanyNature,w.CompanyScale,w.Departments,w.Jobs,w.Description");
             str = "";
             if (dt.Rows.Count > 0)
             {
@@ -224,7 +224,7 @@ namespace VELNOLIA
                         {
                             strExamp = job.UploadPicture(int.Parse(Program.UserID), true, bytes, pictureBox6.ImageLocation.Substring(pictureBox6.ImageLocation.LastIndexOf("\\") + 1), Program.UserName, Program.UserPwd); //上传图片
 
-                            if (strExamp != "个人图片上传失败")//上传成功
+                            if (strExamp != "-1")//上传成功
                             {
                                 foreach (string s in arr) //遍历原路径集合
                                 {
@@ -364,10 +364,10 @@ namespace VELNOLIA
                 DataBaseConnection Connection = new DataBaseConnection();
                 string sqlstr = "";
                 Connection.deleteData("Delete From Job_Save Where JOB_PUBLIC_ID = " + strID);
-                sqlstr = "Insert Into Job_Save(user_id,JOBPIC,RESUMENAME,RESUME_MODIFICATETIME,IS_SHOW,JOBINTENTION" +
-  ",OUTPUT,SALARY,ARRIVETIME,NAME,SEX,AGE,EDUCATIONDEGREE,PHONE,EMAIL,NATION,household,marriage,EducaTionExpTime" +
-  ",8school,major, nowcity,workyears, joAddressFamView,workAreaExp,SelfAssessment,EducaTionExp,WorkExp,JOB_PUBLIC_ID) Values (";
-                sqlstr += strID + ","; //user_id
+                sqlstr = "Insert Into Job_Save(user_id,UID,NAME,SEX,AGE,EDUCATIONDEGREE,JOBINTENTION,RESUME_MODIFICATETIME,BIRTHDAY,NATION,household" +
+  ",marriage,EducaTionExpTime,[8school],major,nowcity,workyears,OUTPUT,SALARY,workAreaExp,ARRIVETIME,EducaTionExp,WorkExp,SelfAssessment" +
+  ",PeopleRecord,JOBPIC,PHONE,EMAIL,IS_SHOW,joAddressFamView,RESUMENAME,TEMP1,RECENTMAJOR,JOB_PUBLIC_ID) Values (";
+                sqlstr += Program.UserID + ","; //user_id
                 for (int i = 0; i < positions.Length; i++) //遍历要添加的数据
                 {
                     sqlstr = sqlstr + "'" + (positions[i] ?? "").Replace("'", "''") + "',";
@@ -414,8 +414,8 @@ namespace VELNOLIA
                 string[] newStr = str.Split(',');
                 bool a = false;
                 DataBaseConnection Connection = new DataBaseConnection();
-                string sqlstr = "INSERT INTO Job_Save (userID,JOBPIC,RESUMENAME,RESUME_MODIFICATETIME,IS_SHOW,JOBINTENTION, OUTPUT,SALARY,ARRIVETIME,NAME,SEX,AGE,EDUCATIONDEGREE,PHONE,EMAIL," +
-             " NATION,household,marriage,EducaTionExpTime,8school,major, nowcity,workyears, joAddressFamView ,workAreaExp,PeopleRecord,SelfAssessment, EducaTionExp,WorkExp,JOB_PUBLIC_ID )Values(";
+                string sqlstr = "INSERT INTO Job_Save (userID,UID,NAME,SEX,AGE,EDUCATIONDEGREE,JOBINTENTION,RESUME_MODIFICATETIME,BIRTHDAY,NATION,household,marriage,EducaTionExpTime,[8school],major,nowcity,workyears,OUTPUT,SALARY," +
+             "workAreaExp,ARRIVETIME,EducaTionExp,WorkExp,SelfAssessment,PeopleRecord,JOBPIC,PHONE,EMAIL,IS_SHOW,joAddressFamView,RESUMENAME,TEMP1,RECENTMAJOR,JOB_PUBLIC_ID )Values(";
                 sqlstr += newStr[0] + ",";//userID
                 for (int i = 0; i < positions.Length; i++)
                 {

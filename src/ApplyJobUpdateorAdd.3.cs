@@ -233,7 +233,7 @@ namespace VELNOLIA
             {
                 DataBaseConnection myCon = new DataBaseConnection();
                 System.Data.DataTable dt = null;
-                string getsql = "SELECT [TalentPoolID],[PublishTime] FROM [PublicTalentPool] where [HRCTalentPoolID]='" + SqlText(strID) + "'";
+                string getsql = "SELECT [TalentPoolID],[PublishTime] FROM [PublicTalentPool] where [TalentPoolID]='" + SqlText(strID) + "'";
                 dt = myCon.GetDataTable(getsql);
 
                 string[] ss = new string[2];
@@ -380,7 +380,7 @@ namespace VELNOLIA
                 txtBest.Text = _enTalentPool.PersonalExpertise;
                 txtSelfIntroduction.Text = _enTalentPool.SelfIntroduction;
                 // Photos is a file name relative to this user's photo folder.
-                string strFilePath = Program.strPictures + "\\Enterprise\\TalentPoolPhotos\\" + Program.UserID + "\\";
+                string strFilePath = Program.strPictures + "/" + Program.UserID + "/";
                 // An empty string, the literal text "null" or a null reference all fall back to
                 // the default picture in the startup folder.
                 if (_enTalentPool.Photos == string.Empty || _enTalentPool.Photos == "null" || _enTalentPool.Photos == null)

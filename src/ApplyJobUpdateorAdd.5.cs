@@ -525,7 +525,7 @@ namespace VELNOLIA
             cbox_workyear.CausesValidation = false;
             cbox_workyear.DropDownStyle = ComboBoxStyle.DropDownList;
             cbox_workyear.DropDownWidth = 59;
-            cbox_workyear.Items.AddRange(new object[] { "无经验", "1年以下", "1-3年", "3-5年", "5-10年", "10年以上", "15年以上", "20年以上" });
+            cbox_workyear.Items.AddRange(new object[] { "无经验", "1年以下", "1～3年", "3～5年", "5～10年", "10年以上", "退休返聘", "在校学生", "应届毕业生" });
             cbox_workyear.Location = new Point(120, 150);
             cbox_workyear.Name = "cbox_workyear";
             cbox_workyear.PaletteMode = PaletteMode.ProfessionalOffice2003;
@@ -564,7 +564,7 @@ namespace VELNOLIA
             kryptonButton7.StateTracking.Border.DrawBorders = PaletteDrawBorders.All;
             kryptonButton7.StateTracking.Content.Padding = new System.Windows.Forms.Padding(-1, 3, -1, -1);
             kryptonButton7.TabIndex = 317;
-            kryptonButton7.Values.Text = "查看省市";
+            kryptonButton7.Values.Text = "请选择职位";
             kryptonButton7.Click += new EventHandler(kryptonButton7_Click);
             // 
             // cboCurrentCity
@@ -1032,13 +1032,13 @@ namespace VELNOLIA
             cbox_highEdu.CausesValidation = false;
             cbox_highEdu.DropDownStyle = ComboBoxStyle.DropDownList;
             cbox_highEdu.DropDownWidth = 104;
-            cbox_highEdu.Items.AddRange(new object[] { "不限", "初中及以下", "高中/中专", "职高/技校", "大专", "本科", "硕士", "博士", "博士后", "其他" });
+            cbox_highEdu.Items.AddRange(new object[] { "学历不限", "小学", "中专/中技", "高中", "大专", "本科", "硕士", "MBA", "博士" });
             cbox_highEdu.Location = new Point(436, 150);
             cbox_highEdu.Name = "cbox_highEdu";
             cbox_highEdu.PaletteMode = PaletteMode.ProfessionalOffice2003;
             cbox_highEdu.Size = new Size(75, 23);
             cbox_highEdu.TabIndex = 182;
-            cbox_highEdu.Text = "高中/中专";
+            cbox_highEdu.Text = "高中";
             // 
             // cbox_month
             // 

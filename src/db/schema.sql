@@ -7,7 +7,7 @@ CREATE TABLE Resume_Intention (ID INTEGER, ResumeID INTEGER, WorkType TEXT, City
 CREATE TABLE Resume_Language (ID INTEGER, ResumeID INTEGER, EnglishLevel TEXT, TOEFL TEXT, GRE TEXT, JapaneseLevel TEXT, GMAT TEXT, IELTS TEXT, OtherLanguage TEXT, SubmitTime TEXT);
 CREATE TABLE Resume_Work (ID INTEGER, ResumeID INTEGER, BeginYear INTEGER, BeginMonth INTEGER, EndYear INTEGER, EndMonth INTEGER, CompanyName TEXT, IndustryID INTEGER, CompanyScale TEXT, CompanyNature TEXT, Departments TEXT, Jobs TEXT, Description TEXT, SubmitTime TEXT);
 CREATE TABLE Resume (ID INTEGER, UserId INTEGER, ResumeAttachFullName TEXT, IsAuth TEXT, UserName TEXT, SubmitTime TEXT);
-CREATE TABLE ResumeInfo (UID INTEGER, ResumeName TEXT);
+CREATE TABLE ResumeInfo (UID INTEGER, ResumeName TEXT, ID INTEGER); -- ID 为简历ID（Resume_* 的 ID/ResumeID）
 CREATE TABLE Resume_Baseinfo (ID INTEGER, ResumeState TEXT, vip_pid INTEGER);
 CREATE TABLE tb_NetJob_myResume (ResumeId INTEGER, cityName TEXT, positionId INTEGER, provienceId INTEGER);
 -- 收藏、检索条件、极速达

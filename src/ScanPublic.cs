@@ -170,7 +170,7 @@ namespace VELNOLIA
                 strHtml = strHtml.Replace("{HttpPath}", Application.StartupPath + "\\");
                 String zhiweiname="";
                 // An empty value or "!" means no uploaded photo, so the bundled placeholder image
-                // is used. Any other value is turned into a URL under ResumePicture/<UserID>/.
+                // is used. Any other value is turned into a URL under <UserID>/.
                 // This rewrites the stored field, so calling this again would prefix the URL a
                 // second time.
                 if (_enTalentPool.Photos == "" || _enTalentPool.Photos == "!")
@@ -179,7 +179,7 @@ namespace VELNOLIA
                 }
                 else
                 {
-                    _enTalentPool.Photos = Program.strPictures + "/ResumePicture/" + Program.UserID + "/" + _enTalentPool.Photos;
+                    _enTalentPool.Photos = Program.strPictures + "/" + Program.UserID + "/" + _enTalentPool.Photos;
                 }
                 // Workplace holds comma-separated city IDs. For example, "12,34" becomes
                 // "name12;name34;" after each ID is mapped to a city name.
@@ -292,10 +292,10 @@ namespace VELNOLIA
             xmldoc_local.LoadXml(data);
 
             string zhiweiname = "";
-            // Each child of root/Resume is one resume record; PhotoData children are skipped. When
+            // Each child of Table/InterestedPeople is one record; PhotoData children are skipped. When
             // several records are present, _enTalentPool ends up holding the last one that was
             // stored.
-            foreach (XmlNode sm in xmldoc_local.SelectSingleNode("root").SelectSingleNode("Resume").ChildNodes)
+            foreach (XmlNode sm in xmldoc_local.SelectSingleNode("Table").SelectSingleNode("InterestedPeople").ChildNodes)
             {
                 //防止有错误的数据，反序列化会报错
                 if (sm.Name != "PhotoData")
@@ -305,7 +305,7 @@ namespace VELNOLIA
                     // pool keeps only the latest copy. If the ID does not parse or the delete
                     // reports failure, the whole node is skipped: nothing is inserted and
                     // _enTalentPool is not replaced.
-                    if (long.TryParse(sm.SelectSingleNode("resumeid").InnerText, out resumeId) && connDataBase.deleteData("delete from T_HXTalentPool where ResumeID=" + resumeId))//将相同ID的人才删除，替换最新的
+                    if (long.TryParse(sm.SelectSingleNode("HRCTalentPoolID").InnerText, out resumeId) && connDataBase.deleteData("delete from T_HXTalentPool where ResumeID=" + resumeId))//将相同ID的人才删除，替换最新的
                     {
                         // Every value goes in as a quoted string literal, escaped by SqlText, so
                         // numeric and date columns rely on the database converting the text.
@@ -314,10 +314,10 @@ namespace VELNOLIA
            ,[HouseholdRegister],[MaritalStatus],[Graduation],[Graduated],[Professional],[CurrentResidence],[WorkYear],[JobType]
            ,[SalaryRequirements],[Workplace],[ArrivalTime],[EducationAndExperience],[WorkExperience],[SelfIntroduction]
            ,[PersonalExpertise],[Photos],[Education],[ApplyJob],[PublishTime])  values('"
-                        + SqlText(sm, "resumeid") + "','"
+                        + SqlText(sm, "HRCTalentPoolID") + "','"
                 + SqlText(sm, "userNames") + "','"
                 + SqlText(sm, "Email") + "','"
-                + SqlText(sm, "Mobileno") + "','"
+                + SqlText(sm, "MobilePhone") + "','"
                 + SqlText(sm, "ContactName") + "','"
                 + SqlText(sm, "ZCStreet") + "','"
                 + SqlText(sm, "ZCCity") + "','"
@@ -384,7 +384,7 @@ namespace VELNOLIA
                         _enTalentPool.SelfIntroduction = sm.SelectSingleNode("SelfIntroduction").InnerText;//自我评价
                         _enTalentPool.PersonalExpertise = sm.SelectSingleNode("PersonalExpertise").InnerText;//个人特长
                         _enTalentPool.Photos = sm.SelectSingleNode("Photos").InnerText;//照片
-                        _enTalentPool.MobilePhone = sm.SelectSingleNode("Mobileno").InnerText;//手机
+                        _enTalentPool.MobilePhone = sm.SelectSingleNode("MobilePhone").InnerText;//手机
                         _enTalentPool.Email = sm.SelectSingleNode("Email").InnerText;//邮箱
                     }
                 }
@@ -409,9 +409,8 @@ namespace VELNOLIA
 
         private static string SqlText(XmlNode node, string name)
         {
-            // Doubles single quotes so the value fits inside a '...' SQL literal. The node must
-            // exist, otherwise this throws.
-            return node.SelectSingleNode(name).InnerText.Replace("'", "''");
+            // Doubles single quotes so the value fits inside a '...' SQL literal. 回复中没有的字段存为空
+            return node.SelectSingleNode(name) == null ? "" : node.SelectSingleNode(name).InnerText.Replace("'", "''");
         }
 
         /// <summary>

@@ -259,8 +259,8 @@ namespace VELNOLIA
                             System.Windows.Forms.MessageBox.Show("选择参数错误，您可以选择其它参数进行重新搜索或点击历史搜索中相应条目再次搜索。");
                         }
                         // Clearing these flags makes every per-user sync below run again for the
-                        // new account. bolFlagPublic is not cleared because the public list does
-                        // not depend on the user.
+                        // new account, the public list (the user's own posts) included.
+                        Program.bolFlagPublic = Program.bolFlagAllPublic = false;
                         Program.bolFlagMySearch = false;
                         Program.bolFlagMyCollection = false;
                         Program.bolFlagMyPosition = false;

@@ -25,6 +25,7 @@ namespace JobServer
         [OperationContract] string SeachJobInfo(string city, string JobType, string Industry, int workyear, int beginSalary, int endSalary, string companyIndustry, int education, string workType, string Jobkeyword, string Comkeyword, string delkeyword, string[] tablelist, string username, string pwd);
         [OperationContract] string GetJobInfolittle(int jobId, string username, string pwd);
         [OperationContract] string AddFavorites(string[] favorite, string username, string pwd);
+        [OperationContract] bool DeleteFavorites(string ID, string UserName, string Pwd);
         [OperationContract] string JobFavoritesContrast(string[] idTimes, string unCollectedIds, string userId, string username, string pwd);
         [OperationContract] string AddUserSeach(string[] search, string username, string pwd);
         [OperationContract] string UpdateUserSeach(string ID, string[] search, string username, string pwd);

@@ -270,19 +270,19 @@ namespace JobServer
 
         public string UpdateJobHistory(string[] setcol, string[] where, string UserName, string Pwd)
         {
-            return UpdateRows("history", HistoryCols, setcol, where, Auth(UserName, Pwd), ", updated=");
+            return UpdateRows("history", HistoryCols, "id", setcol, where, Auth(UserName, Pwd), ", updated=", Now());
         }
 
-        // setcol 与 where 每项 "列名=值"，只改本人的行；回改动的行数
-        private string UpdateRows(string table, string[] cols, string[] setcol, string[] where, long uid, string stamp)
+        // setcol 与 where 每项 "列名=值"（where 另可用 key 列），只改本人的行，stamp 列记为 time；回改动的行数
+        private string UpdateRows(string table, string[] cols, string key, string[] setcol, string[] where, long uid, string stamp, string time)
         {
             if (uid == 0) return "0";
             List<object> args = new List<object>();
-            string set = Pairs(setcol, cols, args, ", "), wh = Pairs(where, cols, args, " AND ");
+            string set = Pairs(setcol, cols, args, ", "), wh = Pairs(where, new List<string>(cols) { key }.ToArray(), args, " AND ");
             if (set == null || set == "" || wh == null) return "0";
             args.Add(uid);
-            args.Add(Now());
-            string sql = "UPDATE " + table + " SET " + set + (stamp == null ? "" : stamp + "@p" + (args.Count - 1)) + " WHERE user_id=@p" + (args.Count - 2) + (wh == "" ? "" : " AND " + wh);
+            args.Add(time);
+            string sql = "UPDATE " + table + " SET " + set + stamp + "@p" + (args.Count - 1) + " WHERE user_id=@p" + (args.Count - 2) + (wh == "" ? "" : " AND " + wh);
             return db.Exec(sql, args.ToArray()).ToString();
         }
 
@@ -304,7 +304,7 @@ namespace JobServer
         public string JobHistoryContrast(string[] idTimes, string userId, string username, string pwd)
         {
             long uid = Auth(username, pwd);
-            if (uid == 0) return "<BwInfo><Rs/></BwInfo>";
+            if (uid == 0) return "<BwInfo><Rs><id/></Rs></BwInfo>";
             Dictionary<string, DateTime> client = IdTimes(idTimes, '*', null);
             StringBuilder rows = new StringBuilder();
             List<string> server = new List<string>();
@@ -316,33 +316,47 @@ namespace JobServer
                 foreach (string c in HistoryCols) rows.Append(E(c.ToUpperInvariant(), h[c]));
                 rows.Append(E("CRTRID", uid.ToString())).Append(E("CRTRNM", username)).Append(E("CRATTM", h["crattm"])).Append("</row>");
             }
-            return "<BwInfo><Rs>" + (rows.Length > 0 ? rows.ToString() : X(Missing(client.Keys, server))) + "</Rs></BwInfo>";
+            return "<BwInfo><Rs>" + rows + E("id", Missing(client.Keys, server)) + "</Rs></BwInfo>";
         }
         #endregion
 
-        #region 面试宝典（interview 依次为 MessageTitle, Fieldname1..6；发布时间由服务端记）
+        #region 面试宝典（interview 依次为 MessageTitle, Fieldname1..6；发布时间由服务端记，客户端以它标识条目）
         private static readonly string[] InterviewCols = { "title", "f1", "f2", "f3", "f4", "f5", "f6" };
 
+        // 回新条目的发布时间，失败回 ""
         public string CreateInterview(string[] interview, string UserName, string Pwd)
         {
             long uid = Auth(UserName, Pwd);
             if (uid == 0 || interview == null || interview.Length != InterviewCols.Length) return "";
             object[] args = new object[9];
             args[0] = uid;
-            args[1] = Now();
+            args[1] = NewTime(uid);
             Array.Copy(interview, 0, args, 2, 7);
-            return db.Insert("INSERT INTO interviews (user_id,publishtime,title,f1,f2,f3,f4,f5,f6) VALUES (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8)", args).ToString();
+            db.Insert("INSERT INTO interviews (user_id,publishtime,title,f1,f2,f3,f4,f5,f6) VALUES (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8)", args);
+            return (string)args[1];
         }
 
+        // ID 为条目的发布时间
         public bool DeleteInterview(string ID, string UserName, string Pwd)
         {
             long uid = Auth(UserName, Pwd);
-            return uid != 0 && db.Exec("DELETE FROM interviews WHERE id=@p0 AND user_id=@p1", ID, uid) > 0;
+            return uid != 0 && db.Exec("DELETE FROM interviews WHERE publishtime=@p0 AND user_id=@p1", ID, uid) > 0;
         }
 
+        // where 为 "publishtime=发布时间"；改过的条目记新的发布时间（各客户端据此对比更新）并回它，没改到时回 ""
         public string UpdateInterview(string[] setcol, string[] where, string UserName, string Pwd)
         {
-            return UpdateRows("interviews", InterviewCols, setcol, where, Auth(UserName, Pwd), null);
+            long uid = Auth(UserName, Pwd);
+            string time = NewTime(uid);
+            return UpdateRows("interviews", InterviewCols, "publishtime", setcol, where, uid, ", publishtime=", time) == "0" ? "" : time;
+        }
+
+        // 本人条目里没用过的发布时间：现在，被占用时逐秒后推
+        private string NewTime(long uid)
+        {
+            DateTime t = DateTime.Now;
+            while (db.Row("SELECT id FROM interviews WHERE user_id=@p0 AND publishtime=@p1", uid, t.ToString("yyyy-MM-dd HH:mm:ss")) != null) t = t.AddSeconds(1);
+            return t.ToString("yyyy-MM-dd HH:mm:ss");
         }
 
         // times 每项 "本地ID|yyyyMMddHHmmss"：回客户端没有的条目，TIME 为服务端已删的发布时间

@@ -190,11 +190,17 @@ namespace JobServer
             return id + "," + title.Replace(",", "，") + "," + key;
         }
 
-        // 先删去客户端取消收藏的；有新增或更新的行时只回这些行，否则回客户端应删去的ID（两者不同时回）
+        public bool DeleteFavorites(string ID, string UserName, string Pwd)
+        {
+            long uid = Auth(UserName, Pwd);
+            return uid != 0 && db.Exec("DELETE FROM favorites WHERE id=@p0 AND user_id=@p1", ID, uid) > 0;
+        }
+
+        // 先删去客户端取消收藏的；回新增或更新的行，最后的 <id> 为客户端应删去的ID
         public string JobFavoritesContrast(string[] idTimes, string unCollectedIds, string userId, string username, string pwd)
         {
             long uid = Auth(username, pwd);
-            if (uid == 0) return "<BwInfo><Rs/></BwInfo>";
+            if (uid == 0) return "<BwInfo><Rs><id/></Rs></BwInfo>";
             foreach (string id in (unCollectedIds ?? "").Split(','))
             {
                 if (id.Trim() != "") db.Exec("DELETE FROM favorites WHERE id=@p0 AND user_id=@p1", id.Trim(), uid);
@@ -211,7 +217,7 @@ namespace JobServer
                     .Append(E("ENDTIM", f["end"])).Append(E("REMARK", f["remark"])).Append(E("EFFICNT", f["count"]))
                     .Append(E("CRTRID", uid.ToString())).Append(E("CRTRNM", username)).Append(E("CRATTM", f["updated"])).Append("</row>");
             }
-            return "<BwInfo><Rs>" + (rows.Length > 0 ? rows.ToString() : X(Missing(client.Keys, server))) + "</Rs></BwInfo>";
+            return "<BwInfo><Rs>" + rows + E("id", Missing(client.Keys, server)) + "</Rs></BwInfo>";
         }
 
         // 客户端有而服务端没有的ID，逗号分隔

@@ -260,7 +260,7 @@ namespace VELNOLIA
                     }
                 }
             }
-            delete = xmldoc.SelectSingleNode("BwInfo").SelectSingleNode("Rs").InnerText;
+            delete = xmldoc.SelectSingleNode("BwInfo").SelectSingleNode("Rs").SelectSingleNode("id").InnerText;
             if (delete != "")
             {
                 if (delete.Contains(","))
@@ -333,7 +333,7 @@ namespace VELNOLIA
                     }
                 }
             }
-            delete = xmldoc.SelectSingleNode("BwInfo").SelectSingleNode("Rs").InnerText;
+            delete = xmldoc.SelectSingleNode("BwInfo").SelectSingleNode("Rs").SelectSingleNode("id").InnerText;
             if (delete != "")
             {
                 if (delete.Contains(","))

@@ -157,7 +157,7 @@ namespace VELNOLIA
             this.lblHide.Name = "lblHide";
             this.lblHide.Size = new System.Drawing.Size(38, 16);
             this.lblHide.TabIndex = 27;
-            this.lblHide.Text = "";
+            this.lblHide.Text = "隐藏";
             this.lblHide.Click += new System.EventHandler(this.lblHide_Click);
             // 
             // label6
@@ -170,7 +170,7 @@ namespace VELNOLIA
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(65, 20);
             this.label6.TabIndex = 14;
-            this.label6.Text = "";
+            this.label6.Text = "面试宝典";
             // 
             // linkLabel16
             // 
@@ -180,7 +180,7 @@ namespace VELNOLIA
             this.linkLabel16.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(102)))), ((int)(((byte)(154)))));
             this.linkLabel16.Location = new System.Drawing.Point(8, 158);
             this.linkLabel16.Name = "linkLabel16";
-            this.linkLabel16.Size = new System.Drawing.Size(136, 12);
+            this.linkLabel16.Size = new System.Drawing.Size(136, 18);
             this.linkLabel16.TabIndex = 6;
             this.linkLabel16.TabStop = true;
             this.linkLabel16.Text = "";
@@ -194,7 +194,7 @@ namespace VELNOLIA
             this.linkLabel20.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(102)))), ((int)(((byte)(154)))));
             this.linkLabel20.Location = new System.Drawing.Point(8, 250);
             this.linkLabel20.Name = "linkLabel20";
-            this.linkLabel20.Size = new System.Drawing.Size(136, 12);
+            this.linkLabel20.Size = new System.Drawing.Size(136, 18);
             this.linkLabel20.TabIndex = 2;
             this.linkLabel20.TabStop = true;
             this.linkLabel20.Text = "";
@@ -217,7 +217,7 @@ namespace VELNOLIA
             this.linkLabel19.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(102)))), ((int)(((byte)(154)))));
             this.linkLabel19.Location = new System.Drawing.Point(8, 227);
             this.linkLabel19.Name = "linkLabel19";
-            this.linkLabel19.Size = new System.Drawing.Size(136, 12);
+            this.linkLabel19.Size = new System.Drawing.Size(136, 18);
             this.linkLabel19.TabIndex = 3;
             this.linkLabel19.TabStop = true;
             this.linkLabel19.Text = "";
@@ -231,7 +231,7 @@ namespace VELNOLIA
             this.linkLabel18.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(102)))), ((int)(((byte)(154)))));
             this.linkLabel18.Location = new System.Drawing.Point(8, 204);
             this.linkLabel18.Name = "linkLabel18";
-            this.linkLabel18.Size = new System.Drawing.Size(136, 12);
+            this.linkLabel18.Size = new System.Drawing.Size(136, 18);
             this.linkLabel18.TabIndex = 4;
             this.linkLabel18.TabStop = true;
             this.linkLabel18.Text = "";
@@ -245,7 +245,7 @@ namespace VELNOLIA
             this.linkLabel11.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(102)))), ((int)(((byte)(154)))));
             this.linkLabel11.Location = new System.Drawing.Point(8, 43);
             this.linkLabel11.Name = "linkLabel11";
-            this.linkLabel11.Size = new System.Drawing.Size(136, 12);
+            this.linkLabel11.Size = new System.Drawing.Size(136, 18);
             this.linkLabel11.TabIndex = 11;
             this.linkLabel11.TabStop = true;
             this.linkLabel11.Text = "";
@@ -259,7 +259,7 @@ namespace VELNOLIA
             this.linkLabel17.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(102)))), ((int)(((byte)(154)))));
             this.linkLabel17.Location = new System.Drawing.Point(8, 181);
             this.linkLabel17.Name = "linkLabel17";
-            this.linkLabel17.Size = new System.Drawing.Size(136, 12);
+            this.linkLabel17.Size = new System.Drawing.Size(136, 18);
             this.linkLabel17.TabIndex = 5;
             this.linkLabel17.TabStop = true;
             this.linkLabel17.Text = "";
@@ -273,7 +273,7 @@ namespace VELNOLIA
             this.linkLabel12.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(102)))), ((int)(((byte)(154)))));
             this.linkLabel12.Location = new System.Drawing.Point(8, 66);
             this.linkLabel12.Name = "linkLabel12";
-            this.linkLabel12.Size = new System.Drawing.Size(136, 12);
+            this.linkLabel12.Size = new System.Drawing.Size(136, 18);
             this.linkLabel12.TabIndex = 10;
             this.linkLabel12.TabStop = true;
             this.linkLabel12.Text = "";
@@ -287,7 +287,7 @@ namespace VELNOLIA
             this.linkLabel13.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(102)))), ((int)(((byte)(154)))));
             this.linkLabel13.Location = new System.Drawing.Point(8, 89);
             this.linkLabel13.Name = "linkLabel13";
-            this.linkLabel13.Size = new System.Drawing.Size(136, 12);
+            this.linkLabel13.Size = new System.Drawing.Size(136, 18);
             this.linkLabel13.TabIndex = 9;
             this.linkLabel13.TabStop = true;
             this.linkLabel13.Text = "";
@@ -301,7 +301,7 @@ namespace VELNOLIA
             this.linkLabel14.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(102)))), ((int)(((byte)(154)))));
             this.linkLabel14.Location = new System.Drawing.Point(8, 112);
             this.linkLabel14.Name = "linkLabel14";
-            this.linkLabel14.Size = new System.Drawing.Size(136, 12);
+            this.linkLabel14.Size = new System.Drawing.Size(136, 18);
             this.linkLabel14.TabIndex = 8;
             this.linkLabel14.TabStop = true;
             this.linkLabel14.Text = "";
@@ -315,7 +315,7 @@ namespace VELNOLIA
             this.linkLabel15.LinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(102)))), ((int)(((byte)(154)))));
             this.linkLabel15.Location = new System.Drawing.Point(8, 135);
             this.linkLabel15.Name = "linkLabel15";
-            this.linkLabel15.Size = new System.Drawing.Size(136, 12);
+            this.linkLabel15.Size = new System.Drawing.Size(136, 18);
             this.linkLabel15.TabIndex = 7;
             this.linkLabel15.TabStop = true;
             this.linkLabel15.Text = "";
@@ -351,7 +351,7 @@ namespace VELNOLIA
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(20, 68);
             this.label5.TabIndex = 1;
-            this.label5.Text = "";
+            this.label5.Text = "面\r\n试\r\n宝\r\n典";
             this.label5.MouseLeave += new System.EventHandler(this.label5_MouseLeave);
             this.label5.MouseMove += new System.Windows.Forms.MouseEventHandler(this.label5_MouseMove);
             this.label5.Click += new System.EventHandler(this.label5_Click);

@@ -203,7 +203,7 @@ namespace VELNOLIA
                     if (dbconn.deleteData("delete from dbo.T_BF_InterviewAchievement where Field02='" + SqlText(item.SelectSingleNode("PublishTime").InnerText) + "'"))
                     {
                         //加入最新的数据 方便本地更新
-                        dbconn.AddnewData("insert into dbo.T_BF_InterviewAchievement(Field02,Field03,Field04,Field05,Field06,Field07,Field08,Field09,Field10,Field11,Field12,Field13,Field14) values('"
+                        dbconn.AddnewData("insert into dbo.T_BF_InterviewAchievement(Field03,Field04,Field05,Field06,Field07,Field08,Field09,Field10,Field02) values('"
                             + SqlText(item.SelectSingleNode("MessageTitle").InnerText) + "','"
                             + SqlText(Program.UserID) + "','"
                             + SqlText(item.SelectSingleNode("Fieldname1").InnerText) + "','"
@@ -261,9 +261,9 @@ namespace VELNOLIA
         {
             this.panel_infolist.Controls.Clear();
             // The current page is replaced by a browser on the link's text. That text is used as a
-            // folder name under Skill, so it must match a folder holding index.htm.
+            // folder name under Skill in the folder skill.ini was unpacked to, holding index.htm.
             currentUC = new WebBrowser();
-            ((WebBrowser)currentUC).Navigate(Application.StartupPath + "\\Skill\\" + ((LinkLabel)sender).Text + "\\index.htm");
+            ((WebBrowser)currentUC).Navigate(interviewskill + "\\Skill\\" + ((LinkLabel)sender).Text + "\\index.htm");
             currentUC.Dock = DockStyle.Fill;
             this.panel_infolist.Controls.Add(currentUC);
         }
@@ -287,16 +287,15 @@ namespace VELNOLIA
                 int k = 6;
                 foreach (XmlNode item in xmldoc.SelectSingleNode("ServiceData").SelectSingleNode("MessageData").ChildNodes)
                 {
-                    // Only records whose span text matches are written into linkLabel11 upward. j
-                    // advances per match, so the link labels fill in record order.
-                    if (item.SelectSingleNode("span").InnerText == "临汾")
+                    // The first ten topics are written into linkLabel11 to linkLabel20. j
+                    // advances per topic, so the link labels fill in record order.
+                    if (j <= 20)
                     {
                         foreach (Control Lab in this.pnlInterview.Controls)
                         {
                             if (Lab.Name == "linkLabel" + j)
                             {
-                                Lab.Text = item.SelectSingleNode("FolderName").InnerText;
-                                Lab.Tag = item.SelectSingleNode("DownloadURLF").InnerText;
+                                Lab.Text = item.InnerText;
                             }
                         }
                        

@@ -23,6 +23,8 @@ namespace VELNOLIA.ServiceJob {
         
         private System.Threading.SendOrPostCallback UpdateInterviewOperationCompleted;
         
+        private System.Threading.SendOrPostCallback DeleteFavoritesOperationCompleted;
+        
         private System.Threading.SendOrPostCallback SeachJobInfoOperationCompleted;
         
         private System.Threading.SendOrPostCallback LoginOperationCompleted;
@@ -216,6 +218,8 @@ namespace VELNOLIA.ServiceJob {
         public event AddPositionCompletedEventHandler AddPositionCompleted;
         
         public event UpdatePublicCompletedEventHandler UpdatePublicCompleted;
+        
+        public event DeleteFavoritesCompletedEventHandler DeleteFavoritesCompleted;
         
         /// <summary>
         /// Blocks the calling thread until the reply arrives or the request times out, so calling
@@ -607,6 +611,41 @@ namespace VELNOLIA.ServiceJob {
             if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.ax(this, new UpdateInterviewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/DeleteFavorites", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void DeleteFavorites([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string ID, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string UserName, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string Pwd, out bool DeleteFavoritesResult, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool DeleteFavoritesResultSpecified) {
+            object[] results = this.Invoke("DeleteFavorites", new object[] {
+                        ID,
+                        UserName,
+                        Pwd});
+            DeleteFavoritesResult = ((bool)(results[0]));
+            DeleteFavoritesResultSpecified = ((bool)(results[1]));
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void DeleteFavoritesAsync(string ID, string UserName, string Pwd) {
+            this.DeleteFavoritesAsync(ID, UserName, Pwd, null);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void DeleteFavoritesAsync(string ID, string UserName, string Pwd, object userState) {
+            if ((this.DeleteFavoritesOperationCompleted == null)) {
+                this.DeleteFavoritesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteFavoritesOperationCompleted);
+            }
+            this.InvokeAsync("DeleteFavorites", new object[] {
+                        ID,
+                        UserName,
+                        Pwd}, this.DeleteFavoritesOperationCompleted, userState);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnDeleteFavoritesOperationCompleted(object arg) {
+            if ((this.DeleteFavoritesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteFavoritesCompleted(this, new DeleteFavoritesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

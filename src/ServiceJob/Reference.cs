@@ -357,6 +357,7 @@ namespace VELNOLIA.ServiceJob {
     public delegate void CreateInterviewCompletedEventHandler(object sender, CreateInterviewCompletedEventArgs e);
     public delegate void DeleteInterviewCompletedEventHandler(object sender, DeleteInterviewCompletedEventArgs e);
     public delegate void UpdateInterviewCompletedEventHandler(object sender, UpdateInterviewCompletedEventArgs e);
+    public delegate void DeleteFavoritesCompletedEventHandler(object sender, DeleteFavoritesCompletedEventArgs e);
     public delegate void SeachJobInfoCompletedEventHandler(object sender, SeachJobInfoCompletedEventArgs e);
     public delegate void LoginCompletedEventHandler(object sender, LoginCompletedEventArgs e);
     public delegate void CheckNeedUpCompletedEventHandler(object sender, CheckNeedUpCompletedEventArgs e);
@@ -521,6 +522,32 @@ namespace VELNOLIA.ServiceJob {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DeleteFavoritesCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal DeleteFavoritesCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool DeleteFavoritesResult {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public bool DeleteFavoritesResultSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
             }
         }
     }

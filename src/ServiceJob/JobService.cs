@@ -67,6 +67,8 @@ namespace VELNOLIA.ServiceJob {
         
         private System.Threading.SendOrPostCallback UpdateUserSeachOperationCompleted;
         
+        private System.Threading.SendOrPostCallback DeleteUserSeachOperationCompleted;
+        
         private System.Threading.SendOrPostCallback AddResumeOperationCompleted;
         
         private System.Threading.SendOrPostCallback UpdateResumeOperationCompleted;
@@ -206,6 +208,8 @@ namespace VELNOLIA.ServiceJob {
         public event AddUserSeachCompletedEventHandler AddUserSeachCompleted;
         
         public event UpdateUserSeachCompletedEventHandler UpdateUserSeachCompleted;
+        
+        public event DeleteUserSeachCompletedEventHandler DeleteUserSeachCompleted;
         
         public event AddResumeCompletedEventHandler AddResumeCompleted;
         
@@ -1406,6 +1410,37 @@ namespace VELNOLIA.ServiceJob {
             if ((this.UpdateUserSeachCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.UpdateUserSeachCompleted(this, new UpdateUserSeachCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/DeleteUserSeach", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void DeleteUserSeach([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string ID, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string UserName, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string Pwd, out bool DeleteUserSeachResult, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool DeleteUserSeachResultSpecified) {
+            object[] results = this.Invoke("DeleteUserSeach", new object[] {
+                        ID,
+                        UserName,
+                        Pwd});
+            DeleteUserSeachResult = ((bool)(results[0]));
+            DeleteUserSeachResultSpecified = ((bool)(results[1]));
+        }
+        
+        public void DeleteUserSeachAsync(string ID, string UserName, string Pwd) {
+            this.DeleteUserSeachAsync(ID, UserName, Pwd, null);
+        }
+        
+        public void DeleteUserSeachAsync(string ID, string UserName, string Pwd, object userState) {
+            if ((this.DeleteUserSeachOperationCompleted == null)) {
+                this.DeleteUserSeachOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteUserSeachOperationCompleted);
+            }
+            this.InvokeAsync("DeleteUserSeach", new object[] {
+                        ID,
+                        UserName,
+                        Pwd}, this.DeleteUserSeachOperationCompleted, userState);
+        }
+        
+        private void OnDeleteUserSeachOperationCompleted(object arg) {
+            if ((this.DeleteUserSeachCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteUserSeachCompleted(this, new DeleteUserSeachCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

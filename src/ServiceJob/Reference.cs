@@ -378,6 +378,7 @@ namespace VELNOLIA.ServiceJob {
     public delegate void AddFavoritesCompletedEventHandler(object sender, AddFavoritesCompletedEventArgs e);
     public delegate void AddUserSeachCompletedEventHandler(object sender, AddUserSeachCompletedEventArgs e);
     public delegate void UpdateUserSeachCompletedEventHandler(object sender, UpdateUserSeachCompletedEventArgs e);
+    public delegate void DeleteUserSeachCompletedEventHandler(object sender, DeleteUserSeachCompletedEventArgs e);
     public delegate void AddResumeCompletedEventHandler(object sender, AddResumeCompletedEventArgs e);
     public delegate void UpdateResumeCompletedEventHandler(object sender, UpdateResumeCompletedEventArgs e);
     public delegate void UpdateTemplateCompletedEventHandler(object sender, UpdateTemplateCompletedEventArgs e);
@@ -806,6 +807,32 @@ namespace VELNOLIA.ServiceJob {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DeleteUserSeachCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal DeleteUserSeachCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool DeleteUserSeachResult {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public bool DeleteUserSeachResultSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
             }
         }
     }

@@ -28,6 +28,7 @@ namespace JobServer
         [OperationContract] string JobFavoritesContrast(string[] idTimes, string unCollectedIds, string userId, string username, string pwd);
         [OperationContract] string AddUserSeach(string[] search, string username, string pwd);
         [OperationContract] string UpdateUserSeach(string ID, string[] search, string username, string pwd);
+        [OperationContract] bool DeleteUserSeach(string ID, string UserName, string Pwd);
         [OperationContract] string UserSeachContrast(string[] list, string userId, string username, string pwd);
         [OperationContract] string PublicPartContrast(string[] list, string userId, string username, string pwd);
         [OperationContract] string CityCivilContrast(string[] list, string username, string pwd);

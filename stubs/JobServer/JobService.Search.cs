@@ -242,6 +242,12 @@ namespace JobServer
             return db.Exec("UPDATE searches SET condition=@p0, name=@p1, updated=@p2 WHERE id=@p3 AND user_id=@p4", search[1], search[2], Now(), ID, uid) > 0 ? ID : "Empty";
         }
 
+        public bool DeleteUserSeach(string ID, string UserName, string Pwd)
+        {
+            long uid = Auth(UserName, Pwd);
+            return uid != 0 && db.Exec("DELETE FROM searches WHERE id=@p0 AND user_id=@p1", ID, uid) > 0;
+        }
+
         // list 每项 "ID,yyyy-MM-dd"：回新的或更新过的搜索器，以及服务端已没有的ID
         public string UserSeachContrast(string[] list, string userId, string username, string pwd)
         {
@@ -254,8 +260,8 @@ namespace JobServer
             {
                 server.Add(s["id"]);
                 if (client.ContainsKey(s["id"]) && client[s["id"]] >= Time(s["updated"]).Date) continue;
-                rows.Append("<row>").Append(E("MYID", s["id"])).Append(E("XZ_JOB_NAME", s["name"])).Append(E("CREATE_TIME", s["updated"]))
-                    .Append(E("USERNAME1", s["condition"])).Append("</row>");
+                rows.Append("<row>").Append(E("MYID", s["id"])).Append(E("XZ_JOB_NAME", s["condition"])).Append(E("CREATE_TIME", s["updated"]))
+                    .Append(E("USERNAME1", s["name"])).Append("</row>");
             }
             return "<RECORD><MYSEARCH1>" + rows + "</MYSEARCH1><MYSEARCH2>" + E("MYID", Missing(client.Keys, server)) + "</MYSEARCH2></RECORD>";
         }

@@ -524,7 +524,7 @@ namespace VELNOLIA
                 string TroubleSqltable;
                 DataTable table = null;
                 XmlDocument Xmldoc = new XmlDocument();
-                TroubleSqltable = "select bsns_id,ptcp_dt from j_job_focus_record where usr_id="+Program.UserID;//取出j_job_focus_record表的企业id
+                TroubleSqltable = "select MYID,CREATE_TIME from MYSEARCH where USERNAME2='"+Program.UserID+"'";//取出MYSEARCH表的搜索器id
                 table = DBC.GetDataTable(TroubleSqltable); 
                 string[] jobList = new string[table.Rows.Count];//职位
                 for (int i = 0; i < table.Rows.Count; i++)

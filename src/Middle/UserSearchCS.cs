@@ -25,6 +25,27 @@ namespace VELNOLIA.Middle
         }
         #endregion
 
+        #region 删除检索条件
+        public bool DeleteUserSearch(string id)
+        {
+            OleDbConnection oledCon = new GetConnection().OledCon();
+            try
+            {
+                oledCon.Open();
+                OleDbCommand oledcmd = new OleDbCommand("delete from MYSEARCH where MYID=?", oledCon);
+                oledcmd.Parameters.AddWithValue("@MYID", id);
+                bool bol = oledcmd.ExecuteNonQuery() > 0;
+                oledCon.Close();
+                return bol;
+            }
+            catch (Exception)
+            {
+                oledCon.Close();
+                return false;
+            }
+        }
+        #endregion
+
         //按ID先删后插
         private bool SaveUserSearch(string id, string[] str)
         {

@@ -224,7 +224,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 {
                     string userId = Program.UserID;
                     VELNOLIA.Middle.ResumeCS cs = new VELNOLIA.Middle.ResumeCS();
-                    DataTable table = cs.Search(userId, "", "", "");
+                    DataTable table = cs.Search(userId, "USERNAME2", "MYSEARCH", "USERNAME1");
                     // The duplicate-name check runs only when bolFlag is false, so an edit can
                     // keep its own name.
                     if (!this.bolFlag)
@@ -243,10 +243,10 @@ namespace VELNOLIA.Forms.PositionSearch
                     // str stays a field because the completion handlers pass the same array to the
                     // local store. It is laid out as [user id, criteria, search name].
                     this.str[0] = userId;
-                    // The criteria are ten '#'-terminated fields in this order: job types,
+                    // The criteria are ten ':'-terminated fields in this order: job types,
                     // industries, city, comboBox1 to comboBox6, keyword. The "请选择" placeholder is
                     // written as an empty field. For example, city "C" with only comboBox1 = "不限"
-                    // gives "##C#不限#######". Readers of the stored string depend on this field
+                    // gives "::C:不限:::::::". Readers of the stored string depend on this field
                     // order.
                     string str2 = "";
                     List<string> list = new List<string>();
@@ -258,45 +258,45 @@ namespace VELNOLIA.Forms.PositionSearch
                         // kryptonButton2_Click.
                         str2 = this.kryptonButton2.Text;
                     }
-                    str2 = str2 + "#";
+                    str2 = str2 + ":";
                     if (this.kryptonButton3.Text != "请选择")
                     {
                         str2 = str2 + this.kryptonButton3.Text;
                     }
-                    str2 = str2 + "#";
-                    str2 = str2 + this.cbox_city.Text + "#";
+                    str2 = str2 + ":";
+                    str2 = str2 + this.cbox_city.Text + ":";
                     if (this.comboBox1.Text != "")
                     {
                         str2 = str2 + this.comboBox1.Text;
                     }
-                    str2 = str2 + "#";
+                    str2 = str2 + ":";
                     if (this.comboBox2.Text != "")
                     {
                         str2 = str2 + this.comboBox2.Text;
                     }
-                    str2 = str2 + "#";
+                    str2 = str2 + ":";
                     if (this.comboBox3.Text != "")
                     {
                         str2 = str2 + this.comboBox3.Text;
                     }
-                    str2 = str2 + "#";
+                    str2 = str2 + ":";
                     if (this.comboBox4.Text != "")
                     {
                         str2 = str2 + this.comboBox4.Text;
                     }
-                    str2 = str2 + "#";
+                    str2 = str2 + ":";
                     if (this.comboBox5.Text != "")
                     {
                         str2 = str2 + this.comboBox5.Text;
                     }
-                    str2 = str2 + "#";
+                    str2 = str2 + ":";
                     if (this.comboBox6.Text != "")
                     {
                         str2 = str2 + this.comboBox6.Text;
                     }
-                    str2 = str2 + "#";
+                    str2 = str2 + ":";
                     str2 = str2 + this.txt_key.Text;
-                    str2 = str2 + "#";
+                    str2 = str2 + ":";
                     this.str[1] = str2;
                     this.str[2] = this.txt_searchname.Text;
                     if (this.StrID != null)
@@ -338,7 +338,7 @@ namespace VELNOLIA.Forms.PositionSearch
             try
             {
                 conn.Open();
-                string cmdtext = @"select J_ID from J_province where J_Name=? order by J_ID asc";
+                string cmdtext = @"select City from dbo_tbl_Citys where Provence=?";
                 command = new OleDbCommand(cmdtext, conn);
                 // The ? placeholder is bound by position, so the parameter name is not matched
                 // against the SQL.

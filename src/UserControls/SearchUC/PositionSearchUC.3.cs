@@ -411,8 +411,8 @@ namespace VELNOLIA.UserControls.SearchUC
         private void lblMsg3_Click(object sender, EventArgs e)
         {
 
-            // Saved searches are read only when State is "2". For any other logged-in state the
-            // click does nothing after the checks.
+            // Saved searches are read only for a logged-in member ("正常" or "未激活"). For any
+            // other state the click does nothing after the checks.
             if (Program.State == "5")
             {
                 MessageBoxEx.Show("请您先登录,然后再获取您的登录信息!");
@@ -424,7 +424,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 return;
             }
 
-            if (Program.State == "2")
+            if (Program.State == "正常" || Program.State == "未激活")
             {
                 AccessService accessService = new AccessService();
                 // Column 0 is the saved-search name and column 1 its id. Both are read as strings,
@@ -444,7 +444,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 // labels.
                 foreach (Control control in this.pnlMyJobsearch.Controls)
                 {
-                    if (control.Name.Contains("srhlabel"))
+                    if (control.Name.Contains("llblSearchname"))
                     {
                         control.Visible = false;
                     }
@@ -454,14 +454,14 @@ namespace VELNOLIA.UserControls.SearchUC
                 {
                     picyline3.Visible = false;
                 
-                    // Labels srhlabel1, srhlabel2 and so on are filled in reader order. Entries
+                    // Labels llblSearchname1, llblSearchname2 and so on are filled in reader order. Entries
                     // with no matching label control are skipped without error.
                     for (int i = 0; i < name.Count; i++)
                     {
                         string newstr = (i + 1).ToString();
                         foreach (Control control in this.pnlMyJobsearch.Controls)
                         {
-                            if (control.Name == "srhlabel" + newstr)
+                            if (control.Name == "llblSearchname" + newstr)
                             {
                                 control.Text = name[i];
                                 control.Tag = value[i];

@@ -38,7 +38,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 // The first cell of the first row is compared with "0" to block saving. If the
                 // table has no rows, the indexer throws and the outer catch only uploads the
                 // error, so the user sees nothing.
-                dtblCheck = objCheck.Search(Program.UserID, "search", "1", "0");
+                dtblCheck = objCheck.Search(Program.UserID, "UserID", "Resume_UserMessage", "count(*)");
                 if (dtblCheck.Rows[0][0].ToString() == "0")
                 {
                     MessageBoxEx.Show("请先绑定简历！");
@@ -63,9 +63,9 @@ namespace VELNOLIA.UserControls.SearchUC
                     DataTable dt = new DataTable();
                     //提出本地存在的相同检索命名
                     Middle.ResumeCS objres = new Middle.ResumeCS();
-                    // This runs the same lookup as the check above. Column 0 of each row is
-                    // treated as an existing search name.
-                    dt = objres.Search(userid, "search", "1", "0");
+                    // This reads the user's saved searches. Column 0 of each row is an existing
+                    // search name.
+                    dt = objres.Search(userid, "USERNAME2", "MYSEARCH", "USERNAME1");
 
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
@@ -179,7 +179,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 MessageBoxEx.Show("命名检索不成功！");
                 return;
             }
-            if (serverUserSearchId != "")
+            if (serverUserSearchId != "Empty")
             {
                 //postion 后台返回的键值，检索关注用到的主键
                 Middle.UserSearchCS obj = new Middle.UserSearchCS();

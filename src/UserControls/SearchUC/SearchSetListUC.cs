@@ -67,8 +67,8 @@ namespace VELNOLIA.UserControls.SearchUC
                     {
                         frm.kryptonButton3.Text = lbl_hide.Text.Split(':')[1];
                     }
-                    // Field 2 is a city name. It is looked up as gdsm to get its gddm code, and
-                    // the form receives "code:name".
+                    // Field 2 is a city name. It is looked up to get its province, and the form
+                    // receives "province,city".
                     if (str2.Split(':')[2] != "")
                     {
 
@@ -81,7 +81,7 @@ namespace VELNOLIA.UserControls.SearchUC
                         try
                         {
                             SqlCon.Open();
-                            string strSel = @"select gddm from shengji where gdsm=?";
+                            string strSel = @"select Provence from dbo_tbl_Citys where City=?";
                             com = new OleDbCommand(strSel, SqlCon);
                             com.Parameters.AddWithValue("@gdsm", lbl_hide.Text.Split(':')[2]);
                             OleDbDataAdapter da = new OleDbDataAdapter(com);
@@ -95,14 +95,14 @@ namespace VELNOLIA.UserControls.SearchUC
                         }
                         // If the query failed, dts has no table and this line throws into the
                         // outer catch. If no row matched, frm.City keeps its earlier value before
-                        // ":" and the city name are appended.
+                        // "," and the city name are appended.
                         if (dts.Tables[0].Rows.Count > 0)
                         {
-                            //用市代码绑定县级
+                            //城市所在的省份
                             frm.City = dts.Tables[0].Rows[0][0].ToString();
                         }
                         //判断是否用直属市县查询
-                        frm.City = frm.City + @":" + lbl_hide.Text.Split(':')[2];
+                        frm.City = frm.City + @"," + lbl_hide.Text.Split(':')[2];
                     }
                     if (str2.Split(':')[3] != "")
                     {

@@ -18,7 +18,7 @@ using Xunit;
 namespace VELNOLIA.Tests
 {
     // 搜索器：首页保存个人搜索器、我的搜索、搜索器页的修改/新建/删除、登录后的同步、热门网站
-    public class SearchSetTests
+    public class SearchSetTests : IDisposable
     {
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private static readonly Type program = typeof(MainForm).Assembly.GetType("VELNOLIA.Program");
@@ -61,9 +61,26 @@ namespace VELNOLIA.Tests
             return (string)Prog("UserID");
         }
 
-        private static T Host<T>(T uc) where T : Control
+        private readonly List<Form> forms = new List<Form>();
+        private System.Windows.Forms.Timer closer;
+
+        // 每个测试之后停掉关消息框的计时器、关掉测试打开的窗体，不影响别的测试
+        public void Dispose()
+        {
+            if (closer != null)
+            {
+                closer.Dispose();
+            }
+            foreach (Form frm in forms)
+            {
+                frm.Dispose();
+            }
+        }
+
+        private T Host<T>(T uc) where T : Control
         {
             Form host = new Form();
+            forms.Add(host);
             host.Size = new System.Drawing.Size(720, 480);
             host.Controls.Add(uc);
             host.Show();
@@ -91,16 +108,10 @@ namespace VELNOLIA.Tests
             Assert.True(done());
         }
 
-        private static System.Windows.Forms.Timer closer;
-
-        // 计时器收下并关闭程序的消息框（记录其文字），其余打开的模态窗体交给 onForm；前一个测试的计时器停掉
-        private static List<string> CloseDialogs(Action<Form> onForm = null)
+        // 计时器收下并关闭程序的消息框（记录其文字），其余打开的模态窗体交给 onForm
+        private List<string> CloseDialogs(Action<Form> onForm = null)
         {
             List<string> messages = new List<string>();
-            if (closer != null)
-            {
-                closer.Dispose();
-            }
             closer = new System.Windows.Forms.Timer();
             closer.Interval = 100;
             closer.Tick += (s, e) =>
@@ -142,7 +153,7 @@ namespace VELNOLIA.Tests
             return planId;
         }
 
-        private static PositionSearchUC HomePage(string searchName)
+        private PositionSearchUC HomePage(string searchName)
         {
             PositionSearchUC uc = Host(new PositionSearchUC());
             Field<TextBox>(uc, "txtKeyword").Text = "会计";
@@ -228,13 +239,13 @@ namespace VELNOLIA.Tests
             string userId = LogIn("sync");
             string planId = (string)Service("AddUserSeach", new object[] { new string[] { userId, "::海淀区:::::::C#:", "同步方案" }, Prog("UserName"), Prog("UserPwd") });
             MainForm form = new MainForm();
+            forms.Add(form);
             Field<System.Windows.Forms.Timer>(form, "timer1").Enabled = false;
             Prog("bolFlagMySearch", false);
             form.ContrastSearchSet();
             PumpUntil(() => (bool)Prog("bolFlagMySearch"));
             DataRow plan = LocalPlans(userId).Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { planId, "同步方案", "::海淀区:::::::C#:" }, plan.ItemArray.Select(o => (object)o.ToString()).ToArray());
-            form.Dispose();
         }
 
         [Fact]
@@ -273,13 +284,13 @@ namespace VELNOLIA.Tests
             string userId = LogIn("addset");
             SavePlan(userId, "::::::::Java:", "重名方案");
             AddSet addSet = new AddSet();
+            forms.Add(addSet);
             addSet.Show();
             addSet.txt_searchname.Text = "重名方案";
             List<string> messages = CloseDialogs();
             Call(addSet, "button1_Click");
             Assert.Equal(new[] { "搜索名称已经存在,请重新命名!" }, messages);
             Assert.Equal(1, LocalPlans(userId).Rows.Count);
-            addSet.Dispose();
         }
 
         [Fact]
@@ -292,12 +303,12 @@ namespace VELNOLIA.Tests
             Service("DeleteUserSeach", delete);
             Assert.True((bool)delete[3]);
             MainForm form = new MainForm();
+            forms.Add(form);
             Field<System.Windows.Forms.Timer>(form, "timer1").Enabled = false;
             Prog("bolFlagMySearch", false);
             form.ContrastSearchSet();
             PumpUntil(() => (bool)Prog("bolFlagMySearch"));
             Assert.Equal(new[] { keptId }, LocalPlans(userId).Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
-            form.Dispose();
         }
     }
 }

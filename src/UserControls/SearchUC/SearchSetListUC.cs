@@ -332,36 +332,36 @@ namespace VELNOLIA.UserControls.SearchUC
                     //发布时间
                     //根据发布时间文本获取发布时间设置 
                     string strpubtime = strItem[3];
-                    int pubtime = SetPublishedTime(strpubtime);
+                    int pubtime = frm.SetPublishedTime(strpubtime);
                     //工作年限
                     //根据工作年限文本获取工作年限设置 
                     string strworkYear = strItem[4];
-                    int workyear = SetWorkYear(strworkYear);
+                    int workyear = frm.SetWorkYear(strworkYear);
 
                     //月薪
                     //根据月薪文本获取月薪
                     string strsalaryid = strItem[5];
-                    int[] salary = SetSalary(strsalaryid);
+                    int[] salary = frm.SetSalary(strsalaryid);
                     // Index 0 is the lower salary bound and index 1 the upper one; both are -1 for
                     // unrecognised text.
                     int Bsalaryid = salary[0];
                     int Esalaryid = salary[1];
                     //公司性质
                     string strcompanytype = null;
-                    // "全部" or empty means no filter and is passed as null.
-                    if (strItem[6] != "全部" && strItem[6] != "")
+                    // "不限" (the plans' no-choice value) or empty means no filter and is passed as null.
+                    if (strItem[6] != "不限" && strItem[6] != "")
                     {
-                        strcompanytype = strItem[6];
+                        strcompanytype = frm.SetComNature(strItem[6]);
                     }
                     //学历
                     string strEducationdegree = strItem[7].ToString();
-                    int EduDegreeid = SetEduDegree(strEducationdegree);
+                    int EduDegreeid = frm.SetEduDegree(strEducationdegree);
                     //工作方式
                     string strjobstyle = null;
-                    // Same rule as company nature: "全部" or empty becomes null.
-                    if (strItem[8] != "全部" && strItem[8] != "")
+                    // Same rule as company nature: "不限" or empty becomes null.
+                    if (strItem[8] != "不限" && strItem[8] != "")
                     {
-                        strjobstyle = strItem[8];
+                        strjobstyle = frm.SetJobStyle(strItem[8]);
                     }
                     string strkeyword = strItem[9];
                     // An empty keyword is passed as null, unlike the two keyword lists below,
@@ -378,10 +378,10 @@ namespace VELNOLIA.UserControls.SearchUC
                         strUpsoso = strItem[11];
                     }
 
-                    // With eleven fields, field 10 must hold both keyword lists joined by "-";
-                    // without a "-", astr[1] throws. Any length other than 11 or 12 leaves both
-                    // lists as empty strings, not null.
-                    if (strItem.Length == 11)
+                    // With eleven fields, a non-empty field 10 must hold both keyword lists joined
+                    // by "-". A saved plan ends with ':', so its field 10 is empty and skipped. Any
+                    // other case leaves both lists as empty strings, not null.
+                    if (strItem.Length == 11 && strItem[10] != "")
                     {
                         //这种情况用"-"进行分割的数据获取
                         string[] astr = strItem[10].ToString().Split('-');

@@ -75,6 +75,10 @@ namespace VELNOLIA.ServiceJob {
         
         private System.Threading.SendOrPostCallback UploadPictureOperationCompleted;
         
+        private System.Threading.SendOrPostCallback ResumeOneContrastOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UploadResumeWebOperationCompleted;
+        
         private System.Threading.SendOrPostCallback AddPositionOperationCompleted;
         
         private System.Threading.SendOrPostCallback UpdatePublicOperationCompleted;
@@ -100,6 +104,8 @@ namespace VELNOLIA.ServiceJob {
         private SeachJobInfoCompletedEventHandler ay;
         
         private UploadPictureCompletedEventHandler cf;
+        
+        private UploadResumeWebCompletedEventHandler cg;
         
         private System.ComponentModel.AsyncCompletedEventHandler ch;
         
@@ -212,6 +218,13 @@ namespace VELNOLIA.ServiceJob {
         public event UpdateResumeCompletedEventHandler UpdateResumeCompleted;
         
         public event UpdateTemplateCompletedEventHandler UpdateTemplateCompleted;
+        
+        public event ResumeOneContrastCompletedEventHandler ResumeOneContrastCompleted;
+        
+        public event UploadResumeWebCompletedEventHandler UploadResumeWebCompleted {
+            add { this.cg += value; }
+            remove { this.cg -= value; }
+        }
         
         public event AddPositionCompletedEventHandler AddPositionCompleted;
         
@@ -1544,6 +1557,70 @@ namespace VELNOLIA.ServiceJob {
             if ((this.cf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.cf(this, new UploadPictureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/ResumeOneContrast", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string ResumeOneContrast([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string resumeId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("ResumeOneContrast", new object[] {
+                        resumeId,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
+        
+        public void ResumeOneContrastAsync(string resumeId, string username, string pwd) {
+            this.ResumeOneContrastAsync(resumeId, username, pwd, null);
+        }
+        
+        public void ResumeOneContrastAsync(string resumeId, string username, string pwd, object userState) {
+            if ((this.ResumeOneContrastOperationCompleted == null)) {
+                this.ResumeOneContrastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnResumeOneContrastOperationCompleted);
+            }
+            this.InvokeAsync("ResumeOneContrast", new object[] {
+                        resumeId,
+                        username,
+                        pwd}, this.ResumeOneContrastOperationCompleted, userState);
+        }
+        
+        private void OnResumeOneContrastOperationCompleted(object arg) {
+            if ((this.ResumeOneContrastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ResumeOneContrastCompleted(this, new ResumeOneContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/UploadResumeWeb", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UploadResumeWeb([System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)] byte[] bs, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string ext, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd, out bool UploadResumeWebResult, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool UploadResumeWebResultSpecified) {
+            object[] results = this.Invoke("UploadResumeWeb", new object[] {
+                        bs,
+                        ext,
+                        username,
+                        pwd});
+            UploadResumeWebResult = ((bool)(results[0]));
+            UploadResumeWebResultSpecified = ((bool)(results[1]));
+        }
+        
+        public void UploadResumeWebAsync(byte[] bs, string ext, string username, string pwd) {
+            this.UploadResumeWebAsync(bs, ext, username, pwd, null);
+        }
+        
+        public void UploadResumeWebAsync(byte[] bs, string ext, string username, string pwd, object userState) {
+            if ((this.UploadResumeWebOperationCompleted == null)) {
+                this.UploadResumeWebOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUploadResumeWebOperationCompleted);
+            }
+            this.InvokeAsync("UploadResumeWeb", new object[] {
+                        bs,
+                        ext,
+                        username,
+                        pwd}, this.UploadResumeWebOperationCompleted, userState);
+        }
+        
+        private void OnUploadResumeWebOperationCompleted(object arg) {
+            if ((this.cg != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cg(this, new UploadResumeWebCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -382,6 +382,8 @@ namespace VELNOLIA.ServiceJob {
     public delegate void UpdateResumeCompletedEventHandler(object sender, UpdateResumeCompletedEventArgs e);
     public delegate void UpdateTemplateCompletedEventHandler(object sender, UpdateTemplateCompletedEventArgs e);
     public delegate void UploadPictureCompletedEventHandler(object sender, UploadPictureCompletedEventArgs e);
+    public delegate void ResumeOneContrastCompletedEventHandler(object sender, ResumeOneContrastCompletedEventArgs e);
+    public delegate void UploadResumeWebCompletedEventHandler(object sender, UploadResumeWebCompletedEventArgs e);
     public delegate void AddPositionCompletedEventHandler(object sender, AddPositionCompletedEventArgs e);
     public delegate void UpdatePublicCompletedEventHandler(object sender, UpdatePublicCompletedEventArgs e);
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
@@ -882,6 +884,32 @@ namespace VELNOLIA.ServiceJob {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));
+            }
+        }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UploadResumeWebCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal UploadResumeWebCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool UploadResumeWebResult {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public bool UploadResumeWebResultSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
             }
         }
     }

@@ -39,7 +39,9 @@ namespace JobServer
         [OperationContract] string UpdateResume(string resumeId, string[] add, string[] update, string[] delete, string username, string pwd);
         [OperationContract] string UpdateTemplate(string resumeNames, string templateTypes, string username, string pwd);
         [OperationContract] string ResumeContrast(string[] jobList, string[] ZwmsgList, string[] ZwxzList, string[] ZwlyList, string[] ZwxsList, string userId, string username, string pwd);
+        [OperationContract] string ResumeOneContrast(string resumeId, string username, string pwd);
         [OperationContract] string UploadPicture(int Uid, byte[] bs, string ext, string username, string pwd);
+        [OperationContract] bool UploadResumeWeb(byte[] bs, string ext, string username, string pwd);
         [OperationContract] string AddPosition(string[] positions, string username, string pwd);
         [OperationContract] string UpdatePublic(string ID, string[] positions, string username, string pwd);
         [OperationContract] string PublicOneContrast(string[] idTime, string username, string pwd);

@@ -11,6 +11,9 @@ namespace JobServer
         private const char Sep = '\u001f';
         private static readonly string[] WishLabels = { "学历", "期望工作地", "期望职位", "期望地区", "月薪", "行业", "个人描述" };
         private static readonly string[] SkillLabels = { "专业", "英语水平", "高技能", "语言", "语言其他", "专业技能", "推荐语" };
+        // 新简历各段的标签；修改时新加的段标签不同（开始时间、学习形势…），按位置改成这些，以后按标签修改
+        private static readonly string[] EduLabels = { "开始日期", "结束日期", "学历", "学习形式", "学校名称", "专业", "专业类别", "描述", "取证方式" };
+        private static readonly string[] WorkLabels = { "开始日期", "结束日期", "学历要求", "公司性质", "公司名称", "职位名称", "行业", "工龄", "月薪", "区域", "职位描述" };
 
         #region 简历
         // resume 为 "标签:值"：前18项个人资料，然后每段教育（9项，止于"取证方式:"）或工作（11项，止于"职位描述:"），
@@ -35,12 +38,13 @@ namespace JobServer
             return ids.Append(parts).Append("⊙NULL").ToString();
         }
 
-        // 存入教育/工作段（及 withWish 时的求职意向、自我说明），回 "|workID:…|intentionID:…|languageID:…|ID:…"（教育ID放最后）
+        // 存入教育/工作段（新简历以"开始日期:"起，修改时新加的段以"开始时间:"起）及 withWish 时的求职意向、自我说明，
+        // 回 "|workID:…|intentionID:…|languageID:…|ID:…"（教育ID放最后）
         private string AddParts(long rid, List<string> items, bool withWish)
         {
             List<string> edu = new List<string>(), work = new List<string>();
             int i = 0;
-            while (i < items.Count && (items[i] ?? "").StartsWith("开始日期:"))
+            while (i < items.Count && ((items[i] ?? "").StartsWith("开始日期:") || items[i].StartsWith("开始时间:")))
             {
                 int end = items.FindIndex(i, s => (s ?? "").StartsWith("取证方式:") || (s ?? "").StartsWith("职位描述:"));
                 if (end < 0) end = items.Count - 1;
@@ -61,6 +65,11 @@ namespace JobServer
 
         private long AddPart(long rid, string kind, List<string> items)
         {
+            string[] labels = kind == "edu" ? EduLabels : kind == "work" ? WorkLabels : null;
+            for (int i = 0; labels != null && items.Count == labels.Length && i < labels.Length; i++)
+            {
+                items[i] = labels[i] + (items[i] ?? "").Substring((items[i] ?? "").IndexOf(':'));
+            }
             return db.Insert("INSERT INTO resume_parts (resume_id,kind,items) VALUES (@p0,@p1,@p2)", rid, kind, string.Join(Sep.ToString(), items.ToArray()));
         }
 
@@ -77,7 +86,8 @@ namespace JobServer
             if (i < 0) items.Add(item); else items[i] = item;
         }
 
-        // update 中 "教育ID:n"/"工作ID:n" 之后的项改该段，其余按标签改个人资料、求职意向或自我说明；delete 为 "教育ID:n"/"工作ID:n"
+        // update 中 "教育ID:n"/"工作ID:n"/"教育信息ID:n"/"语言ID:n" 之后的项改该段，其前的项按标签改个人资料、求职意向或自我说明；delete 为 "教育ID:n"/"工作ID:n"
+        // 回复中 ones 为新加段的ID，intentionWork/self 为 "intentionID:n"/"languageID:n"，IndustryType/jobFunction 为改过的教育/工作段ID
         public string UpdateResume(string resumeId, string[] add, string[] update, string[] delete, string username, string pwd)
         {
             long uid = Auth(username, pwd);
@@ -104,7 +114,7 @@ namespace JobServer
             {
                 if (item == null || item.IndexOf(':') < 0) continue;
                 string label = item.Substring(0, item.IndexOf(':'));
-                if (label == "教育ID" || label == "工作ID")
+                if (label == "教育ID" || label == "工作ID" || label == "教育信息ID" || label == "语言ID")
                 {
                     current = item.Substring(item.IndexOf(':') + 1);
                     continue;
@@ -126,7 +136,8 @@ namespace JobServer
             {
                 db.Exec("UPDATE resume_parts SET items=@p0 WHERE id=@p1", string.Join(Sep.ToString(), parts[id].ToArray()), id);
             }
-            db.Exec("UPDATE resumes SET items=@p0, name=@p1, updated=@p2 WHERE id=@p3", string.Join(Sep.ToString(), personal.ToArray()), Value(personal, "简历名称"), Now(), rid);
+            string now = Now();
+            db.Exec("UPDATE resumes SET items=@p0, name=@p1, updated=@p2 WHERE id=@p3", string.Join(Sep.ToString(), personal.ToArray()), Value(personal, "简历名称"), now, rid);
             List<string> delEdu = new List<string>(), delWork = new List<string>();
             foreach (string item in delete ?? new string[0])
             {
@@ -137,16 +148,17 @@ namespace JobServer
                     (item.StartsWith("教育ID") ? delEdu : delWork).Add(id);
                 }
             }
-            return "<child>" + E("one", Now()) + E("ones", ones == "" ? "" : "|ResumeID:" + rid + ones) + "<two>"
-                + E("userMessage", userMessage ? resumeId : "") + E("intentionWork", Touched(touched, kinds, "intention"))
-                + E("self", Touched(touched, kinds, "language")) + E("IndustryType", Touched(touched, kinds, "edu"))
-                + E("jobFunction", Touched(touched, kinds, "work")) + "</two><three>" + E("Student", string.Join(",", delEdu.ToArray()))
+            return "<child>" + E("one", now) + E("ones", ones) + "<two>"
+                + E("userMessage", userMessage ? resumeId : "") + E("intentionWork", Touched(touched, kinds, "intention", "intentionID:"))
+                + E("self", Touched(touched, kinds, "language", "languageID:")) + E("IndustryType", Touched(touched, kinds, "edu", ""))
+                + E("jobFunction", Touched(touched, kinds, "work", "")) + "</two><three>" + E("Student", string.Join(",", delEdu.ToArray()))
                 + E("Work", string.Join(",", delWork.ToArray())) + "</three></child>";
         }
 
-        private static string Touched(List<string> touched, Dictionary<string, string> kinds, string kind)
+        private static string Touched(List<string> touched, Dictionary<string, string> kinds, string kind, string prefix)
         {
-            return string.Join(",", touched.FindAll(id => kinds[id] == kind).ToArray());
+            string ids = string.Join(",", touched.FindAll(id => kinds[id] == kind).ToArray());
+            return ids == "" ? "" : prefix + ids;
         }
 
         // "R1,R2" 与 "T1,T2" 按位置配对，写入 data/templates/<用户ID>.ini 并回其路径
@@ -174,24 +186,96 @@ namespace JobServer
             return file;
         }
 
-        // 员工档案五类（staffrec.sec 为 YGDA/PXJY/GWGZJL/GZCJ/DJJL，fields 为该行的子元素XML）：回现有行与标了删除的编号
+        // 档案对比（登录后同步）：用户的每份简历为 YGDA 一行（编号为简历ID，备注为简历名称，上传版本号为更新时间），
+        // 其教育经历为 PXJY、工作经历为 GWGZJL 各一行；GZCJ、DJJL 无对应数据；服务端不删简历，各删除列表为空
         public string ResumeContrast(string[] jobList, string[] ZwmsgList, string[] ZwxzList, string[] ZwlyList, string[] ZwxsList, string userId, string username, string pwd)
         {
             long uid = Auth(username, pwd);
-            StringBuilder sb = new StringBuilder("<Result>");
-            foreach (string[] sec in new[] { new[] { "YGDA", "DeYgda" }, new[] { "PXJY", "DePXJY" }, new[] { "GWGZJL", "DeGWGZJL" }, new[] { "GZCJ", "DeGZCJ" }, new[] { "DJJL", "DeDJJL" } })
+            StringBuilder ygda = new StringBuilder(), pxjy = new StringBuilder(), gwgzjl = new StringBuilder();
+            int n1 = 0, n2 = 0, n3 = 0;
+            foreach (Dictionary<string, string> r in db.Rows("SELECT * FROM resumes WHERE user_id=@p0 ORDER BY id", uid))
             {
-                List<string> deleted = new List<string>();
-                int count = 0;
-                sb.Append("<" + sec[0] + ">");
-                foreach (Dictionary<string, string> r in db.Rows("SELECT * FROM staffrec WHERE sec=@p0 AND user_id=@p1 ORDER BY id", sec[0], uid))
+                List<string> p = new List<string>(r["items"].Split(Sep));
+                string name = Value(p, "姓名");
+                List<string> wish = new List<string>(), skill = new List<string>();
+                foreach (Dictionary<string, string> part in db.Rows("SELECT * FROM resume_parts WHERE resume_id=@p0 ORDER BY id", r["id"]))
                 {
-                    if (r["deleted"] != "0") deleted.Add(r["id"]);
-                    else { sb.Append("<row>" + r["fields"] + "</row>"); count++; }
+                    string[] v = part["items"].Split(Sep);
+                    for (int i = 0; i < v.Length; i++) v[i] = v[i].Substring(v[i].IndexOf(':') + 1);
+                    if (part["kind"] == "intention") wish.AddRange(part["items"].Split(Sep));
+                    else if (part["kind"] == "language") skill.AddRange(part["items"].Split(Sep));
+                    else if (part["kind"] == "edu" && v.Length >= 9)
+                    {
+                        string[] b = (v[0] + "-").Split('-'), e = (v[1] + "-").Split('-');
+                        pxjy.Append("<row>" + E("编号", part["id"]) + E("姓名", name) + E("开始年", b[0]) + E("开始月", b[1]) + E("起止年月", v[0] + "~" + v[1])
+                            + E("培训类型", v[2]) + E("证书名称", v[8]) + E("培训机构", v[4]) + E("专业名称", v[5]) + E("地点", "") + E("管理部门", "")
+                            + E("结束年", e[0]) + E("结束月", e[1]) + "</row>");
+                        n2++;
+                    }
+                    else if (part["kind"] == "work" && v.Length >= 11)
+                    {
+                        gwgzjl.Append("<row>" + E("编号", part["id"]) + E("姓名", name) + E("起止年月", v[0] + "-" + v[1] + "~" + v[2] + "-" + v[3]) + E("单位", v[4])
+                            + E("行政职务", v[9]) + E("专业职务", v[5]) + E("工人技术等级", "") + E("证明人", "") + E("证明人联系电话", "") + E("备注", v[10]) + "</row>");
+                        n3++;
+                    }
                 }
-                sb.Append(E("beyCount", count.ToString()) + "</" + sec[0] + "><" + sec[1] + ">" + E("beyDelteNum", string.Join(",", deleted.ToArray())) + "</" + sec[1] + ">");
+                ygda.Append("<row>" + E("编号", r["id"]) + E("姓名", name) + E("性别", Value(p, "性别")) + E("出生日期", Value(p, "出生日期"))
+                    + E("行政职务", "") + E("专业技术职务", "") + E("工人技术等级", "") + E("备注", r["name"]) + E("所学专业", Value(skill, "专业"))
+                    + E("学历", Value(p, "最高学历")) + E("拟任岗位", Value(wish, "期望地区")) + E("拟任岗位代码", "") + E("状态", Value(p, "当前状况"))
+                    + E("qq号", "") + E("电子邮箱", Value(p, "E_mail")) + E("办公电话", Value(p, "手机")) + E("家庭电话", "") + E("经度", "") + E("纬度", "")
+                    + E("上传版本号", r["updated"]) + "</row>");
+                n1++;
             }
-            return sb.Append("</Result>").ToString();
+            string none = "<beyDelteNum></beyDelteNum>";
+            return "<Result><YGDA>" + ygda + E("beyCount", n1.ToString()) + "</YGDA><DeYgda>" + none + "</DeYgda><PXJY>" + pxjy + E("beyCount", n2.ToString())
+                + "</PXJY><DePXJY>" + none + "</DePXJY><GWGZJL>" + gwgzjl + E("beyCount", n3.ToString()) + "</GWGZJL><DeGWGZJL>" + none
+                + "</DeGWGZJL><GZCJ><beyCount>0</beyCount></GZCJ><DeGZCJ>" + none + "</DeGZCJ><DJJL><beyCount>0</beyCount></DJJL><DeDJJL>" + none + "</DeDJJL></Result>";
+        }
+
+        // 一份简历的全部内容，供客户端修改时填表、本地库没有时存入：
+        // <root><Resume><Return>与 AddResume 回复同式的 "时间|ResumeID:…|workID:…|intentionID:…|languageID:…|ID:…"</Return>
+        // <Part Kind="user|edu|work|intention|language" ID="…"><Item>标签:值</Item>…</Part>…</Resume></root>；不是本人的或没有时为 <root/>
+        public string ResumeOneContrast(string resumeId, string username, string pwd)
+        {
+            long uid = Auth(username, pwd);
+            Dictionary<string, string> r = uid == 0 ? null : db.Row("SELECT * FROM resumes WHERE id=@p0 AND user_id=@p1", resumeId, uid);
+            if (r == null) return "<root/>";
+            Dictionary<string, List<string>> ids = new Dictionary<string, List<string>>();
+            StringBuilder parts = new StringBuilder(Part("user", r["id"], r["items"]));
+            foreach (string kind in new[] { "edu", "work", "intention", "language" })
+            {
+                ids[kind] = new List<string>();
+                foreach (Dictionary<string, string> part in db.Rows("SELECT * FROM resume_parts WHERE resume_id=@p0 AND kind=@p1 ORDER BY id", r["id"], kind))
+                {
+                    ids[kind].Add(part["id"]);
+                    parts.Append(Part(kind, part["id"], part["items"]));
+                }
+            }
+            string ret = r["updated"] + "|ResumeID:" + r["id"];
+            foreach (string[] k in new[] { new[] { "work", "workID" }, new[] { "intention", "intentionID" }, new[] { "language", "languageID" }, new[] { "edu", "ID" } })
+            {
+                if (ids[k[0]].Count > 0) ret += "|" + k[1] + ":" + string.Join(",", ids[k[0]].ToArray());
+            }
+            return "<root><Resume>" + E("Return", ret) + parts + "</Resume></root>";
+        }
+
+        private static string Part(string kind, string id, string items)
+        {
+            StringBuilder sb = new StringBuilder("<Part Kind=\"" + kind + "\" ID=\"" + id + "\">");
+            foreach (string item in items.Split(Sep)) sb.Append(E("Item", item));
+            return sb.Append("</Part>").ToString();
+        }
+
+        // 上传简历文件：存为 data/resumes/<用户ID>/<文件名>
+        public bool UploadResumeWeb(byte[] bs, string ext, string username, string pwd)
+        {
+            long uid = Auth(username, pwd);
+            string name = Path.GetFileName((ext ?? "").Replace('\\', '/'));
+            if (uid == 0 || bs == null || name == "") return false;
+            string dir = Path.Combine(db.DataDir, "resumes", uid.ToString());
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, name), bs);
+            return true;
         }
         #endregion
 

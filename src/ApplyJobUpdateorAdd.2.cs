@@ -224,7 +224,7 @@ namespace VELNOLIA
                         {
                             strExamp = job.UploadPicture(int.Parse(Program.UserID), true, bytes, pictureBox6.ImageLocation.Substring(pictureBox6.ImageLocation.LastIndexOf("\\") + 1), Program.UserName, Program.UserPwd); //上传图片
 
-                            if (strExamp != "个人图片上传失败")//上传成功
+                            if (strExamp != "-1")//上传成功（失败时服务器回 "-1"）
                             {
                                 foreach (string s in arr) //遍历原路径集合
                                 {

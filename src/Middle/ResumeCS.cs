@@ -266,6 +266,7 @@ namespace VELNOLIA.Middle
                     List<string> result2 = new List<string>();
                     List<string> result4 = new List<string>();
                     List<string> result5 = new List<string>();
+                    Resume = ToEnglish(Resume);
                     foreach (string item in Resume)
                     {
                         string SubStr = item.Substring(0, item.IndexOf(":"));
@@ -498,6 +499,9 @@ namespace VELNOLIA.Middle
                         _enResume_UserMessage[0].SubmitTime = DateTime.Parse(strs[0]);
                         _enResume_UserMessage[0].ID = int.Parse(resumeID);
                         AddResume_UserMessage(_enResume_UserMessage[0]);
+                        //简历名称表 ResumeInfo 随之重建
+                        UpdateResumeTable("delete from ResumeInfo where UID=?", _enResume_UserMessage[0].UserID);
+                        UpdateResumeTable("insert into ResumeInfo (UID,ResumeName) select UserID,Temp4 from Resume_UserMessage where UserID=?", _enResume_UserMessage[0].UserID);
                     }
                     #region 循环插入教育经历
                     for (int i = 0; i < _enResumeEducation.Count; i++)
@@ -617,7 +621,7 @@ namespace VELNOLIA.Middle
                 GetConnection gc = new GetConnection();
                 oledCon = gc.OledCon();
                 oledCon.Open();
-                object p = "delete * from Resume_Intention where ID=?";
+                object p = "delete * from Resume_Intention where ResumeID=?";
                 oledcmd = new OleDbCommand(p.ToString(), oledCon);
                 oledcmd.Parameters.AddWithValue("@ID", RID);
                 oleRed = oledcmd.ExecuteReader();
@@ -644,7 +648,7 @@ namespace VELNOLIA.Middle
                 GetConnection gc = new GetConnection();
                 oledCon = gc.OledCon();
                 oledCon.Open();
-                object p = "delete from Resume_Language where ID=?";
+                object p = "delete from Resume_Language where ResumeID=?";
                 oledcmd = new OleDbCommand(p.ToString(), oledCon);
                 oledcmd.Parameters.AddWithValue("@ID", RID);
                 oleRed = oledcmd.ExecuteReader();
@@ -787,7 +791,7 @@ namespace VELNOLIA.Middle
             string[] WordResumeEducation = new string[18];//教育经历WORD
             string[] WordResumeIntention = new string[21];//求职意向WORD
             string[] WordResumeLanguage = new string[7];//语言能力WORD
-            string[] WordResumeWork = new string[7];//工作经历WORD
+            string[] WordResumeWork = new string[21];//工作经历WORD
 
             #region 导入个人信息
             string Rid = ResumeID;
@@ -820,7 +824,7 @@ namespace VELNOLIA.Middle
                 endString = strRecord[10];
                 if (strRecord[11] != "" && strRecord[11] != null && !strRecord[11].Contains("没有"))
                 {
-                    WordResumeUserMessage[10] = Program.strPictures + "Customer" + Program.UserID + "\\" +
+                    WordResumeUserMessage[10] = Program.strPictures + "/" + Program.UserID + "/" +
                         strRecord[11];
                 }
                 else
@@ -980,11 +984,11 @@ namespace VELNOLIA.Middle
             #endregion
             #region 导工作信息
             oledR = Search(Rid, "ResumeID", "Resume_Work");
-            oledR.Read();
-            if (oledR.HasRows)
+            //每段7项：起止时间、单位、规模、性质、行业（Departments）、职位、描述（最多三段）
+            while (oledR.Read())
             {
+                strRecord.Add(oledR["BeginYear"].ToString() + "年" + oledR["BeginMonth"].ToString() + "月-" + oledR["EndYear"].ToString() + "年" + oledR["EndMonth"].ToString() + "月");
                 strRecord.Add(oledR["CompanyName"].ToString());
-                strRecord.Add(oledR["IndustryID"].ToString());
                 strRecord.Add(oledR["CompanyScale"].ToString());
                 strRecord.Add(oledR["CompanyNature"].ToString());
                 strRecord.Add(oledR["Departments"].ToString());
@@ -994,7 +998,11 @@ namespace VELNOLIA.Middle
             oledR.Close();
             if (strRecord.Count > 0)
             {
-                for (int i = 0; i < 7; i++)
+                while (strRecord.Count < 21)
+                {
+                    strRecord.Add("");
+                }
+                for (int i = 0; i < 21; i++)
                 {
                     WordResumeWork[i] = strRecord[i];
                 }
@@ -1004,14 +1012,59 @@ namespace VELNOLIA.Middle
 
             try
             {
-                cc.GenerateResume(WordResumeUserMessage, WordResumeEducation, WordResumeIntention,
-                    WordResumeLanguage, WordResumeWork, endString, ResumeName);
-                return System.Windows.Forms.Application.StartupPath + "\\resume\\" + ResumeName + ".doc";
+                cc.GenerateResume(WordResumeUserMessage, WordResumeEducation, WordResumeWork,
+                    WordResumeIntention, WordResumeLanguage, endString, ResumeName);
+                return System.Windows.Forms.Application.StartupPath + "\\ResumeTemlate\\" + ResumeName + ".doc";
             }
             catch (System.Exception)
             {
                 return null;
             }
+        }
+        #endregion
+        #region 简历窗体的项换成本类的字段名
+        //个人资料、求职意向、自我说明的中文标签对应的字段名；没有对应字段的项不存
+        private static readonly string[] EnLabels = { "个人ID", "UserID", "姓名", "Name", "性别", "Sex", "出生日期", "Birthday", "工作年限", "WorkYear",
+            "证件类型", "CardType", "证件号码", "CardCode", "居住地", "LivingCity", "E_mail", "Email", "手机", "MobileCode", "最高学历", "Tel",
+            "当前状况", "JobState", "工作性质", "Temp1", "头像Url", "Temp2", "简历名称", "Temp4", "简历完整度", "Temp5", "简历默认标志", "Temp6",
+            "行业", "WorkType", "期望工作地", "City", "期望职位", "IndustryID", "期望地区", "FunctionID", "月薪", "Salary", "个人描述", "Remark",
+            "英语水平", "EnglishLevel", "语言", "JapaneseLevel", "高技能", "GMAT", "语言其他", "IELTS", "推荐语", "OtherLanguage" };
+
+        /// <summary>
+        /// 简历窗体传来的是中文标签项：个人资料（止于"简历默认标志:"），"开始日期:"或"开始时间:"起的教育经历（9项，止于"取证方式:"）
+        /// 或工作经历（11项，止于"职位描述:"），求职意向（止于"个人描述:"），自我说明（止于"推荐语:"）。
+        /// 换成 AddResume 所读的字段名项，各段仍以收尾字段结束；教育起止为"年-月"，工作起止为年、月、年、月四项
+        /// </summary>
+        private static string[] ToEnglish(string[] items)
+        {
+            List<string> en = new List<string>();
+            for (int i = 0; i < items.Length; i++)
+            {
+                string label = items[i].Substring(0, items[i].IndexOf(":"));
+                string value = items[i].Substring(items[i].IndexOf(":") + 1);
+                if (label == "开始日期" || label == "开始时间")
+                {
+                    bool edu = i + 8 < items.Length && items[i + 8].StartsWith("取证方式:");
+                    string[] v = new string[edu ? 9 : 11];
+                    for (int k = 0; k < v.Length; k++)
+                    {
+                        v[k] = i + k < items.Length ? items[i + k].Substring(items[i + k].IndexOf(":") + 1) : "";
+                    }
+                    i += v.Length - 1;
+                    string[] b = (v[0] + "-0").Split('-'), e = (v[1] + "-0").Split('-');
+                    en.AddRange(edu ? new string[] { "BeginYear:" + b[0], "BeginMonth:" + b[1], "EndYear:" + e[0], "EndMonth:" + e[1], "Education:" + v[2],
+                        "SchoolName:" + v[4], "Professional:" + v[5], "Description:" + v[7], "Overseas:" + (v[8] == "自考" ? "0" : "1") }
+                        : new string[] { "BeginYear1:" + v[0], "BeginMonth1:" + v[1], "EndYear1:" + v[2], "EndMonth1:" + v[3], "CompanyName:" + v[4],
+                        "Departments:" + v[5], "CompanyScale:" + v[6], "CompanyNature:" + v[7], "Jobs:" + v[9], "IndustryID1:", "Description1:" + v[10] });
+                    continue;
+                }
+                int j = Array.IndexOf(EnLabels, label);
+                if (j >= 0 && j % 2 == 0)
+                {
+                    en.Add(EnLabels[j + 1] + ":" + (label == "出生日期" ? value.Replace("年", "-").Replace("月", "-01") : value));
+                }
+            }
+            return en.ToArray();
         }
         #endregion
         #region 修改简历信息
@@ -1141,7 +1194,7 @@ namespace VELNOLIA.Middle
             }
         }
 
-        private int UpdateResumeTable(string strAdd, params object[] values)
+        public int UpdateResumeTable(string strAdd, params object[] values)
         {
             int iResult = 0;
             try

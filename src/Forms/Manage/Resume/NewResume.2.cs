@@ -38,7 +38,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                 {
                     case "one":
                         //添加简历基本信息
-                        a = xl.InnerText + "⊙" + ReaumeId1;
+                        a = xl.InnerText + "|ResumeID:" + ReaumeId1 + "|";
                         break;
                     case "ones":
                         if (xl.InnerText != "")
@@ -118,7 +118,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                                                 if (hsUp.ContainsKey(IndustryIndexPage.IndustryPostition + citystr[i]))//判断键是否存在
                                                 {
                                                     echeckStr = ((List<string>)(hsUp[IndustryIndexPage.IndustryPostition + citystr[i]])).ToArray();
-                                                    resumeCS.UpdateResume(ReaumeId1, echeckStr, a + "⊙" + citystr[i], 2);
+                                                    resumeCS.UpdateResume(ReaumeId1, echeckStr, a + "ID:" + citystr[i], 2);
                                                 }
                                             }
                                         }
@@ -139,7 +139,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                                                 if (hsUp.ContainsKey(PostionType.PostionPositions + citystr[i]))//判断键是否存在
                                                 {
                                                     echeckStr = ((List<string>)(hsUp[PostionType.PostionPositions + citystr[i]])).ToArray();
-                                                    resumeCS.UpdateResume(ReaumeId1, echeckStr, a + "⊙" + citystr[i], 5);
+                                                    resumeCS.UpdateResume(ReaumeId1, echeckStr, a + "workID:" + citystr[i], 5);
                                                 }
                                             }
                                         }

@@ -54,7 +54,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                         ImgUrl = @"Files\Image\picture.jpg";
                     }
                         //新上传头像的情况
-                    else if (!pictureBox1.ImageLocation.Contains(@"\"))
+                    else if (pictureBox1.ImageLocation.Contains("无编辑照片"))
                     {
                         fStream = new FileStream(pictureBox1.ImageLocation, FileMode.Open, FileAccess.Read);
                         bReader = new BinaryReader(fStream);
@@ -67,7 +67,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                         {
                             // The photo is uploaded before any field check below, so it is
                             // uploaded even when a later check stops the save.
-                            ImgUrl = client.UploadPicture(int.Parse(Program.UserID), true, bytePhoto, pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf(@"\") + 1), Program.UserName, Program.UserPwd);
+                            ImgUrl = client.UploadPicture(int.Parse(Program.UserID), true, bytePhoto, Path.GetFileName(pictureBox1.ImageLocation), Program.UserName, Program.UserPwd);
                             // "-1" is the service's failure marker. Any other value is kept as the
                             // stored image URL.
                             if (ImgUrl != "-1")
@@ -80,6 +80,8 @@ namespace VELNOLIA.Forms.Manage.Resume
                                     File.Delete(str);
                                 }
                                 arr.Clear();
+                                //副本已删，此后按服务器上的照片处理（再次保存不重传）
+                                pictureBox1.ImageLocation = Program.strPictures + "/" + Program.UserID + "/" + ImgUrl;
                             }
                             else
                             {
@@ -98,9 +100,9 @@ namespace VELNOLIA.Forms.Manage.Resume
                         //修改简历的时候，没有改变头像的情况
                     else
                     {
-                        // When editing with the existing photo unchanged, only the file name after
-                        // the last backslash is kept.
-                        ImgUrl = pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf(@"\") + 1);
+                        // When editing with the existing photo unchanged (its server location), only
+                        // the file name is kept.
+                        ImgUrl = Path.GetFileName(pictureBox1.ImageLocation);
                     }
 
                     // Name, mobile, email and ID number are required. Each check stops at the
@@ -155,7 +157,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                         return;
 
                     }
-                    else if (kryptonButton7.Text == "选择职位")
+                    else if (kryptonButton7.Text == "选择职能")
                     {
                         MessageBoxEx.Show("期望职位不能为空");
                         return;
@@ -167,7 +169,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                         Middle.ResumeCS mfts = new Middle.ResumeCS();
                         // The user's existing resumes are fetched so the name can be checked for
                         // duplicates.
-                        DataTable dt = mfts.Search(US.ToString(), "", "", "");
+                        DataTable dt = mfts.Search(US.ToString(), "UID", "ResumeInfo", "ResumeName");
                         // The duplicate-name check runs only for a new resume. Column 0 of each
                         // row is compared with the entered name, and an exact match blocks the
                         // save.
@@ -202,7 +204,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                             completeness = completeness + 1;
                             
                         }
-                        if (kryptonButton6.Text != "添加职位" || kryptonButton7.Text != "添加地区" || checkedListBox1.Items.Count > 0)
+                        if (kryptonButton6.Text != "选择行业" || kryptonButton7.Text != "选择职能" || checkedListBox1.Items.Count > 0)
                         {
                             completeness = completeness + 0.5;
                         }
@@ -265,21 +267,18 @@ namespace VELNOLIA.Forms.Manage.Resume
                             ll.Add("学历要求:" + ((WorkexperienceUC)cc).comboBox4.Text);
                             ll.Add("公司性质:" + ((WorkexperienceUC)cc).comboBox3.Text);
                             ll.Add("公司名称:" + ((WorkexperienceUC)cc).textBox1.Text);
-                            if (((WorkexperienceUC)cc).kryptonButton2.Text != "添加职位")
+                            if (((WorkexperienceUC)cc).kryptonButton2.Text != "请选择从事行业")
                             {
                                 str = ((WorkexperienceUC)cc).kryptonButton2.Text;
-                                // The button text holds job IDs joined by '+'. Each ID is parsed
-                                // as a long and replaced by its Job_Name, keeping the same '+'
-                                // order. For example, "12+34" becomes "name12+name34". A
-                                // non-numeric part makes long.Parse throw.
+                                // The button text holds the chosen names joined by '+'; they are
+                                // copied in the same '+' order.
                                 for (int i = 0; i < str.Split('+').Length; i++)
                                 {
                                     str_list.Add(str.Split('+')[i]);
                                 }
                                 for (int j = 0; j < str_list.Count; j++)
                                 {
-                                    dt = resumeCS.Search("select Job_Name from CR_Job where Job_ID=" + long.Parse(str_list[j]).ToString() + "", "", "", "");
-                                    sql += dt.Rows[0]["Job_Name"].ToString();
+                                    sql += str_list[j];
                                     if (j < str_list.Count - 1)
                                     {
                                         sql += "+";
@@ -300,13 +299,13 @@ namespace VELNOLIA.Forms.Manage.Resume
                             ll.Add("工龄:" + ((WorkexperienceUC)cc).comboBox7.Text);
                             ll.Add("月薪:" + ((WorkexperienceUC)cc).textBox5.Text);
 
-                            if (((WorkexperienceUC)cc).kryptonButton3.Text != "选择区域")
+                            if (((WorkexperienceUC)cc).kryptonButton3.Text != "请选择工作岗位")
                             {
                                 ll.Add("区域:" + ((WorkexperienceUC)cc).kryptonButton3.Text);
                             }
                             else
                             {
-                                if (((WorkexperienceUC)cc).textBox2.Text != "输入区域")
+                                if (((WorkexperienceUC)cc).textBox2.Text != "输入职位")
                                 {
                                     ll.Add("区域:" + ((WorkexperienceUC)cc).textBox2.Text);
                                 }
@@ -333,7 +332,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                             }
                         }
                         ll.Add("期望工作地:" + str1);
-                        if (kryptonButton6.Text != "添加职位")
+                        if (kryptonButton6.Text != "选择行业")
                         {
                             str = kryptonButton6.Text;
                             for (int i = 0; i < str.Split('+').Length; i++)
@@ -342,8 +341,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                             }
                             for (int j = 0; j < str_list.Count; j++)
                             {
-                                dt = resumeCS.Search("select Job_Name from CR_Job where Job_ID=" + long.Parse(str_list[j]).ToString() + "", "", "", "");
-                                sql += dt.Rows[0]["Job_Name"].ToString();
+                                sql += str_list[j];
                                 if (j < str_list.Count - 1)
                                 {
                                     sql += "+";
@@ -357,7 +355,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                             ll.Add("期望职位:");
                         }
                         sql = null;
-                        if (kryptonButton7.Text != "添加地区")
+                        if (kryptonButton7.Text != "选择职能")
                         {
                             str = kryptonButton7.Text;
                             for (int i = 0; i < str.Split('+').Length; i++)
@@ -366,8 +364,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                             }
                             for (int j = 0; j < str_list.Count; j++)
                             {
-                                dt = resumeCS.Search("select Job_Name from CR_Job where Job_ID=" + long.Parse(str_list[j]).ToString() + "", "", "", "");
-                                sql += dt.Rows[0]["Job_Name"].ToString();
+                                sql += str_list[j];
                                 if (j < str_list.Count - 1)
                                 {
                                     sql += "+";
@@ -659,7 +656,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                                         lstAdd.Add("学历:" + ((WorkexperienceUC)cc).comboBox4.Text);
                                         lstAdd.Add("学习形式:" + ((WorkexperienceUC)cc).comboBox3.Text);
                                         lstAdd.Add("公司名称:" + ((WorkexperienceUC)cc).textBox1.Text);
-                                        if (((WorkexperienceUC)cc).kryptonButton2.Text != "添加职位")
+                                        if (((WorkexperienceUC)cc).kryptonButton2.Text != "请选择从事行业")
                                         {
                                             List<string> str_list1 = new List<string>();
                                             sql = null;
@@ -670,8 +667,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                                             }
                                             for (int j = 0; j < str_list1.Count; j++)
                                             {
-                                                dt = resumeCS.Search("select Job_Name from CR_Job where Job_ID=" + long.Parse(str_list1[j]).ToString() + "", "", "", "");
-                                                sql += dt.Rows[0]["Job_Name"].ToString();
+                                                sql += str_list1[j];
                                                 if (j < str_list1.Count - 1)
                                                 {
                                                     sql += "+";
@@ -688,13 +684,13 @@ namespace VELNOLIA.Forms.Manage.Resume
                                         lstAdd.Add("行业:" + ((WorkexperienceUC)cc).comboBox6.Text);
                                         lstAdd.Add("工龄:" + ((WorkexperienceUC)cc).comboBox7.Text);
                                         lstAdd.Add("月薪:" + ((WorkexperienceUC)cc).textBox5.Text);
-                                        if (((WorkexperienceUC)cc).kryptonButton3.Text != "选择区域")
+                                        if (((WorkexperienceUC)cc).kryptonButton3.Text != "请选择工作岗位")
                                         {
                                             lstAdd.Add("区域:" + ((WorkexperienceUC)cc).kryptonButton3.Text);
                                         }
                                         else
                                         {
-                                            if (((WorkexperienceUC)cc).textBox2.Text != "输入区域")
+                                            if (((WorkexperienceUC)cc).textBox2.Text != "输入职位")
                                             {
                                                 lstAdd.Add("区域:" + ((WorkexperienceUC)cc).textBox2.Text);
                                             }

@@ -44,9 +44,9 @@ namespace VELNOLIA.Forms.Manage.Resume
                 }
                 else
                 {
-                    // Each backslash in the path is doubled here. The file-name lookups below take
-                    // the text after the last backslash, so they still get the bare file name.
-                    pictureBox1.ImageLocation = m_Dialog.FileName.Replace("\\", "\\\\");
+                    // Backslashes become '/' so the picture box can load the file; the file-name
+                    // lookups below take Path.GetFileName, which accepts either separator.
+                    pictureBox1.ImageLocation = m_Dialog.FileName.Replace("\\", "/");
                     pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
 
                     //判断图片是否相同，相同就直接加载，不再复制
@@ -63,18 +63,18 @@ namespace VELNOLIA.Forms.Manage.Resume
                     {
                         foreach (string item in arr)
                         {
-                            if (item.Substring(item.LastIndexOf(@"\") + 1) == pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf(@"\") + 1))
+                            if (Path.GetFileName(item) == Path.GetFileName(pictureBox1.ImageLocation))
                                 return;
                         }
                     }
 
                     // 复制至应用程序所在目录
-                    System.IO.File.Copy(pictureBox1.ImageLocation, Application.StartupPath + @"\无编辑照片\" + pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf(@"\") + 1));
+                    System.IO.File.Copy(pictureBox1.ImageLocation, Application.StartupPath + @"\无编辑照片\" + Path.GetFileName(pictureBox1.ImageLocation));
                     // 设置图片PictureBox控件为现在应用程序底下包含的图片；
-                    pictureBox1.ImageLocation = Application.StartupPath + @"\无编辑照片\" + pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf(@"\") + 1);
+                    pictureBox1.ImageLocation = Application.StartupPath + "/无编辑照片/" + Path.GetFileName(pictureBox1.ImageLocation);
                     // ImageLocation already points into the 无编辑照片 folder at this point, so the
                     // name taken from it matches the copied file.
-                    arr.Add(Application.StartupPath + @"\无编辑照片\" + pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf(@"\") + 1));
+                    arr.Add(Application.StartupPath + "/无编辑照片/" + Path.GetFileName(pictureBox1.ImageLocation));
                 }
             }
 
@@ -87,7 +87,7 @@ namespace VELNOLIA.Forms.Manage.Resume
         /// <returns></returns>
         public bool _isEmailFormat(string email)
         {
-            string str = @"^-?\d+$";
+            string str = @"^\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$";
             return Regex.IsMatch(email, str);
         }
 
@@ -205,8 +205,8 @@ namespace VELNOLIA.Forms.Manage.Resume
             {
                 cbox_city.Items.Add(ds.Tables[0].Rows[i][0].ToString());
             }
-            // The first city row returned becomes the default selection.
-            cbox_city.SelectedIndex = 0;
+            // The first city row returned becomes the default selection ("省份" has no cities).
+            cbox_city.SelectedIndex = cbox_city.Items.Count > 0 ? 0 : -1;
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace VELNOLIA.Forms.Manage.Resume
         /// <param name="e"></param>
         private void kryptonButton6_Click(object sender, EventArgs e)
         {
-            FrmSelectedJobIndus frm = new FrmSelectedJobIndus();
+            FrmJobindustry frm = new FrmJobindustry();
             // The button text doubles as the selection state. "选择行业" means nothing is chosen. Any
             // other text is the chosen industries joined by '+'.
             if (kryptonButton6.Text == "选择行业")
@@ -519,7 +519,7 @@ namespace VELNOLIA.Forms.Manage.Resume
         /// <param name="e"></param>
         private void kryptonButton7_Click(object sender, EventArgs e)
         {
-            FrmSelectedJobType frm = new FrmSelectedJobType();
+            FrmJobtype frm = new FrmJobtype();
 
             Hashtable htItems = new Hashtable();
             // As with industries, "选择职能" on the button means no job function has been chosen yet.
@@ -680,6 +680,125 @@ namespace VELNOLIA.Forms.Manage.Resume
             // again.
             btnAddWork.Enabled = true;
         }
+
+        #region 构造、修改时填表
+        public NewResume()
+        {
+            InitializeComponent();
+            cbox_year.Items.AddRange(new CommonCS.CommonClass().getYear());
+            cbox_year.SelectedIndex = 25;
+            foreach (DataRow dr in new DataBaseConnection().GetDataTable("select J_Name from J_province").Rows)
+            {
+                cbox_provence.Items.Add(dr[0].ToString());
+                cboCurrentProvience.Items.Add(dr[0].ToString());
+            }
+        }
+
+        /// <summary>
+        /// 修改简历：resumeXml 为服务器 ResumeOneContrast 的回复，各段的项按位置填回窗体；
+        /// 原值记入 lstOld*，各段ID记入 strID（1～3 教育，4～6 工作，7 求职意向，8 自我说明）并作为经历控件的 Tag
+        /// </summary>
+        public NewResume(string resumeXml) : this()
+        {
+            System.Xml.XmlDocument xd = new System.Xml.XmlDocument();
+            xd.LoadXml(resumeXml);
+            bolFlag = true;
+            Text = "修改简历";
+            foreach (System.Xml.XmlNode part in xd.SelectNodes("root/Resume/Part"))
+            {
+                List<string> v = new List<string>();
+                foreach (System.Xml.XmlNode item in part.ChildNodes)
+                {
+                    v.Add(item.InnerText.Substring(item.InnerText.IndexOf(':') + 1));
+                }
+                string id = part.Attributes["ID"].Value;
+                switch (part.Attributes["Kind"].Value)
+                {
+                    case "user":
+                        ReaumeId1 = id;
+                        lstOldUserMessage.AddRange(v.GetRange(1, 17));
+                        txt_name.Text = v[1];
+                        cbox_sex.Text = v[2];
+                        cbox_year.Text = v[3].Substring(0, 4);
+                        cbox_month.Text = int.Parse(v[3].Substring(5, 2)).ToString();
+                        cbox_workyear.Text = v[4];
+                        cbox_cardcat.Text = v[5];
+                        txt_cardnumber.Text = v[6];
+                        cboCurrentProvience.Text = v[7].Split('-')[0];
+                        cboCurrentCity.Text = v[7].Substring(v[7].IndexOf('-') + 1);
+                        txt_email.Text = v[8];
+                        txt_mobile.Text = v[9];
+                        cbox_highEdu.Text = v[10];
+                        cbox_workstate.Text = v[11];
+                        txt_resumename.Text = v[12];
+                        cbox_dots.Text = v[13];
+                        pictureBox1.ImageLocation = v[15] == @"Files\Image\picture.jpg" ? Application.StartupPath + @"\Files\Image\picture.jpg" : Program.strPictures + "/" + Program.UserID + "/" + v[15];
+                        intDefault = int.Parse(v[17]);
+                        break;
+                    case "edu":
+                        btnAddEdu_Click(null, null);
+                        EducationUC edu = (EducationUC)panel_edu.Controls[panel_edu.Controls.Count - 1];
+                        edu.Tag = strID[panel_edu.Controls.Count] = id;
+                        edu.comboBox1.Text = v[0];
+                        edu.comboBox2.Text = v[1];
+                        edu.comboBox4.Text = v[2];
+                        edu.comboBox3.Text = v[3];
+                        edu.textBox1.Text = v[4];
+                        edu.textBox2.Text = v[5];
+                        edu.comboBox5.Text = v[6];
+                        edu.richTextBox1.Text = v[7];
+                        edu.radioButton1.Checked = v[8] == "自考";
+                        lstOldEducate.AddRange(v);
+                        break;
+                    case "work":
+                        btnAddWork_Click(null, null);
+                        WorkexperienceUC work = (WorkexperienceUC)panel_work.Controls[panel_work.Controls.Count - 1];
+                        work.Tag = strID[3 + panel_work.Controls.Count] = id;
+                        //年份列表在控件加载时补齐，已有的项保留为所选
+                        work.comboBox1.Items.Add(v[0]);
+                        work.comboBox1.Text = v[0];
+                        work.comboBox2.Text = v[1];
+                        work.comboBox4.Items.Add(v[2]);
+                        work.comboBox4.Text = v[2];
+                        work.comboBox3.Text = v[3];
+                        work.textBox1.Text = v[4];
+                        work.kryptonButton2.Text = v[5] != "" ? v[5] : work.kryptonButton2.Text;
+                        work.comboBox6.Text = v[6];
+                        work.comboBox7.Text = v[7];
+                        work.textBox5.Text = v[8];
+                        work.kryptonButton3.Text = v[9] != "不限" ? v[9] : work.kryptonButton3.Text;
+                        work.richTextBox1.Text = v[10];
+                        lstOldWork.AddRange(v);
+                        break;
+                    case "intention":
+                        strID[7] = id;
+                        comboBox3.Text = v[0];
+                        if (v[1] != "")
+                        {
+                            checkedListBox1.Items.AddRange(v[1].Split('+'));
+                        }
+                        kryptonButton6.Text = v[2] != "" ? v[2] : kryptonButton6.Text;
+                        kryptonButton7.Text = v[3] != "" ? v[3] : kryptonButton7.Text;
+                        comboBox4.Text = v[4];
+                        comboBox5.Text = v[5];
+                        richTextBox1.Text = v[6];
+                        lstOldInt.AddRange(v);
+                        break;
+                    case "language":
+                        strID[8] = id;
+                        comboBox6.Text = v[0];
+                        textBox3.Text = v[1];
+                        textBox4.Text = v[2];
+                        comboBox7.Text = v[3];
+                        textBox6.Text = v[4];
+                        textBox5.Text = v[5];
+                        textBox1.Text = v[6];
+                        lstOldlan.AddRange(v);
+                        break;
+                }
+            }
+        }
+        #endregion
 
 
     }

@@ -45,7 +45,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                 this.panel3.Controls.Remove((SelectDotListUC)al[i]);
                 ((SelectDotListUC)al[i]).Dispose();
             }
-            string sqlstring = "SELECT [ResumeName],[FieldName],[TitleName],[SourceName] FROM [db_Manage].[dbo].[TX_CustTemplate] WHERE SourceName =(SELECT UserName FROM dbo.HR_SysUser WHERE UserID = " + Program.UserID;
+            string sqlstring = "SELECT [ResumeName],[FieldName],[TitleName],[SourceName] FROM [db_Manage].[dbo].[TX_CustTemplate] WHERE SourceName =(SELECT UserName FROM dbo.HR_SysUser WHERE UserID = " + Program.UserID + ")";
             DataTable dt = new DataTable();
             dt = dbc.GetDataTable(sqlstring);
             int m = 1;
@@ -357,7 +357,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                 {
                     // The value splits into [0], the chosen type, and [1], the field text from
                     // label1. Temp files are named after the field text.
-                    rCs.UpdateResume(itemu.Value.ToString().Split(',')[0], itemu.Key.ToString(), filePath);
+                    rCs.UpdateResumeTable("update TX_CustTemplate set TitleName=? where ResumeName=? and FieldName=?", itemu.Value.ToString().Split(',')[0], itemu.Key.ToString(), itemu.Value.ToString().Split(',')[1]);
 
                     // lstResumeName is never cleared, so names from earlier updates in this form
                     // stay in it and are matched again.
@@ -593,7 +593,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.kryptonButton3.StateTracking.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
             this.kryptonButton3.StateTracking.Content.Padding = new System.Windows.Forms.Padding(-1, 3, -1, -1);
             this.kryptonButton3.TabIndex = 156;
-            this.kryptonButton3.Values.Text = "";
+            this.kryptonButton3.Values.Text = "关闭";
             this.kryptonButton3.Click += new System.EventHandler(this.kryptonButton3_Click);
             // 
             // kryptonButton2
@@ -618,7 +618,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.kryptonButton2.StateTracking.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
             this.kryptonButton2.StateTracking.Content.Padding = new System.Windows.Forms.Padding(-1, 3, -1, -1);
             this.kryptonButton2.TabIndex = 155;
-            this.kryptonButton2.Values.Text = "";
+            this.kryptonButton2.Values.Text = "生成";
             this.kryptonButton2.Click += new System.EventHandler(this.kryptonButton2_Click);
             // 
             // kryptonLinkLabel3
@@ -739,7 +739,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.label2.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.label2.Size = new System.Drawing.Size(80, 20);
             this.label2.TabIndex = 21;
-            this.label2.Text = "";
+            this.label2.Text = "替换信息";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // pictureBox1
@@ -761,7 +761,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.label1.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.label1.Size = new System.Drawing.Size(200, 20);
             this.label1.TabIndex = 19;
-            this.label1.Text = "";
+            this.label1.Text = "简历";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // pictureBox3
@@ -784,8 +784,8 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.kryptonLinkLabel1.Size = new System.Drawing.Size(38, 19);
             this.kryptonLinkLabel1.StateNormal.ShortText.Font = new System.Drawing.Font("", 10F);
             this.kryptonLinkLabel1.TabIndex = 146;
-            this.kryptonLinkLabel1.Tag = "";
-            this.kryptonLinkLabel1.Values.Text = "";
+            this.kryptonLinkLabel1.Tag = "标准模板";
+            this.kryptonLinkLabel1.Values.Text = "查看";
             this.kryptonLinkLabel1.LinkClicked += new System.EventHandler(this.kryptonLinkLabel1_LinkClicked);
             // 
             // pictureBox_standard
@@ -806,7 +806,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.kryptonLabel1.StateNormal.ShortText.Color1 = System.Drawing.Color.Black;
             this.kryptonLabel1.StateNormal.ShortText.Font = new System.Drawing.Font("", 10F);
             this.kryptonLabel1.TabIndex = 144;
-            this.kryptonLabel1.Values.Text = "";
+            this.kryptonLabel1.Values.Text = "标准模板";
             // 
             // lblMsg1
             // 
@@ -818,7 +818,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.lblMsg1.StateNormal.ShortText.Color1 = System.Drawing.Color.DimGray;
             this.lblMsg1.StateNormal.ShortText.Font = new System.Drawing.Font("", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lblMsg1.TabIndex = 135;
-            this.lblMsg1.Values.Text = "";
+            this.lblMsg1.Values.Text = "模板替换";
             // 
             // picLine1
             // 

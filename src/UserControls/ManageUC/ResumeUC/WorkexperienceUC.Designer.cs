@@ -57,24 +57,24 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.comboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox3.DropDownWidth = 41;
             this.comboBox3.Items.AddRange(new object[] {
-            "Item1",
-            "Item2",
-            "Item3",
-            "Item4",
-            "Item5",
-            "Item6",
-            "Item7",
-            "Item8",
-            "Item9",
-            "Item10",
-            "Item11",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
             "Item12"});
             this.comboBox3.Location = new System.Drawing.Point(296, 5);
             this.comboBox3.Name = "comboBox3";
             this.comboBox3.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2007Silver;
             this.comboBox3.Size = new System.Drawing.Size(41, 23);
             this.comboBox3.TabIndex = 71;
-            this.comboBox3.Text = "Item1";
+            this.comboBox3.Text = "1";
             // 
             // comboBox2
             // 
@@ -82,24 +82,24 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox2.DropDownWidth = 41;
             this.comboBox2.Items.AddRange(new object[] {
-            "Item1",
-            "Item2",
-            "Item3",
-            "Item4",
-            "Item5",
-            "Item6",
-            "Item7",
-            "Item8",
-            "Item9",
-            "Item10",
-            "Item11",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
             "Item12"});
             this.comboBox2.Location = new System.Drawing.Point(164, 5);
             this.comboBox2.Name = "comboBox2";
             this.comboBox2.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2007Silver;
             this.comboBox2.Size = new System.Drawing.Size(41, 23);
             this.comboBox2.TabIndex = 70;
-            this.comboBox2.Text = "Item1";
+            this.comboBox2.Text = "1";
             // 
             // comboBox1
             // 
@@ -122,7 +122,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(29, 12);
             this.label8.TabIndex = 49;
-            this.label8.Text = "label8";
+            this.label8.Text = "字";
             // 
             // label7
             // 
@@ -134,7 +134,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(137, 12);
             this.label7.TabIndex = 47;
-            this.label7.Text = "label7";
+            this.label7.Text = "最多1000字，已输入";
             // 
             // label6
             // 
@@ -145,7 +145,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(293, 12);
             this.label6.TabIndex = 46;
-            this.label6.Text = "label6";
+            this.label6.Text = "请详细描述您的职责范围、工作任务以及取得的成绩";
             // 
             // panel1
             // 
@@ -194,7 +194,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.kryptonLabel8.StateNormal.ShortText.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 10F);
             this.kryptonLabel8.StateNormal.ShortText.Hint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.SystemDefault;
             this.kryptonLabel8.TabIndex = 140;
-            this.kryptonLabel8.Values.Text = "kryptonLabel8";
+            this.kryptonLabel8.Values.Text = "至";
             // 
             // kryptonButton3
             // 
@@ -281,7 +281,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)));
             this.kryptonButton1.StateTracking.Content.Padding = new System.Windows.Forms.Padding(-1, 3, -1, -1);
             this.kryptonButton1.TabIndex = 137;
-            this.kryptonButton1.Values.Text = "kryptonButton1";
+            this.kryptonButton1.Values.Text = "删除";
             this.kryptonButton1.Click += new System.EventHandler(this.kryptonButton1_Click);
             // 
             // kryptonLabel7
@@ -294,7 +294,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.kryptonLabel7.StateNormal.ShortText.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 10F);
             this.kryptonLabel7.StateNormal.ShortText.Hint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.SystemDefault;
             this.kryptonLabel7.TabIndex = 136;
-            this.kryptonLabel7.Values.Text = "kryptonLabel7";
+            this.kryptonLabel7.Values.Text = "职位";
             // 
             // kryptonLabel6
             // 
@@ -306,7 +306,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.kryptonLabel6.StateNormal.ShortText.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 10F);
             this.kryptonLabel6.StateNormal.ShortText.Hint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.SystemDefault;
             this.kryptonLabel6.TabIndex = 135;
-            this.kryptonLabel6.Values.Text = "kryptonLabel6";
+            this.kryptonLabel6.Values.Text = "月薪";
             // 
             // kryptonLabel5
             // 
@@ -318,7 +318,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.kryptonLabel5.StateNormal.ShortText.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 10F);
             this.kryptonLabel5.StateNormal.ShortText.Hint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.SystemDefault;
             this.kryptonLabel5.TabIndex = 134;
-            this.kryptonLabel5.Values.Text = "kryptonLabel5";
+            this.kryptonLabel5.Values.Text = "所属行业";
             // 
             // kryptonLabel4
             // 
@@ -330,7 +330,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.kryptonLabel4.StateNormal.ShortText.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 10F);
             this.kryptonLabel4.StateNormal.ShortText.Hint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.SystemDefault;
             this.kryptonLabel4.TabIndex = 133;
-            this.kryptonLabel4.Values.Text = "kryptonLabel4";
+            this.kryptonLabel4.Values.Text = "公司名称";
             // 
             // kryptonLabel3
             // 
@@ -342,7 +342,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.kryptonLabel3.StateNormal.ShortText.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 10F);
             this.kryptonLabel3.StateNormal.ShortText.Hint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.SystemDefault;
             this.kryptonLabel3.TabIndex = 132;
-            this.kryptonLabel3.Values.Text = "kryptonLabel3";
+            this.kryptonLabel3.Values.Text = "工作时间";
             // 
             // kryptonLabel2
             // 
@@ -354,7 +354,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.kryptonLabel2.StateNormal.ShortText.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 10F);
             this.kryptonLabel2.StateNormal.ShortText.Hint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.SystemDefault;
             this.kryptonLabel2.TabIndex = 131;
-            this.kryptonLabel2.Values.Text = "kryptonLabel2";
+            this.kryptonLabel2.Values.Text = "公司规模";
             // 
             // kryptonLabel1
             // 
@@ -366,7 +366,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.kryptonLabel1.StateNormal.ShortText.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 10F);
             this.kryptonLabel1.StateNormal.ShortText.Hint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.SystemDefault;
             this.kryptonLabel1.TabIndex = 130;
-            this.kryptonLabel1.Values.Text = "kryptonLabel1";
+            this.kryptonLabel1.Values.Text = "公司性质";
             // 
             // kryptonLabel11
             // 
@@ -378,7 +378,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.kryptonLabel11.StateNormal.ShortText.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 10F);
             this.kryptonLabel11.StateNormal.ShortText.Hint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.SystemDefault;
             this.kryptonLabel11.TabIndex = 127;
-            this.kryptonLabel11.Values.Text = "kryptonLabel11";
+            this.kryptonLabel11.Values.Text = "工作描述";
             // 
             // comboBox6
             // 
@@ -386,16 +386,16 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.comboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox6.DropDownWidth = 59;
             this.comboBox6.Items.AddRange(new object[] {
-            "Item1",
-            "Item2",
-            "Item3",
+            "少于50人",
+            "50～150人",
+            "150～500人",
             "Item4"});
             this.comboBox6.Location = new System.Drawing.Point(464, 85);
             this.comboBox6.Name = "comboBox6";
             this.comboBox6.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2007Silver;
             this.comboBox6.Size = new System.Drawing.Size(150, 23);
             this.comboBox6.TabIndex = 98;
-            this.comboBox6.Text = "Item1";
+            this.comboBox6.Text = "少于50人";
             // 
             // comboBox7
             // 
@@ -403,23 +403,23 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.comboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox7.DropDownWidth = 59;
             this.comboBox7.Items.AddRange(new object[] {
-            "Item1",
-            "Item2",
-            "Item3",
-            "Item4",
-            "Item5",
-            "Item6",
-            "Item7",
-            "Item8",
-            "Item9",
-            "Item10",
+            "国企",
+            "外资(欧美)",
+            "外资(非欧美)",
+            "合资",
+            "民营",
+            "上市公司",
+            "事业单位",
+            "政府机关",
+            "非营利机构",
+            "创业公司",
             "Item11"});
             this.comboBox7.Location = new System.Drawing.Point(464, 57);
             this.comboBox7.Name = "comboBox7";
             this.comboBox7.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2007Silver;
             this.comboBox7.Size = new System.Drawing.Size(150, 23);
             this.comboBox7.TabIndex = 97;
-            this.comboBox7.Text = "Item1";
+            this.comboBox7.Text = "国企";
             // 
             // pictureBox3
             // 
@@ -443,7 +443,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             this.textBox2.Size = new System.Drawing.Size(196, 23);
             this.textBox2.StateNormal.Content.Color1 = System.Drawing.Color.White;
             this.textBox2.TabIndex = 78;
-            this.textBox2.Text = "textBox2";
+            this.textBox2.Text = "输入职位";
             this.textBox2.Enter += new System.EventHandler(this.textBox2_Enter);
             // 
             // textBox5

@@ -26,7 +26,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
 
         #region 选择请求
         private void kryptonButton2_Click(object sender, EventArgs e) {
-            FrmSelectedJobIndus FrmJobInd = new FrmSelectedJobIndus();
+            FrmJobindustry FrmJobInd = new FrmJobindustry();
             // The placeholder text means nothing is chosen. Any other text is treated as a
             // '+'-joined list of industries.
             if (kryptonButton2.Text == "请选择从事行业") {
@@ -245,7 +245,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
         }
         //选择期望职位       
         private void kryptonButton3_Click(object sender, EventArgs e) {
-            FrmSelectedJobType lstJobtype = new FrmSelectedJobType();
+            FrmJobtype lstJobtype = new FrmJobtype();
             Hashtable hsItem = new Hashtable();
             if (kryptonButton3.Text == "请选择工作岗位") {
                 lstJobtype.ShowDialog();

@@ -210,7 +210,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 else
                 {
                     DataBaseConnection myconnection = new DataBaseConnection();
-                    DataTable dt = myconnection.GetDataTable("select ID from Resume_Baseinfo where ResumeState = '1' and vip_pid = " + Program.UserID);
+                    DataTable dt = myconnection.GetDataTable("select ID from Resume_UserMessage where UserID = " + Program.UserID);
                     if (dt.Rows.Count == 0)
                     {
                         MessageBoxEx.Show("您的帐户中没有用于和企业交流的简历,无法申请职位！");
@@ -303,7 +303,7 @@ namespace VELNOLIA.Forms.PositionSearch
                     string positionID = dr["PositionID"].ToString();
                     foreach (DataRow drJobAttention in Program.dtblMyjobAttention.Rows)
                     {
-                        if (drJobAttention["PositionID"].ToString() == positionID)
+                        if (drJobAttention["JobID"].ToString() == positionID)
                         {
                             intAttentionSelectednum--;
                             break;
@@ -340,7 +340,7 @@ namespace VELNOLIA.Forms.PositionSearch
                     bool blnInAttention = false;
                     foreach (DataRow drJobAttention in Program.dtblMyjobAttention.Rows)
                     {
-                        if (drJobAttention["PositionID"].ToString() == positionID)
+                        if (drJobAttention["JobID"].ToString() == positionID)
                         {
                             blnInAttention = true;
                             break;

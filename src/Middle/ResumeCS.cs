@@ -887,7 +887,7 @@ namespace VELNOLIA.Middle
                                 strName += "、";
                             }
                         }
-                        strRecord.Add(strName);
+                        strRecord.Add(strName ?? oleDRR.Rows[i]["IndustryID"].ToString());//存的是行业名称时照写
                     }
                     else
                     {
@@ -1027,7 +1027,7 @@ namespace VELNOLIA.Middle
         private static readonly string[] EnLabels = { "个人ID", "UserID", "姓名", "Name", "性别", "Sex", "出生日期", "Birthday", "工作年限", "WorkYear",
             "证件类型", "CardType", "证件号码", "CardCode", "居住地", "LivingCity", "E_mail", "Email", "手机", "MobileCode", "最高学历", "Tel",
             "当前状况", "JobState", "工作性质", "Temp1", "头像Url", "Temp2", "简历名称", "Temp4", "简历完整度", "Temp5", "简历默认标志", "Temp6",
-            "行业", "WorkType", "期望工作地", "City", "期望职位", "IndustryID", "期望地区", "FunctionID", "月薪", "Salary", "个人描述", "Remark",
+            "期望地区", "WorkType", "期望工作地", "City", "期望职位", "IndustryID", "月薪", "Salary", "个人描述", "Remark",
             "英语水平", "EnglishLevel", "语言", "JapaneseLevel", "高技能", "GMAT", "语言其他", "IELTS", "推荐语", "OtherLanguage" };
 
         /// <summary>

@@ -130,7 +130,7 @@ namespace VELNOLIA.Tests
             return db.GetDataTable(sql);
         }
 
-        // 填好一份新简历（五个期望城市、行业与职能、两段教育、两段工作、照片）并保存；回服务器给的简历ID
+        // 填好一份新简历（五个期望城市、行业与职能、两段教育、两段工作、照片，勾选发布）并保存；回服务器给的简历ID
         private string CreateResume(string resumeName)
         {
             NewResume f = new NewResume();
@@ -140,6 +140,7 @@ namespace VELNOLIA.Tests
             Get<TextBox>(f, "txt_email").Text = "zhangsan@example.com";
             Get<TextBox>(f, "txt_cardnumber").Text = "110101199001011234";
             Get<TextBox>(f, "txt_resumename").Text = resumeName;
+            Get<CheckBox>(f, "chkPublish").Checked = true;
             Get<ComboBox>(f, "cboCurrentProvience").Text = "北京市";
             Get<ComboBox>(f, "cbox_provence").Text = "北京市";
             for (int i = 0; i < 5; i++)
@@ -230,7 +231,7 @@ namespace VELNOLIA.Tests
             Get<TextBox>(f, "txt_mobile").Text = "13900000000";
             Get<RichTextBox>(f, "richTextBox1").Text = "热爱编程";
             Panel edu = Get<Panel>(f, "panel_edu"), work = Get<Panel>(f, "panel_work");
-            ((EducationUC)edu.Controls[0]).textBox1.Text = "复旦大学";
+            ((EducationUC)edu.Controls[1]).textBox1.Text = "复旦大学";
             Call(work.Controls[1], "kryptonButton1_Click", null, null);
             Call(f, "btnAddEdu_Click", null, null);
             ((EducationUC)edu.Controls[2]).textBox1.Text = "浙江大学";
@@ -244,7 +245,7 @@ namespace VELNOLIA.Tests
             Assert.Contains("学校名称:浙江大学", server);
             Assert.DoesNotContain("乙公司", server);
             Assert.Equal("13900000000", Local("select MobileCode from Resume_UserMessage where ID=" + id).Rows[0][0]);
-            Assert.Equal(3, Local("select * from Resume_Education where ResumeID=" + id + " and SchoolName in ('复旦大学','清华大学','浙江大学')").Rows.Count);
+            Assert.Equal(new object[] { "北京大学", "复旦大学", "浙江大学" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<DataRow>(Local("select SchoolName from Resume_Education where ResumeID=" + id + " order by ID").Rows), r => r[0])));
             Assert.Equal(1, Local("select * from Resume_Work where ResumeID=" + id).Rows.Count);
             Assert.Equal("热爱编程", Local("select Remark from Resume_Intention where ResumeID=" + id).Rows[0][0]);
             f.Dispose();
@@ -312,6 +313,27 @@ namespace VELNOLIA.Tests
             Assert.Equal("我的简历D", Local("select Temp4 from Resume_UserMessage where ID=" + id).Rows[0][0]);
             Assert.Equal(2, Local("select * from Resume_Work where ResumeID=" + id).Rows.Count);
             main.Dispose();
+        }
+        [Fact]
+        public void PreviewShowsTheEnteredData()
+        {
+            CreateResume("我的简历E");
+            MyResumeUC uc = new MyResumeUC();
+            Form host = new Form();
+            host.Controls.Add(uc);
+            host.Show();
+            Get<ListView>(uc, "lvResume").Items[0].Selected = true;
+            Call(uc, "btnScan_Click", null, null);
+            Scan sc = System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<Scan>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)));
+            Pump(() => !Get<System.Windows.Forms.Timer>(sc, "timer1").Enabled);
+            Assert.Equal(new[] { "简历添加成功" }, messages.ToArray());
+            string html = File.ReadAllText(Application.StartupPath + "/ResumeTemlate/我的简历E.html");
+            foreach (string text in new[] { "张三", "zhangsan@example.com", "北京市-东城区", "北京大学", "清华大学", "甲公司", "乙公司", "东城区+西城区", "计算机软件", "软件工程师", P("UserName") + ".png" })
+            {
+                Assert.Contains(text, html);
+            }
+            sc.Dispose();
+            host.Dispose();
         }
     }
 }

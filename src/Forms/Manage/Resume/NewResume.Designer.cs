@@ -38,7 +38,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void InitializeComponent()
         {
-            this.pnlBody = new System.Windows.Forms.Panel();
+            this.pnlBody = new System.Windows.Forms.FlowLayoutPanel();
             this.pnlPersonal = new System.Windows.Forms.Panel();
             this.pnlWish = new System.Windows.Forms.Panel();
             this.pnlSelf = new System.Windows.Forms.Panel();
@@ -132,15 +132,17 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.pnlMainWork.SuspendLayout();
             this.panel_work.SuspendLayout();
             this.SuspendLayout();
-            this.pnlBody.Controls.Add(this.pnlSave);
-            this.pnlBody.Controls.Add(this.pnlWork);
-            this.pnlBody.Controls.Add(this.pnlEdu);
-            this.pnlBody.Controls.Add(this.pnlSelf);
-            this.pnlBody.Controls.Add(this.pnlWish);
             this.pnlBody.Controls.Add(this.pnlPersonal);
+            this.pnlBody.Controls.Add(this.pnlWish);
+            this.pnlBody.Controls.Add(this.pnlSelf);
+            this.pnlBody.Controls.Add(this.pnlEdu);
+            this.pnlBody.Controls.Add(this.pnlWork);
+            this.pnlBody.Controls.Add(this.pnlSave);
             this.pnlBody.AutoScroll = true;
             this.pnlBody.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlBody.BackColor = System.Drawing.Color.White;
+            this.pnlBody.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.pnlBody.WrapContents = false;
             this.pnlBody.Name = "pnlBody";
             this.pnlPersonal.Controls.Add(this.lblPersonal);
             this.pnlPersonal.Controls.Add(this.lblName);
@@ -174,8 +176,8 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.pnlPersonal.Controls.Add(this.lblDots);
             this.pnlPersonal.Controls.Add(this.cbox_dots);
             this.pnlPersonal.Controls.Add(this.chkPublish);
-            this.pnlPersonal.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlPersonal.Size = new System.Drawing.Size(780, 280);
+            this.pnlPersonal.Margin = new System.Windows.Forms.Padding(0);
             this.pnlPersonal.Name = "pnlPersonal";
             this.pnlWish.Controls.Add(this.lblWish);
             this.pnlWish.Controls.Add(this.lblArea);
@@ -196,8 +198,8 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.pnlWish.Controls.Add(this.comboBox3);
             this.pnlWish.Controls.Add(this.lblDescribe);
             this.pnlWish.Controls.Add(this.richTextBox1);
-            this.pnlWish.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlWish.Size = new System.Drawing.Size(780, 295);
+            this.pnlWish.Margin = new System.Windows.Forms.Padding(0);
             this.pnlWish.Name = "pnlWish";
             this.pnlSelf.Controls.Add(this.lblSelf);
             this.pnlSelf.Controls.Add(this.lblMajor);
@@ -214,22 +216,22 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.pnlSelf.Controls.Add(this.textBox4);
             this.pnlSelf.Controls.Add(this.lblRecommend);
             this.pnlSelf.Controls.Add(this.textBox1);
-            this.pnlSelf.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlSelf.Size = new System.Drawing.Size(780, 160);
+            this.pnlSelf.Margin = new System.Windows.Forms.Padding(0);
             this.pnlSelf.Name = "pnlSelf";
             this.pnlEdu.Controls.Add(this.panel_edu);
             this.pnlEdu.Controls.Add(this.pnlMainEdu);
-            this.pnlEdu.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlEdu.Size = new System.Drawing.Size(780, 35);
+            this.pnlEdu.Margin = new System.Windows.Forms.Padding(0);
             this.pnlEdu.Name = "pnlEdu";
             this.pnlWork.Controls.Add(this.panel_work);
             this.pnlWork.Controls.Add(this.pnlMainWork);
-            this.pnlWork.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlWork.Size = new System.Drawing.Size(780, 35);
+            this.pnlWork.Margin = new System.Windows.Forms.Padding(0);
             this.pnlWork.Name = "pnlWork";
             this.pnlSave.Controls.Add(this.kryptonButton9);
-            this.pnlSave.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlSave.Size = new System.Drawing.Size(780, 55);
+            this.pnlSave.Margin = new System.Windows.Forms.Padding(0);
             this.pnlSave.Name = "pnlSave";
             this.pnlMainEdu.Controls.Add(this.btnAddEdu);
             this.pnlMainEdu.Controls.Add(this.lblEduNote);
@@ -679,7 +681,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         #endregion
 
-        private System.Windows.Forms.Panel pnlBody;
+        private System.Windows.Forms.FlowLayoutPanel pnlBody;
         private System.Windows.Forms.Panel pnlPersonal;
         private System.Windows.Forms.Panel pnlWish;
         private System.Windows.Forms.Panel pnlSelf;

@@ -54,7 +54,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                         ImgUrl = @"Files\Image\picture.jpg";
                     }
                         //新上传头像的情况
-                    else if (pictureBox1.ImageLocation.Contains("无编辑照片"))
+                    else if (!pictureBox1.ImageLocation.StartsWith(Program.strPictures + "/"))
                     {
                         fStream = new FileStream(pictureBox1.ImageLocation, FileMode.Open, FileAccess.Read);
                         bReader = new BinaryReader(fStream);
@@ -577,6 +577,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                                         // values are read at length * 9.
                                         if (hs_Edu.Contains(cc.Tag))
                                         {
+                                            lstUpEdu = new List<string>();//只带本段（前一段未改时其项不留下）
                                             for (int i = 0; i < 9; i++)
                                             {
                                                 // lstUpEdu gathers all 9 entries of the row. It is
@@ -717,6 +718,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                                         bool lstAdded = false;
                                         if (hs_Edu.Contains(cc.Tag))
                                         {
+                                            lstUpWork = new List<string>();//只带本段（前一段未改时其项不留下）
                                             for (int i = 0; i < 11; i++)
                                             {
                                                 lstUpWork.Add(ll[i + num]);

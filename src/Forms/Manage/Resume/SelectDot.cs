@@ -579,7 +579,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.kryptonButton3.Size = new System.Drawing.Size(50, 24);
             this.kryptonButton3.StateNormal.Content.Padding = new System.Windows.Forms.Padding(-1, 3, -1, -1);
             this.kryptonButton3.StateNormal.Content.ShortText.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(106)))), ((int)(((byte)(107)))), ((int)(((byte)(108)))));
-            this.kryptonButton3.StateNormal.Content.ShortText.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.kryptonButton3.StateNormal.Content.ShortText.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.kryptonButton3.StatePressed.Back.Color1 = System.Drawing.Color.LightGray;
             this.kryptonButton3.StatePressed.Back.Color2 = System.Drawing.Color.LightGray;
             this.kryptonButton3.StatePressed.Border.Color1 = System.Drawing.Color.Gray;
@@ -604,7 +604,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.kryptonButton2.Size = new System.Drawing.Size(50, 24);
             this.kryptonButton2.StateNormal.Content.Padding = new System.Windows.Forms.Padding(-1, 3, -1, -1);
             this.kryptonButton2.StateNormal.Content.ShortText.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(106)))), ((int)(((byte)(107)))), ((int)(((byte)(108)))));
-            this.kryptonButton2.StateNormal.Content.ShortText.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.kryptonButton2.StateNormal.Content.ShortText.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.kryptonButton2.StatePressed.Back.Color1 = System.Drawing.Color.LightGray;
             this.kryptonButton2.StatePressed.Back.Color2 = System.Drawing.Color.LightGray;
             this.kryptonButton2.StatePressed.Border.Color1 = System.Drawing.Color.Gray;

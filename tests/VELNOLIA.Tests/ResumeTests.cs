@@ -303,6 +303,7 @@ namespace VELNOLIA.Tests
             }
             // 登录后的档案对比（MainForm.Contrast2 → ResumeContrast）
             MainForm main = new MainForm();
+            Get<System.Windows.Forms.Timer>(main, "timer1").Enabled = false;
             typeof(MainForm).Assembly.GetType("VELNOLIA.Program").GetField("bolFlagMyResume").SetValue(null, false);
             Call(main, "Contrast2");
             Pump(() => (bool)typeof(MainForm).Assembly.GetType("VELNOLIA.Program").GetField("bolFlagMyResume").GetValue(null));

@@ -259,7 +259,8 @@ namespace VELNOLIA
             // Each help link is read from HelpOrService.xml on every click, so edits to the file
             // apply without a restart. A missing file or node throws here.
             doc.Load(Application.StartupPath + "\\Xml\\HelpOrService.xml");
-            System.Diagnostics.Process.Start(doc.SelectSingleNode("HelpOrService/firstUrl").InnerText);
+            // Mono 在 Linux 上不能直接打开网址，交给系统的 xdg-open
+            System.Diagnostics.Process.Start("xdg-open", doc.SelectSingleNode("HelpOrService/firstUrl").InnerText);
         }
 
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -267,7 +268,7 @@ namespace VELNOLIA
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(Application.StartupPath + "\\Xml\\HelpOrService.xml");
-            System.Diagnostics.Process.Start(doc.SelectSingleNode("HelpOrService/secondUrl").InnerText);
+            System.Diagnostics.Process.Start("xdg-open", doc.SelectSingleNode("HelpOrService/secondUrl").InnerText);
         }
 
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -275,7 +276,7 @@ namespace VELNOLIA
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(Application.StartupPath + "\\Xml\\HelpOrService.xml");
-            System.Diagnostics.Process.Start(doc.SelectSingleNode("HelpOrService/thirdUrl").InnerText);
+            System.Diagnostics.Process.Start("xdg-open", doc.SelectSingleNode("HelpOrService/thirdUrl").InnerText);
         }
 
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -284,7 +285,7 @@ namespace VELNOLIA
 
             XmlDocument doc = new XmlDocument();
             doc.Load(Application.StartupPath + "\\Xml\\HelpOrService.xml");
-            System.Diagnostics.Process.Start(doc.SelectSingleNode("HelpOrService/fourthUrl").InnerText);
+            System.Diagnostics.Process.Start("xdg-open", doc.SelectSingleNode("HelpOrService/fourthUrl").InnerText);
         }
     }
 }

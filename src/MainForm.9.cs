@@ -7,12 +7,29 @@ namespace VELNOLIA
     {
         private void picCil_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            ShowCivil(1, picCil, "城市人才协议");
         }
 
         public void picCivil_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            if (intFlag == 0)
+            {
+                MessageBoxEx.Show("请先登录后再进行此项操作！");
+                return;
+            }
+            ShowSection(3);
+            if (Program.bolFlagCivil)
+            {
+                picCil_Click(sender, e);
+            }
+            else
+            {
+                //首次打开先同步公告，同步完成后 client_CityCivilContrastCompleted 放入 Recruitment(1)
+                intCivilFlag = 1;
+                SelectButton(7, picCil);
+                ShowPage(null, "城市人才协议");
+                ContrastCivil();
+            }
         }
 
         private void picClose_Click(object sender, EventArgs e)
@@ -22,22 +39,32 @@ namespace VELNOLIA
 
         public void picEdu_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            ShowCivil(4, picEdu, "教育");
         }
 
         public void picHotWeb_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            if (!(currentUC is UserControls.SearchUC.HotwebsitesUC))
+            {
+                SelectButton(3, picHotWeb);
+                ShowPage(new UserControls.SearchUC.HotwebsitesUC(), "网上百招");
+            }
         }
 
         public void picIns_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            ShowCivil(2, picIns, "事业单位");
         }
 
         public void picManage_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            if (intFlag == 0)
+            {
+                MessageBoxEx.Show("请先登录后再进行此项操作！");
+                return;
+            }
+            ShowSection(2);
+            picResume_Click(sender, e);
         }
 
         private void picMinbox_Click(object sender, EventArgs e)
@@ -47,27 +74,40 @@ namespace VELNOLIA
 
         public void picOffice_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            ShowCivil(3, picOffice, "公务员");
         }
 
         public void picPosition_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            ShowSection(1);
+            picSearch_Click(sender, e);
         }
 
         private void picResume_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            if (!(currentUC is UserControls.ManageUC.ResumeUC.MyResumeUC))
+            {
+                SelectButton(4, picResume);
+                ShowPage(new UserControls.ManageUC.ResumeUC.MyResumeUC(), "我的简历");
+            }
         }
 
         public void picSearchSet_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            if (!(currentUC is UserControls.SearchUC.SearchSetUC))
+            {
+                SelectButton(2, picSearchSet);
+                ShowPage(new UserControls.SearchUC.SearchSetUC(), "搜索器");
+            }
         }
 
         private void picSearch_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            if (!(currentUC is UserControls.SearchUC.PositionSearchUC))
+            {
+                SelectButton(1, picSearch);
+                ShowPage(new UserControls.SearchUC.PositionSearchUC(), "职位搜索");
+            }
         }
 
         private void picClose_MouseHover(object sender, EventArgs e)

@@ -37,6 +37,8 @@ namespace VELNOLIA
             {
                 client = new JobService();
                 client.ResumeContrastCompleted += new ResumeContrastCompletedEventHandler(client_ResumeContrastCompleted);
+                client.CityCivilContrastCompleted += new CityCivilContrastCompletedEventHandler(client_CityCivilContrastCompleted);
+                client.ProvinceCivilContrastCompleted += new ProvinceCivilContrastCompletedEventHandler(client_ProvinceCivilContrastCompleted);
                 client.JobHistoryContrastCompleted += new JobHistoryContrastCompletedEventHandler(client_JobHistoryContrastCompleted);
                 client.HeartbeatCompleted += new HeartbeatCompletedEventHandler(client_HeartbeatCompleted);
                 client.GetTopThreeCompleted += new GetTopThreeCompletedEventHandler(client_GetTopThreeCompleted);
@@ -153,6 +155,7 @@ namespace VELNOLIA
             XmlNode root = xmldoc.SelectSingleNode("BwInfo");
             XmlNode root2 = root.SelectSingleNode("Tags");
             //更新人才城市协议表数据
+            bound.UpdateData("insert into tb_jbxx_personCivil(id) select CVL_SRVC_PSTN_ID from j_civl_srvc_pstn_pbctn where CVL_SRVC_PSTN_ID not in (select id from tb_jbxx_personCivil)");//本地公告还没有协议行的先补上，下面才能按 id 更新
             string sql = null;
             if (root2.ChildNodes.Count > 0)
                 foreach (XmlNode xn in root.SelectSingleNode("Rs").ChildNodes)

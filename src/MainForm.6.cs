@@ -491,7 +491,7 @@ namespace VELNOLIA
                 {
                     foreach (XmlNode xn in Xmldoc.SelectSingleNode("Response").SelectSingleNode("Content").ChildNodes)
                     {
-                        strProvinceSql = "insert into j_civl_srvc_pstn_pbctn(CVL_SRVC_PSTN_ID,RECP_OBJTC_NAME,RECP_CNDTN_NUM,MAJOR,MAJOR_DSCRPTN,CMPT_QLFC_RBUT,PRFNL_QLFC) values('" + xn.SelectSingleNode("CVL_SRVC_PSTN_ID").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("RECP_OBJTC_NAME").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("RECP_CNDTN_NUM").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("MAJOR").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("MAJOR_DSCRPTN").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("CMPT_QLFC_RBUT").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("PRFNL_QLFC").InnerText.Replace("'", "''");// 将得到的数据插入数据库
+                        strProvinceSql = "insert into j_civl_srvc_pstn_pbctn(CVL_SRVC_PSTN_ID,RECP_OBJTC_NAME,RECP_CNDTN_NUM,MAJOR,MAJOR_DSCRPTN,CMPT_QLFC_RBUT,PRFNL_QLFC) values('" + xn.SelectSingleNode("CVL_SRVC_PSTN_ID").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("RECP_OBJTC_NAME").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("RECP_CNDTN_NUM").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("MAJOR").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("MAJOR_DSCRPTN").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("CMPT_QLFC_RBUT").InnerText.Replace("'", "''") + "','" + xn.SelectSingleNode("PRFNL_QLFC").InnerText.Replace("'", "''") + "')";// 将得到的数据插入数据库
 
                         DBC.UpdateData(strProvinceSql);
                     }

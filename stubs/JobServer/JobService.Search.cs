@@ -290,19 +290,21 @@ namespace JobServer
         }
         #endregion
 
-        #region 公务员公告（list 每项 "公告ID,yyyy-MM-dd"，回新的或更新过的）
-        private List<Dictionary<string, string>> ChangedCivil(string[] list)
+        #region 公务员公告（list 每项 "公告ID,收到日期yyyy-MM-dd"，即客户端已有的公告）
+        // held=false：客户端还没有的公告；held=true：客户端已有的公告
+        private List<Dictionary<string, string>> Civil(string[] list, bool held)
         {
             Dictionary<string, DateTime> client = IdTimes(list, ',', null);
-            return db.Rows("SELECT * FROM civil ORDER BY category, id").FindAll(c => !client.ContainsKey(c["id"]) || client[c["id"]] < Time(c["updated"]).Date);
+            return db.Rows("SELECT * FROM civil ORDER BY category, id").FindAll(c => client.ContainsKey(c["id"]) == held);
         }
 
+        // 回客户端还没有的公告的详情（客户端只插入，不更新）
         public string ProvinceCivilContrast(string[] list, string username, string pwd)
         {
             StringBuilder sb = new StringBuilder("<Response><Content>");
             if (Auth(username, pwd) != 0)
             {
-                foreach (Dictionary<string, string> c in ChangedCivil(list))
+                foreach (Dictionary<string, string> c in Civil(list, false))
                 {
                     sb.Append("<row>").Append(E("CVL_SRVC_PSTN_ID", c["id"])).Append(E("RECP_OBJTC_NAME", c["target"])).Append(E("RECP_CNDTN_NUM", c["people"]))
                         .Append(E("MAJOR", c["major"])).Append(E("MAJOR_DSCRPTN", c["major_desc"])).Append(E("CMPT_QLFC_RBUT", c["qualification"]))
@@ -312,14 +314,14 @@ namespace JobServer
             return sb.Append("</Content></Response>").ToString();
         }
 
-        // Tags 列出有变化的类别（1..5），Rs 为这些公告
+        // 回客户端已有的公告的列表项（客户端按 id 更新）：Tags 列出它们的类别（1..5），Rs 为这些公告
         public string CityCivilContrast(string[] list, string username, string pwd)
         {
             StringBuilder tags = new StringBuilder(), rows = new StringBuilder();
             List<string> seen = new List<string>();
             if (Auth(username, pwd) != 0)
             {
-                foreach (Dictionary<string, string> c in ChangedCivil(list))
+                foreach (Dictionary<string, string> c in Civil(list, true))
                 {
                     if (!seen.Contains(c["category"]))
                     {

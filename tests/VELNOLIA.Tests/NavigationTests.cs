@@ -24,6 +24,11 @@ namespace VELNOLIA.Tests
                 Assert.True(Nav.Pic(form, "picCil").Visible && Nav.Pic(form, "picOthers").Visible);
                 Assert.False(Nav.Pic(form, "picSearch").Visible || Nav.Pic(form, "picResume").Visible);
 
+                Nav.Call(form, "picManage_Click");
+                Assert.IsType<VELNOLIA.UserControls.ManageUC.ResumeUC.MyResumeUC>(Assert.Single(Nav.PnlUC(form).Controls));
+                Assert.True(Nav.Pic(form, "picResume").Visible && Nav.Pic(form, "picCollection").Visible);
+                Assert.False(Nav.Pic(form, "picCil").Visible);
+
                 Nav.Call(form, "picPosition_Click");
                 Assert.Same(MainForm.currentUC, Assert.IsType<PositionSearchUC>(Assert.Single(Nav.PnlUC(form).Controls)));
                 Assert.True(Nav.Pic(form, "picSearch").Visible && Nav.Pic(form, "picHotWeb").Visible);

@@ -211,7 +211,7 @@ namespace VELNOLIA
                     {
                         pictureBox6.ImageLocation = Application.StartupPath + @"\Image\addphoto.png";
                     }
-                    if (pictureBox6.ImageLocation == Application.StartupPath + @"\Image\addPhoto.png")//添加照片
+                    if (pictureBox6.ImageLocation == Application.StartupPath + @"\Image\addphoto.png")//添加照片
                     {
                         strExamp = "addPhoto.png";
                     }

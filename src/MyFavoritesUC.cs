@@ -61,7 +61,7 @@ namespace VELNOLIA
                 MessageBoxEx.Show("请先选择要申请的职位！");
                 return;
             }
-            if (LocalDb.Run("select ID from Resume_Baseinfo where ResumeState = '1' and vip_pid = ?", Program.UserID).Rows.Count == 0)
+            if (LocalDb.Run("select ID from Resume_UserMessage where UserID = ?", Program.UserID).Rows.Count == 0)
             {
                 MessageBoxEx.Show("您的帐户中没有用于和企业交流的简历,无法申请职位！");
                 return;

@@ -501,7 +501,7 @@ namespace VELNOLIA.Middle
                         AddResume_UserMessage(_enResume_UserMessage[0]);
                         //简历名称表 ResumeInfo 随之重建
                         UpdateResumeTable("delete from ResumeInfo where UID=?", _enResume_UserMessage[0].UserID);
-                        UpdateResumeTable("insert into ResumeInfo (UID,ResumeName) select UserID,Temp4 from Resume_UserMessage where UserID=?", _enResume_UserMessage[0].UserID);
+                        UpdateResumeTable("insert into ResumeInfo (UID,ResumeName,ID) select UserID,Temp4,ID from Resume_UserMessage where UserID=?", _enResume_UserMessage[0].UserID);
                     }
                     #region 循环插入教育经历
                     for (int i = 0; i < _enResumeEducation.Count; i++)
@@ -840,7 +840,7 @@ namespace VELNOLIA.Middle
             {
                 for (int i = 0; i < oledRR.Rows.Count; i++)
                 {
-                    strRecord.Add(oledRR.Rows[i]["BeginYear"].ToString() + "年" + oledRR.Rows[i]["BeginMonth"].ToString() + "月" + oledRR.Rows[i]["EndYear"].ToString() + "年" + oledRR.Rows[i]["EndMonth"].ToString());
+                    strRecord.Add(oledRR.Rows[i]["BeginYear"].ToString() + "年" + oledRR.Rows[i]["BeginMonth"].ToString() + "月-" + oledRR.Rows[i]["EndYear"].ToString() + "年" + oledRR.Rows[i]["EndMonth"].ToString() + "月");
                     strRecord.Add(oledRR.Rows[i]["SchoolName"].ToString());
                     strRecord.Add(oledRR.Rows[i]["Professional"].ToString());
                     strRecord.Add(oledRR.Rows[i]["Education"].ToString());

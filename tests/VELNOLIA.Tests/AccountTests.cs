@@ -250,6 +250,7 @@ namespace VELNOLIA.Tests
             LogIn(name, "abc123", false).Dispose();
             new JobService().Login(name, Token("abc123"));             //另一个客户端登录同一账户
             MainForm form = new MainForm();
+            Get<System.Windows.Forms.Timer>(form, "timer1").Enabled = false;    //启动计时器会弹出登录框
             using (Messages msg = new Messages())
             {
                 Click(form, "tmrSendMessage_Tick");
@@ -268,6 +269,7 @@ namespace VELNOLIA.Tests
             LogIn(name, "abc123", false).Dispose();
             string dir = Path.Combine(Environment.GetEnvironmentVariable("JOBSERVER_DATA"), "mail");
             MainForm form = new MainForm();
+            Get<System.Windows.Forms.Timer>(form, "timer1").Enabled = false;    //启动计时器会弹出登录框
             using (Messages msg = new Messages())
             {
                 form.llblActivate_LinkClicked(null, null);

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using VELNOLIA.Forms.OtherFrms;
+using VELNOLIA.UserControls.ManageUC.ResumeUC;
 using VELNOLIA.UserControls.SearchUC;
 using Xunit;
 
@@ -40,8 +41,9 @@ namespace VELNOLIA.Tests
             WebClient wc = new WebClient { Encoding = System.Text.Encoding.UTF8 };
             wc.Headers["Content-Type"] = "text/xml; charset=utf-8";
             wc.Headers["SOAPAction"] = "\"http://tempuri.org/IJobService/Register\"";
-            wc.UploadString("http://127.0.0.1:8731/JobService.svc", "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><Register xmlns=\"http://tempuri.org/\"><username>"
+            string reply = wc.UploadString("http://127.0.0.1:8731/JobService.svc", "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><Register xmlns=\"http://tempuri.org/\"><username>"
                 + name + "</username><pwd>" + pwd + "</pwd><email>" + name + "@example.com</email></Register></s:Body></s:Envelope>");
+            SetProgram("UserID", System.Text.RegularExpressions.Regex.Match(reply, "<RegisterResult>(\\d+)<").Groups[1].Value);
             SetProgram("UserName", name);
             SetProgram("UserPwd", pwd);
             SetProgram("State", "2");
@@ -137,6 +139,36 @@ namespace VELNOLIA.Tests
                 Assert.Single(uc.lstAttentioninfos);
                 Assert.Equal("3", uc.lstAttentioninfos[0].lblJobid.Text);
             }
+        }
+
+        [Fact]
+        public void SendResumeAfterUploadIsRecorded()
+        {
+            LoginAndFollow(3);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllText(file, "简历");
+            ResumeTests.PickFile(file);
+            Timer timer = Answer(null);
+            timer.Tick += delegate
+            {
+                foreach (ApplyforPosition f in System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<ApplyforPosition>(Application.OpenForms)))
+                {
+                    if (((Button)typeof(ApplyforPosition).GetField("btnSend", Any).GetValue(f)).Enabled)
+                    {
+                        typeof(ApplyforPosition).GetMethod("btnSend_Click", Any).Invoke(f, new object[] { null, EventArgs.Empty });
+                    }
+                }
+            };
+            typeof(MyResumeUC).GetMethod("btnUpload_Click", Any).Invoke(new MyResumeUC(), new object[] { null, EventArgs.Empty });
+            using (Form host = new Form())
+            {
+                MyJobAttentionUC uc = ShowList(host);
+                Tick(host, 3);
+                typeof(MyJobAttentionUC).GetMethod("btnSendResume_Click", Any).Invoke(uc, new object[] { null, EventArgs.Empty });
+            }
+            timer.Stop();
+            string uid = (string)App.GetType("VELNOLIA.Program").GetField("UserID").GetValue(null);
+            Assert.Contains((string)FollowTable.Rows[0]["职位名称"], new VELNOLIA.ServiceJob.JobService().JobHistoryContrast(new string[0], uid, (string)App.GetType("VELNOLIA.Program").GetField("UserName").GetValue(null), (string)App.GetType("VELNOLIA.Program").GetField("UserPwd").GetValue(null)));
         }
 
         [Fact]

@@ -139,6 +139,34 @@ namespace VELNOLIA.Tests
         }
 
         [Fact]
+        public void ApplyFromFavoritesWithAResumeIsRecorded()
+        {
+            new DataBaseConnection().AddnewData("insert into Collection (collectionID,in_pid,PositionID,EmployerID,EmployerName,Title) values ('c1'," + userId + ",1,'11','北京星辰软件有限公司','Java开发工程师')");
+            new DataBaseConnection().AddnewData("insert into Resume_UserMessage (ID,UserID,Name) values (" + userId + "," + userId + ",'张三')");
+            using (Form host = new Form())
+            {
+                MyFavoritesUC uc = new MyFavoritesUC();
+                host.Controls.Add(uc);
+                host.Show();
+                ((ListView)Field(uc, "lvwFavorites")).Items[0].Selected = true;
+                System.Windows.Forms.Timer send = new System.Windows.Forms.Timer { Interval = 100 };
+                send.Tick += delegate
+                {
+                    ApplyforPosition apply = Application.OpenForms.OfType<ApplyforPosition>().FirstOrDefault();
+                    if (apply != null && ((Button)Field(apply, "btnSend")).Enabled)
+                    {
+                        send.Stop();
+                        Call(apply, "btnSend_Click", null, EventArgs.Empty);
+                    }
+                };
+                send.Start();
+                Call(uc, "btnApply_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal("简历已投递到所选的 1 个职位！", shown.Last());
+            Assert.Contains("Java开发工程师", client.JobHistoryContrast(new string[0], userId, userName, pwd));
+        }
+
+        [Fact]
         public void JobHistorySyncedThenAddedEditedDeleted()
         {
             client.CreateJobHistory(userId, new[] { userId, "京华银行北京分行", "柜员", "出纳", "2025-01-02", "", "", "已投递" }, userName, pwd);

@@ -337,6 +337,8 @@ namespace VELNOLIA.Tests
         {
             Login();
             ApplyJobUpdateorAdd form = NewForm();
+            form.pictureBox6.ImageLocation = System.IO.Path.GetTempFileName() + ".png";
+            new Bitmap(20, 24).Save(form.pictureBox6.ImageLocation);
             // 服务器只收本人ID下的照片，否则回 "-1"
             ProgramType.GetField("UserID").SetValue(null, "0");
             Call(form, "btnSave_Click");

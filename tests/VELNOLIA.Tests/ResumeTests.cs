@@ -101,7 +101,7 @@ namespace VELNOLIA.Tests
         }
 
         // 下一个打开的文件对话框（Mono 的 CommonDialog 窗体）里填入文件名并点"打开"
-        private static void PickFile(string path)
+        internal static void PickFile(string path)
         {
             // 对话框出现后隔一拍再填（其加载会清空文件名），再隔一拍点"打开"
             int step = 0;
@@ -190,6 +190,19 @@ namespace VELNOLIA.Tests
             Assert.Equal(2, Local("select * from Resume_Work where ResumeID=" + id).Rows.Count);
             ListView list = Get<ListView>(new MyResumeUC(), "lvResume");
             Assert.Equal("我的简历A", list.Items[0].Text);
+        }
+
+        [Fact]
+        public void PublicPostIsFilledFromASavedResume()
+        {
+            CreateResume("我的简历F");
+            ApplyJobUpdateorAdd form = new ApplyJobUpdateorAdd();
+            form.Show();
+            form.cboResumes.SelectedItem = "我的简历F";
+            Call(form, "btnScan_Click", null, null);
+            Assert.Equal("张三", form.txt_name.Text);
+            Assert.Equal("zhangsan@example.com", form.txt_email.Text);
+            form.Dispose();
         }
 
         [Fact]

@@ -142,6 +142,12 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             {
                 bool ok, specified;
                 new JobService().UploadResumeWeb(File.ReadAllBytes(dialog.FileName), Path.GetFileName(dialog.FileName), Program.UserName, Program.UserPwd, out ok, out specified);
+                if (ok)
+                {
+                    //我关注的职位的投简历从本地表 Resume 读本人上传的简历
+                    resumeCS.UpdateResumeTable("delete from [Resume] where UserId=?", Program.UserID);
+                    resumeCS.UpdateResumeTable("insert into [Resume] (UserId,ResumeAttachFullName,UserName,SubmitTime) values (?,?,?,?)", Program.UserID, Path.GetFileName(dialog.FileName), Program.UserName, DateTime.Now.ToString());
+                }
                 MessageBoxEx.Show(ok ? "简历上传成功" : "简历上传失败");
             }
         }

@@ -68,7 +68,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             "9",
             "10",
             "11",
-            "Item12"});
+            "12"});
             this.comboBox3.Location = new System.Drawing.Point(296, 5);
             this.comboBox3.Name = "comboBox3";
             this.comboBox3.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2007Silver;
@@ -93,7 +93,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             "9",
             "10",
             "11",
-            "Item12"});
+            "12"});
             this.comboBox2.Location = new System.Drawing.Point(164, 5);
             this.comboBox2.Name = "comboBox2";
             this.comboBox2.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2007Silver;
@@ -389,7 +389,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             "少于50人",
             "50～150人",
             "150～500人",
-            "Item4"});
+            "500人以上"});
             this.comboBox6.Location = new System.Drawing.Point(464, 85);
             this.comboBox6.Name = "comboBox6";
             this.comboBox6.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2007Silver;
@@ -413,7 +413,7 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             "政府机关",
             "非营利机构",
             "创业公司",
-            "Item11"});
+            "外企代表处"});
             this.comboBox7.Location = new System.Drawing.Point(464, 57);
             this.comboBox7.Name = "comboBox7";
             this.comboBox7.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2007Silver;

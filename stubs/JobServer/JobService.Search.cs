@@ -10,10 +10,10 @@ namespace JobServer
         #region 搜索条件 → SQL
         // 客户端的发布时间代码 → 天数（60、100 等为不限）
         private static readonly Dictionary<int, int> PublishDays = new Dictionary<int, int> { { 1, 1 }, { 2, 3 }, { 3, 7 }, { 7, 30 }, { 14, 20 }, { 30, 45 }, { 42, 60 } };
-        // 客户端的工作年限代码 → 要求年限范围（1 为不限）
+        // 客户端的工作年限代码 → 要求年限范围（1 为不限；-1 是客户端对空或不认识的文字的回值，也不限）
         private static readonly Dictionary<int, int[]> WorkYears = new Dictionary<int, int[]> {
             { 2, new[] { 0, 0 } }, { 3, new[] { 1, 3 } }, { 5, new[] { 2, 4 } }, { 8, new[] { 3, 5 } }, { 10, new[] { 5, 10 } },
-            { 0, new[] { 10, 15 } }, { -2, new[] { 15, 20 } }, { -3, new[] { 20, 99 } }, { -1, new[] { 0, 0 } } };
+            { 0, new[] { 10, 15 } }, { -2, new[] { 15, 20 } }, { -3, new[] { 20, 99 } } };
         // 学历：0不限 1初中 2高中 3大专 4本科 5硕士 6博士
         private static readonly string[] Educations = { "不限", "初中", "高中", "大专", "本科", "硕士", "博士" };
         // 工作性质：1一次性 2长期 3见习
@@ -103,11 +103,11 @@ namespace JobServer
         #endregion
 
         #region 职位搜索
+        // 搜索与翻页不需登录（访客同样回复）
         // 回复 "总数@<l><Rows><Row>城市ID_条数</Row>…</Rows></l>"
         public string SeachJobInfoFirst(string city, string JobType, string Industry, int publishTime, int workyear, int beginSalary, int endSalary,
             string companyIndustry, int education, string workType, string Jobkeyword, string Comkeyword, string delkeyword, int pageSize, string username, string pwd)
         {
-            if (Auth(username, pwd) == 0) return "0@<l><Rows/></l>";
             List<Dictionary<string, string>> jobs = FindJobs(city, JobType, Industry, publishTime, workyear, beginSalary, endSalary, companyIndustry, education, workType, Jobkeyword, Comkeyword, delkeyword);
             SortedDictionary<int, int> facets = new SortedDictionary<int, int>();
             foreach (Dictionary<string, string> j in jobs)
@@ -128,25 +128,22 @@ namespace JobServer
             string companyIndustry, int education, string workType, string Jobkeyword, string Comkeyword, string delkeyword, string[] tablelist, string username, string pwd)
         {
             List<Dictionary<string, string>> rows = new List<Dictionary<string, string>>();
-            if (Auth(username, pwd) != 0)
+            List<Dictionary<string, string>> jobs = FindJobs(city, JobType, Industry, -1, workyear, beginSalary, endSalary, companyIndustry, education, workType, Jobkeyword, Comkeyword, delkeyword);
+            if (tablelist == null || tablelist.Length == 0)
             {
-                List<Dictionary<string, string>> jobs = FindJobs(city, JobType, Industry, -1, workyear, beginSalary, endSalary, companyIndustry, education, workType, Jobkeyword, Comkeyword, delkeyword);
-                if (tablelist == null || tablelist.Length == 0)
+                rows = jobs;
+            }
+            foreach (string item in tablelist ?? new string[0])
+            {
+                string[] part = (item ?? "").Split('_');
+                List<Dictionary<string, string>> inCity = jobs.FindAll(j => j["city_id"] == part[0]);
+                int skip, take;
+                if (part.Length == 3 && int.TryParse(part[1], out skip) && int.TryParse(part[2], out take))
                 {
-                    rows = jobs;
+                    skip = Math.Min(Math.Max(skip, 0), inCity.Count);
+                    inCity = inCity.GetRange(skip, Math.Max(0, Math.Min(take, inCity.Count - skip)));
                 }
-                foreach (string item in tablelist ?? new string[0])
-                {
-                    string[] part = (item ?? "").Split('_');
-                    List<Dictionary<string, string>> inCity = jobs.FindAll(j => j["city_id"] == part[0]);
-                    int skip, take;
-                    if (part.Length == 3 && int.TryParse(part[1], out skip) && int.TryParse(part[2], out take))
-                    {
-                        skip = Math.Min(Math.Max(skip, 0), inCity.Count);
-                        inCity = inCity.GetRange(skip, Math.Max(0, Math.Min(take, inCity.Count - skip)));
-                    }
-                    rows.AddRange(inCity);
-                }
+                rows.AddRange(inCity);
             }
             StringBuilder sb = new StringBuilder("<l><emList><EntityName>JobInfoLists</EntityName><EntityAttribute>null</EntityAttribute></emList><Rows>");
             foreach (Dictionary<string, string> j in rows)

@@ -230,6 +230,46 @@ namespace VELNOLIA.Tests
             Assert.Equal("共13条 第2/2页", ((PageControl)Get(frm, "pgCtl")).lbInfo.Text);
         }
 
+        // 未登录也能搜索：服务器对访客同样回复职位并分页
+        [Fact]
+        public void GuestSearchListsTheJobsWithPaging()
+        {
+            MainForm.intFlag = 0;
+            Set("UserName", "");
+            FrmSearchList frm = Open();
+            Assert.Equal("共13条 第1/2页", ((PageControl)Get(frm, "pgCtl")).lbInfo.Text);
+            Call(frm, "pgCtl_Con_BtnNext_click", null, null);
+            Pump(() => Loaded(frm));
+            Assert.Equal(3, Rows(frm).Count);
+        }
+
+        // 从最近搜索重新搜索：空的工作年限（-1）不作条件
+        [Fact]
+        public void RecentSearchRerunListsTheSameJobs()
+        {
+            Form host = new Form();
+            PositionSearchUC uc = new PositionSearchUC();
+            host.Controls.Add(uc);
+            host.Show();
+            string info = null;
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                FrmSearchList frm = Application.OpenForms.OfType<FrmSearchList>().FirstOrDefault();
+                if (frm != null && Loaded(frm))
+                {
+                    t.Stop();
+                    info = ((PageControl)Get(frm, "pgCtl")).lbInfo.Text;
+                    Call(frm, "btnResearch_Click", null, null);
+                }
+            };
+            t.Start();
+            uc._DosearchByTag("::滨海新区:不限:::::::;");
+            t.Dispose();
+            Assert.Equal("共13条 第1/2页", info);
+            host.Dispose();
+        }
+
         [Fact]
         public void SearchWithinResultsKeepsThoseWithTheWord()
         {

@@ -103,7 +103,8 @@ namespace VELNOLIA
 
         private void picSearch_Click(object sender, EventArgs e)
         {
-            if (!(currentUC is UserControls.SearchUC.PositionSearchUC))
+            //我关注的职位、搜索历史等页显示在隐藏的搜索页旁边：搜索页不可见时也换回
+            if (!(currentUC is UserControls.SearchUC.PositionSearchUC && currentUC.Visible))
             {
                 SelectButton(1, picSearch);
                 ShowPage(new UserControls.SearchUC.PositionSearchUC(), "职位搜索");

@@ -40,6 +40,25 @@ namespace VELNOLIA.Tests
             }
         }
 
+        // 我关注的职位显示在隐藏的搜索页旁时，职位搜索 换回搜索页
+        [Fact]
+        public void SearchTabBringsTheSearchPageBack()
+        {
+            MainForm form = Nav.NewMainForm(1);
+            Nav.SetProgram("dtblMyjobAttention", new System.Data.DataTable());    //Program.Main 建的关注表（此处为空）
+            try
+            {
+                Nav.Call(form, "picPosition_Click");
+                ((PositionSearchUC)MainForm.currentUC).picHanghead2_Click(null, EventArgs.Empty);
+                Nav.Call(form, "picSearch_Click");
+                Assert.IsType<PositionSearchUC>(Assert.Single(Nav.PnlUC(form).Controls.Cast<Control>(), c => c.Visible));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
         // 未登录时公务员栏目不打开：提示先登录，页面与按钮不变
         [Fact]
         public void CivilTabAsksGuestsToLogInFirst()

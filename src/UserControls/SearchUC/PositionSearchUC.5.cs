@@ -91,12 +91,12 @@ namespace VELNOLIA.UserControls.SearchUC
                     
                     //处理这些字段
                     //类型
-                    if(btnSelectJobtype.Text!="请选择职能类型！"){
+                    if(btnSelectJobtype.Text!="选择职位类别　　　　　　　　　　　　　　…"){
                         strcondition += btnSelectJobtype.Text;
                     }
                     strcondition += ":";
                     //行业
-                    if(btnSelectJobindustry.Text!="请选择期望行业！"){
+                    if(btnSelectJobindustry.Text!="选择行业　　　　　　　　　　　　　　…"){
                         strcondition += btnSelectJobindustry.Text;
                     }
                     strcondition += ":";

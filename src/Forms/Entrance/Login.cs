@@ -502,6 +502,8 @@ namespace VELNOLIA.Forms.Entrance
                 {
                     MessageBoxEx.Show("星途有限公司由于受'非典'的影响股权发生变动，所有软件账号暂时停用，正在补偿中，" + "\r\n" + "由此对您带来的不便，我们深感歉意");
                     System.Windows.Forms.Application.Exit();
+                    // Mono 中登录框的模态循环收下退出消息，外层 Application.Run 不返回，进程会留下；在此结束进程
+                    Environment.Exit(0);
                     return;
                 }
                 //记住密码

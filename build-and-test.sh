@@ -13,7 +13,9 @@ trap 'kill $server 2>/dev/null; rm -rf "$data"' EXIT
 for i in $(seq 100); do (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null && break; sleep 0.2; done
 cd "$out"
 set +e
-HOME="$data" xvfb-run -a env MONO_IOMAP=all JOBSERVER_DATA="$data" mono xunit.console.exe VELNOLIA.Tests.dll -noappdomain -parallel none | tee "$data/tests.log"
+# 测试文件放在空的临时目录：Mono 的文件对话框为所在目录的图片做缩略图，关闭时可能与之死锁
+mkdir "$data/tmp"
+HOME="$data" TMPDIR="$data/tmp" xvfb-run -a env MONO_IOMAP=all JOBSERVER_DATA="$data" mono xunit.console.exe VELNOLIA.Tests.dll -noappdomain -parallel none | tee "$data/tests.log"
 rc=${PIPESTATUS[0]}
 set -e
 grep -oE 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+' "$data/tests.log" | tail -1 | awk -F'[:,] *' '{print $2-$6 " passed, " $6 " failed"}'

@@ -142,7 +142,7 @@ namespace VELNOLIA.Tests
         public void ApplyFromFavoritesWithAResumeIsRecorded()
         {
             new DataBaseConnection().AddnewData("insert into Collection (collectionID,in_pid,PositionID,EmployerID,EmployerName,Title) values ('c1'," + userId + ",1,'11','北京星辰软件有限公司','Java开发工程师')");
-            new DataBaseConnection().AddnewData("insert into Resume_UserMessage (ID,UserID,Name) values (" + userId + "," + userId + ",'张三')");
+            new DataBaseConnection().AddnewData("insert into Resume_UserMessage (ID,UserID,Name) values (-" + userId + "," + userId + ",'张三')");
             using (Form host = new Form())
             {
                 MyFavoritesUC uc = new MyFavoritesUC();

@@ -166,7 +166,7 @@ namespace VELNOLIA.Tests
         public void HomePageSavesNamedSearchShownInMySearchAndOnSearchSetPage()
         {
             string userId = LogIn("save");
-            new DataBaseConnection().AddnewData("insert into Resume_UserMessage(ID,UserID,Name) values(1," + userId + ",'张三')");
+            new DataBaseConnection().AddnewData("insert into Resume_UserMessage(ID,UserID,Name) values(-1," + userId + ",'张三')");
             PositionSearchUC uc = HomePage("会计方案");
             List<string> messages = CloseDialogs();
             Call(uc, "btnSaveAsPersonal_Click");
@@ -269,7 +269,7 @@ namespace VELNOLIA.Tests
         public void HomePageRefusesEmptyNameAndNameAlreadySavedLocally()
         {
             string userId = LogIn("dup");
-            new DataBaseConnection().AddnewData("insert into Resume_UserMessage(ID,UserID,Name) values(1," + userId + ",'李四')");
+            new DataBaseConnection().AddnewData("insert into Resume_UserMessage(ID,UserID,Name) values(-1," + userId + ",'李四')");
             SavePlan(userId, "::::::::Java:", "已有方案");
             List<string> messages = CloseDialogs();
             Call(HomePage(""), "btnSaveAsPersonal_Click");

@@ -364,7 +364,7 @@ namespace VELNOLIA.Tests
             Check(frm, "护士", "药剂师");
             Call(frm, "llbl_ApplyForJob_LinkClicked", null, null);
             Assert.Equal(new[] { "您的帐户中没有用于和企业交流的简历,无法申请职位！" }, messages);
-            new DataBaseConnection().AddnewData("insert into Resume_UserMessage(ID,UserID,Name) values(" + Prog("UserID") + "," + Prog("UserID") + ",'张三')");
+            new DataBaseConnection().AddnewData("insert into Resume_UserMessage(ID,UserID,Name) values(-" + Prog("UserID") + "," + Prog("UserID") + ",'张三')");
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
             t.Tick += delegate
             {

@@ -63,11 +63,11 @@ namespace VELNOLIA
                             // Any sub-position containing "其他" is shown with one fixed label.
                             if (lstitem2[w].ToString().Contains("其他"))
                             {
-                                newDr1["子职位"] = "其他（以邮件形式发送）";
+                                newDr1["职位"] = "其他（以邮件形式发送）";
                             }
                             else
                             {
-                                newDr1["子职位"] = lstitem2[w].ToString();
+                                newDr1["职位"] = lstitem2[w].ToString();
                             }
                             fordtview.Rows.Add(newDr1);
                         }
@@ -128,11 +128,11 @@ namespace VELNOLIA
                             System.Data.DataRow newDr1 = fordtview1.NewRow();
                             if (lstitem211[w].ToString().Contains("其他"))
                             {
-                                newDr1["子职位"] = "其他（以邮件形式发送）";
+                                newDr1["职位"] = "其他（以邮件形式发送）";
                             }
                             else
                             {
-                                newDr1["子职位"] = lstitem211[w].ToString();
+                                newDr1["职位"] = lstitem211[w].ToString();
                             }
 
                             fordtview1.Rows.Add(newDr1);

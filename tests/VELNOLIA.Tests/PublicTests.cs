@@ -311,6 +311,26 @@ namespace VELNOLIA.Tests
         }
 
         [Fact]
+        public void JobPickerReopenedListsTheChosenCategorysJobs()
+        {
+            ApplyJobUpdateorAdd form = new ApplyJobUpdateorAdd();
+            form.Show();
+            form.kryptonButton7.Text = "计算机、互联网";
+            List<string> jobs = null;
+            step = () =>
+            {
+                Forms.FormJob.FrmJobtype picker = Open<Forms.FormJob.FrmJobtype>();
+                if (picker == null) return false;
+                jobs = Get<CheckedListBox>(picker, "clboxJobitem").Items.Cast<object>().Select(o => o.ToString()).ToList();
+                picker.DialogResult = DialogResult.Cancel;
+                return true;
+            };
+            Call(form, "kryptonButton7_Click");
+            Assert.Contains("软件工程师", jobs);
+            form.Dispose();
+        }
+
+        [Fact]
         public void EmptyNameIsRefused()
         {
             Login();

@@ -42,7 +42,7 @@ namespace VELNOLIA
 
                 myCon.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
 
                 // The connection is closed only if it had reached the Open state before the
@@ -51,7 +51,8 @@ namespace VELNOLIA
                 {
                     myCon.Close();
                 }
-
+                MessageBox.Show(ex.Message);
+                return;
             }
 
             for (int q = 0; q < ds.Tables[0].Rows.Count; q++)

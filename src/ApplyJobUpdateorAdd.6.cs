@@ -22,12 +22,14 @@ namespace VELNOLIA
                 new OleDbDataAdapter(myCom).Fill(ds);
                 myCon.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 if (myCon.State == ConnectionState.Open)
                 {
                     myCon.Close();
                 }
+                MessageBox.Show(ex.Message);
+                return;
             }
             for (int q = 0; q < ds.Tables[0].Rows.Count; q++)
             {

@@ -287,6 +287,8 @@ namespace VELNOLIA.Forms.Manage.Resume
                 {
                     myConn.Close();
                 }
+                MessageBoxEx.Show(e1.Message);
+                return;
             }
             for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
             {

@@ -1022,7 +1022,7 @@ namespace VELNOLIA
 
         {
 
-            if (pictureBox6.ImageLocation != string.Empty || pictureBox6.ImageLocation != null)
+            if (!string.IsNullOrEmpty(pictureBox6.ImageLocation))
 
             {
 

@@ -744,13 +744,13 @@ namespace VELNOLIA.Forms.Manage.Resume
                                     }
 
                                 }
+                                hsTag.Clear();
                                 foreach (Control cc in panel_work.Controls)
                                 {
                                     if (cc.Tag != null)
                                     {
-                                        // Work Tags are added to hsTag, which may still hold
-                                        // leftover education IDs. Hashtable.Add throws if a key is
-                                        // already present.
+                                        // Work Tags are added to hsTag, which is emptied first so
+                                        // no education ID remains in it.
                                         hsTag.Add(cc.Tag, null);
                                     }
                                 }
@@ -858,9 +858,10 @@ namespace VELNOLIA.Forms.Manage.Resume
                 }
                 catch (Exception eee)
                 {
-                    // Inner failures are reported to the service without a message box. A failure
+                    // Inner failures are shown to the user and reported to the service. A failure
                     // of the report itself is ignored.
                     ex = eee;
+                    MessageBoxEx.Show("对不起，程序出错，请检查是否按要求填写，并请联系技术服务工程师。");
                     try
                     {
                         //报错

@@ -337,12 +337,12 @@ namespace VELNOLIA.Forms.OtherFrms
         {
             if (e.KeyCode == Keys.Right)
             {
-                intStepnum++;
+                intStepnum = intStepnum == 20 ? 11 : intStepnum + 1;
                 timer1.Enabled = true;
             }
             if (e.KeyCode == Keys.Left)
             {
-                intStepnum--;
+                intStepnum = intStepnum == 11 ? 20 : (intStepnum == 20 ? 10 : intStepnum - 1);
                 // Going back is drawn by timer2, whose cases place the window and the view as if
                 // arriving from the following step.
                 timer2.Enabled = true;

@@ -400,7 +400,20 @@ namespace VELNOLIA.Forms.PositionSearch
             #region 在客户端建立datatable
             // Clone gives an empty table with the same columns as the current list.
             DataTable dtblShow = dtShowdgv.Clone();
-            string ReturnMsg = e.Result;
+            string ReturnMsg = "";
+            try
+            {
+                ReturnMsg = e.Result;
+            }
+            catch (Exception)
+            {
+                MessageBoxEx.Show("搜索服务失败!");
+                btnSearchInResults.Enabled = true;
+                btnResearch.Enabled = true;
+                btnDeleteInResult.Enabled = true;
+                tvwList.Enabled = true;
+                return;
+            }
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.LoadXml(ReturnMsg);
             // An empty Rows node sets the record count to zero, so the pager below is built with

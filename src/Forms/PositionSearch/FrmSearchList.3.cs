@@ -14,7 +14,8 @@ namespace VELNOLIA.Forms.PositionSearch
         {
           
                 // Search, filter and tree input are disabled while the page is rebuilt and the
-                // history updated. They are re-enabled only at the end of this handler.
+                // history updated. They are re-enabled at the end of this handler, or when the reply
+                // cannot be read.
                 btnSearchInResults.Enabled = false;
                 btnResearch.Enabled = false;
                 btnDeleteInResult.Enabled = false;
@@ -24,7 +25,20 @@ namespace VELNOLIA.Forms.PositionSearch
                 // Clone copies the column schema only, so the page is rebuilt from an empty table
                 // with the same columns as the grid source.
                 DataTable dtbl = dtShowdgv.Clone();
-                string strResult = e.Result;
+                string strResult = "";
+                try
+                {
+                    strResult = e.Result;
+                }
+                catch (Exception)
+                {
+                    MessageBoxEx.Show("搜索服务失败!");
+                    btnSearchInResults.Enabled = true;
+                    btnResearch.Enabled = true;
+                    btnDeleteInResult.Enabled = true;
+                    tvwList.Enabled = true;
+                    return;
+                }
                 XmlDocument docXml = new XmlDocument();
                 docXml.LoadXml(strResult);
 

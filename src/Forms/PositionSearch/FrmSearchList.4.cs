@@ -334,8 +334,8 @@ namespace VELNOLIA.Forms.PositionSearch
         private void client44_SeachJobInfoCompleted4( object sender, SeachJobInfoCompletedEventArgs e )
         {
             // Search buttons, the tree and the pager's previous/next links are disabled while the
-            // grid and pager are rebuilt. They are re-enabled only at the end of this handler, so
-            // an exception in between leaves them disabled.
+            // grid and pager are rebuilt. They are re-enabled at the end of this handler, or when
+            // the reply cannot be read.
             this.btnSearchInResults.Enabled = false;
             this.btnResearch.Enabled = false;
             this.btnDeleteInResult.Enabled = false;
@@ -351,7 +351,27 @@ namespace VELNOLIA.Forms.PositionSearch
             // The page table copies the schema of dtShowdgv, so the columns filled below must
             // exist there. The zero-record path above is what builds that schema.
             DataTable dt = dtShowdgv.Clone();
-            string str = e.Result;
+            string str = "";
+            try
+            {
+                str = e.Result;
+            }
+            catch (Exception)
+            {
+                MessageBoxEx.Show("搜索服务失败!");
+                foreach( Control con in pgCtl.Controls )
+                {
+                    if( con.Name == "btnpre" || con.Name == "btnnext" )
+                    {
+                        con.Enabled = true;
+                    }
+                }
+                this.btnSearchInResults.Enabled = true;
+                this.btnResearch.Enabled = true;
+                this.btnDeleteInResult.Enabled = true;
+                this.tvwList.Enabled = true;
+                return;
+            }
             XmlDocument document = new XmlDocument();              //用来解析服务器返回的XML字符串
             document.LoadXml(str);
             // An empty Rows node forces the record count to 0, which makes the page count below 0.

@@ -36,6 +36,10 @@ namespace VELNOLIA.Forms.PositionSearch
 				catch (Exception ex)
 				{
 					MessageBoxEx.Show("搜索出错，请稍后！");
+					btnSearchInResults.Enabled = true;
+					btnResearch.Enabled = true;
+					btnDeleteInResult.Enabled = true;
+					tvwList.Enabled = true;
 					return;
 				}
 				XmlDocument xmlDoc = new XmlDocument();

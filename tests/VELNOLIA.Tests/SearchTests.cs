@@ -327,11 +327,25 @@ namespace VELNOLIA.Tests
             Assert.Equal(new[] { "非常抱歉，该软件已过使用期限，请联系软件供应商获取授权。" }, messages);
             Assert.Empty(Application.OpenForms.OfType<SearchDetail>());
             MainForm.intFlag = 1;
+            // 详情窗口是模态的：显示期间由定时器读出并关上
+            string company = null, text = null;
+            System.Windows.Forms.Timer reader = new System.Windows.Forms.Timer { Interval = 50 };
+            reader.Tick += delegate
+            {
+                SearchDetail detail = Application.OpenForms.OfType<SearchDetail>().SingleOrDefault();
+                if (detail != null && ((Label)Get(detail, "lblTitle")).Text == "护士")
+                {
+                    reader.Stop();
+                    company = ((Label)Get(detail, "lblCompany")).Text;
+                    text = ((TextBox)Get(detail, "txtDetail")).Text;
+                    detail.Close();
+                }
+            };
+            reader.Start();
             frm.showToSearchDetails(new[] { row.label8.Text, row.label9.Text, row.label6.Text });
-            SearchDetail detail = Application.OpenForms.OfType<SearchDetail>().Single();
-            Pump(() => ((Label)Get(detail, "lblTitle")).Text == "护士");
-            Assert.Equal("滨海新区人民医院", ((Label)Get(detail, "lblCompany")).Text);
-            Assert.Contains("所属行业：医疗、护理", ((TextBox)Get(detail, "txtDetail")).Text);
+            reader.Dispose();
+            Assert.Equal("滨海新区人民医院", company);
+            Assert.Contains("所属行业：医疗、护理", text);
         }
 
         [Fact]

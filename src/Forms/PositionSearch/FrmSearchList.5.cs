@@ -497,7 +497,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 int jobid = int.Parse(strS[2]);
                 SearchDetail frmSearchDetail = new SearchDetail();
                 frmSearchDetail.IntJobid = jobid;
-                frmSearchDetail.Show();
+                frmSearchDetail.StartPosition = FormStartPosition.Manual;
                 // The details window opens 25 px above this form, clamped at the top to 0. It also
                 // opens 100 px to its right, but is pulled back so a window 860 px wide stays
                 // within the primary screen's working area.
@@ -512,9 +512,9 @@ namespace VELNOLIA.Forms.PositionSearch
                     frmX = Screen.PrimaryScreen.WorkingArea.Width - 860;
                 }
                 frmSearchDetail.Location = new System.Drawing.Point(frmX, frmY);
-                // The result is read as soon as Show returns. The collection list is refreshed
+                // The result is read once the modal window closes. The collection list is refreshed
                 // only when that result is OK.
-                DialogResult dr = frmSearchDetail.DialogResult;
+                DialogResult dr = frmSearchDetail.ShowDialog();
                 if (dr == DialogResult.OK)
                 {
                     showCollection();

@@ -125,6 +125,7 @@ namespace VELNOLIA.Forms.PositionSearch
             }
             catch (Exception)
             {
+                intAddFnumber = intAddFnumber + 1;
                 if (intAddFnumber == intAddFavoritesnumber)
                 {
                     MessageBoxEx.Show("网速过慢或网络异常断开，请重新添加收藏！");
@@ -133,9 +134,13 @@ namespace VELNOLIA.Forms.PositionSearch
             }
 
             string[] arr = strResult.Split(',');
+            if (arr.Length < 3)
+            {
+                return;
+            }
             string strcollectionID = arr[0];
-            string strPositionNAME = arr[1];
-            string strPositionNo = arr[2];
+            string strPositionNAME = string.Join(",", arr, 1, arr.Length - 2);
+            string strPositionNo = arr[arr.Length - 1];
             try
             {
                 DataRow[] dr2s = dtSelectedRecords.Select("PositionNo='" + strPositionNo.Replace("\'", "\'\'") + "'");

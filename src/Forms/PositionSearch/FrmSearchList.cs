@@ -18,7 +18,7 @@ namespace VELNOLIA.Forms.PositionSearch
 			try
 			{
 				// The search buttons and the tree stay disabled while the table is rebuilt. They
-				// are enabled again only after the rows are shown successfully.
+				// are enabled again after the rows are shown or when there is nothing to show.
 				btnSearchInResults.Enabled = false;
 				btnResearch.Enabled = false;
 				btnDeleteInResult.Enabled = false;
@@ -51,6 +51,10 @@ namespace VELNOLIA.Forms.PositionSearch
 					loadUC1.Visible = false;
 					blnIsAdded = true;
 					timer2.Enabled = false;
+					btnSearchInResults.Enabled = true;
+					btnResearch.Enabled = true;
+					btnDeleteInResult.Enabled = true;
+					tvwList.Enabled = true;
 					return;
 				}
 				foreach (XmlNode pnode in xmlDoc.SelectSingleNode("xml").SelectSingleNode("RowList").ChildNodes)

@@ -110,7 +110,7 @@ namespace VELNOLIA
                 this.Close();
                 return;
             }
-            System.IO.FileStream fsObj = new System.IO.FileStream(Application.StartupPath + "\\VELNOLIA_Upgrade.exe", System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+            System.IO.FileStream fsObj = new System.IO.FileStream(Application.StartupPath + "\\VELNOLIA_Upgrade.exe", System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
             fsObj.Write(returnValue, 0, returnValue.Length);
             fsObj.Close();
             System.Diagnostics.Process.Start(Application.StartupPath + "\\VELNOLIA_Upgrade.exe");

@@ -44,9 +44,17 @@ namespace VELNOLIA
                 return;
             }
             string strSourceID = "";
-            // LoadXml throws on an empty or malformed result. Nothing catches it here, so the flag
-            // stays unset.
-            xmldoc.LoadXml(strResult);
+            // LoadXml throws on an empty or malformed result. The handler then reports the failure
+            // and stops, so the flag stays unset.
+            try
+            {
+                xmldoc.LoadXml(strResult);
+            }
+            catch (Exception ex)
+            {
+                MessageBoxEx.Show("同步公共收藏列表失败，请重新登录！");
+                return;
+            }
             foreach (XmlNode xmlnode in xmldoc.SelectSingleNode("JobSvr").SelectSingleNode("PublicJobList").ChildNodes)
             {
                 // A Warn node sits among the job nodes and carries no job data, so it is skipped.

@@ -467,7 +467,7 @@ namespace VELNOLIA.Middle
                     string enResume_LanguageID = null;
                     for (int i = 1; i < strs.Length; i++)
                     {
-                        if (strs[i].Contains("ID"))
+                        if (strs[i].Contains("ID") && !strs[i].Contains("workID") && !strs[i].Contains("intentionID") && !strs[i].Contains("languageID"))
                         {
                             //enResume_Education
                             enResume_EducationID = strs[i].Split(':')[1];
@@ -498,7 +498,7 @@ namespace VELNOLIA.Middle
                     {
                         _enResume_UserMessage[0].SubmitTime = DateTime.Parse(strs[0]);
                         _enResume_UserMessage[0].ID = int.Parse(resumeID);
-                        AddResume_UserMessage(_enResume_UserMessage[0]);
+                        result1.Add(AddResume_UserMessage(_enResume_UserMessage[0]));
                         //简历名称表 ResumeInfo 随之重建
                         UpdateResumeTable("delete from ResumeInfo where UID=?", _enResume_UserMessage[0].UserID);
                         UpdateResumeTable("insert into ResumeInfo (UID,ResumeName,ID) select UserID,Temp4,ID from Resume_UserMessage where UserID=?", _enResume_UserMessage[0].UserID);
@@ -540,7 +540,7 @@ namespace VELNOLIA.Middle
                         }
                     }
                     #endregion
-                    bol = true;
+                    bol = !result1.Contains("999") && !result2.Contains("999") && !result4.Contains("999") && !result5.Contains("999");
                 }
                 else
                 {

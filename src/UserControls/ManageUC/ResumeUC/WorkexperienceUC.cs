@@ -356,9 +356,11 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             lbl_number.Text = richTextBox1.Text.Length.ToString();
         }
         private void textBox2_Enter(object sender, EventArgs e) {
-            // Clears on every focus, not only the first, so text typed earlier is discarded when
-            // the box is entered again.
-            textBox2.Text = "";
+            // Clears on focus only while the user has not typed anything, so earlier input is kept
+            // when the box is entered again.
+            if (!textBox2.Modified) {
+                textBox2.Text = "";
+            }
         }
         private void SetFont() {
             foreach (Control c in panel1.Controls) {

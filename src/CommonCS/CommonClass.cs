@@ -11,7 +11,6 @@ using System.Web.UI.WebControls;
 using VELNOLIA;
 using Microsoft.Office.Interop.Word;
 using WORD = Microsoft.Office.Interop.Word;
-using Werfu = Microsoft.Office.Interop.Word.Shape;
 
 
 namespace CommonCS
@@ -542,7 +541,7 @@ namespace CommonCS
                     // photo only when no other inline shape comes before the bookmark.
                     doc.Application.ActiveDocument.InlineShapes[1].Width = 90;
                     doc.Application.ActiveDocument.InlineShapes[1].Height = 100;
-                    Werfu wrapFm = doc.Application.ActiveDocument.InlineShapes[1].ConvertToShape();
+                    WORD.Shape wrapFm = doc.Application.ActiveDocument.InlineShapes[1].ConvertToShape();
                     wrapFm.WrapFormat.Type = WdWrapType.wdWrapTight;
                 }
                 #endregion

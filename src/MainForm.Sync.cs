@@ -226,7 +226,7 @@ namespace VELNOLIA
                     Program.dtblMyjobAttention.Clear();
                     if (!Program.bolFlagMyResume)
                     {
-                        Contrast2();
+                        ContrastResume();
                     }
                     if (!Program.bolFlagMySearch)
                     {
@@ -391,7 +391,7 @@ namespace VELNOLIA
 
         //我的求职信息和我的关注对比
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void Contrast2()
+        private void ContrastResume()
         {
             try
             {

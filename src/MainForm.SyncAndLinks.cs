@@ -277,7 +277,7 @@ namespace VELNOLIA
                         Program.bolFlagCivil = false;
                         if (!Program.bolFlagMyResume)
                         {
-                            Contrast2();
+                            ContrastResume();
                         }
                         if (!Program.bolFlagMySearch)
                         {
@@ -518,7 +518,7 @@ namespace VELNOLIA
                 // clear the flags first.
                 if (!Program.bolFlagMyResume)
                 {
-                    Contrast2();
+                    ContrastResume();
                 }
                 if (!Program.bolFlagMySearch)
                 {

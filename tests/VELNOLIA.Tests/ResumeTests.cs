@@ -314,11 +314,11 @@ namespace VELNOLIA.Tests
             {
                 db.deleteData("delete from " + table + id);
             }
-            // 登录后的档案对比（MainForm.Contrast2 → ResumeContrast）
+            // 登录后的档案对比（MainForm.ContrastResume → ResumeContrast）
             MainForm main = new MainForm();
             Get<System.Windows.Forms.Timer>(main, "timer1").Enabled = false;
             typeof(MainForm).Assembly.GetType("VELNOLIA.Program").GetField("bolFlagMyResume").SetValue(null, false);
-            Call(main, "Contrast2");
+            Call(main, "ContrastResume");
             Pump(() => (bool)typeof(MainForm).Assembly.GetType("VELNOLIA.Program").GetField("bolFlagMyResume").GetValue(null));
             Assert.Equal("我的简历D", Local("select 备注 from ygda where 编号=" + id).Rows[0][0]);
             // 我的简历：本地没有的从服务器取回并列出

@@ -212,11 +212,10 @@ namespace VELNOLIA.UserControls.SearchUC
         public void picHanghead3_Click(object sender, EventArgs e)
         {
             bool blnIsHas = false;
-            // A sibling is matched by its control Name "SearchHistoryUC". The type it is cast to
-            // is spelled SearhHistoryUC.
+            // A sibling is matched by the Name the page gives itself, "SearhHistoryUC".
             foreach (Control control in this.Parent.Controls)
             {
-                if (control.Name == "SearchHistoryUC")
+                if (control.Name == "SearhHistoryUC")
                 {
                     ((SearhHistoryUC)control).DtblNewsearchConditions = dtblNewsearchConditions;
                     ((SearhHistoryUC)control)._showSearchHistoryList();

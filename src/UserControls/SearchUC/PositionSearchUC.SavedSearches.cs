@@ -822,6 +822,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 if (c.Name == "SearhHistoryUC")
                 {
                     ((SearhHistoryUC)c).DtblNewsearchConditions = dtblNewsearchConditions;
+                    ((SearhHistoryUC)c)._showSearchHistoryList();
                     c.Visible = true;
                     blnflag = true;
                 }

@@ -626,18 +626,20 @@ namespace VELNOLIA.UserControls.SearchUC
                 strindustryIDs = null;
 
             }
+            // 记录里是首页的文字，用首页搜索时的代码表换成代码
+            PositionSearchUC home = new PositionSearchUC();
             //c.取值发布时间
             string strPublishtime = searchconditions[3];
-            int intPublishTime = SetPublishedTime(strPublishtime);
+            int intPublishTime = home.SetPublishedTime(strPublishtime);
 
             //d.取值工作年限
             string strWorkyear = searchconditions[4];
-            int intWorkyear = SetWorkYear(strWorkyear);
+            int intWorkyear = home.SetWorkYear(strWorkyear);
 
             //e.取值工资待遇
             string strMonthsalary = searchconditions[5];
             // 工资范围
-            int[] intSalary = SetSalary(strMonthsalary);
+            int[] intSalary = home.SetSalary(strMonthsalary);
             int intBeginSalary = intSalary[0];
             int intEndSalary = intSalary[1];
 
@@ -647,18 +649,18 @@ namespace VELNOLIA.UserControls.SearchUC
             // applies to job style below.
             if (searchconditions[6] != "不限" && searchconditions[6] != "")
             {
-                strCompanynature = SetComNature(searchconditions[6]);
+                strCompanynature = home.SetComNature(searchconditions[6]);
             }
 
             //g.取值教育程度
             string strEdudegree = searchconditions[7];
-            int intEdudegree = SetEduDegree(strEdudegree);
+            int intEdudegree = home.SetEduDegree(strEdudegree);
 
             //h.取值工作性质
             string strJobstyle = null;
             if (searchconditions[8] != "不限" && searchconditions[8] != "")
             {
-                strJobstyle = SetJobStyle(searchconditions[8]);
+                strJobstyle = home.SetJobStyle(searchconditions[8]);
             }
 
             //i.取值关键字

@@ -535,7 +535,7 @@ namespace VELNOLIA.UserControls.SearchUC
             Hashtable ht = new Hashtable();
             // The button text doubles as state: the prompt text means nothing has been chosen yet,
             // so the dialog opens empty.
-            if (btnSelectJobtype.Text == "请选择您期望的工作类型")
+            if (btnSelectJobtype.Text == "选择职位类别　　　　　　　　　　　　　　…")
             {
                 jobtype.ShowDialog();
                 if (jobtype.DialogResult == DialogResult.OK)
@@ -559,7 +559,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     // the next click again takes the empty-dialog path.
                     if (listJobtype.Count == 0)
                     {
-                        btnSelectJobtype.Text = "请选择您期望的工作类型";
+                        btnSelectJobtype.Text = "选择职位类别　　　　　　　　　　　　　　…";
                     }
                 }
                 else
@@ -567,7 +567,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     jobtype.Close();
                     if (jobtype.ListItems.Count == 0)
                     {
-                        btnSelectJobtype.Text = "请选择您期望的工作类型";
+                        btnSelectJobtype.Text = "选择职位类别　　　　　　　　　　　　　　…";
                     }
                 }
             }
@@ -604,7 +604,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     }
                     if (listJobtype.Count == 0)
                     {
-                        btnSelectJobtype.Text = "请选择您期望的企业性质";
+                        btnSelectJobtype.Text = "选择职位类别　　　　　　　　　　　　　　…";
                     }
                 }
                 else
@@ -613,7 +613,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     jobtype.Close();
                     if (jobtype.ListItems.Count == 0)
                     {
-                        btnSelectJobtype.Text = "请选择您期望的企业性质";
+                        btnSelectJobtype.Text = "选择职位类别　　　　　　　　　　　　　　…";
                     }
                 }
             }

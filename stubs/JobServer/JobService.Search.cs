@@ -88,12 +88,12 @@ namespace JobServer
             return db.Rows(sql.ToString(), args.ToArray());
         }
 
-        // "/" 分隔的ID列表
+        // ID列表：首页用 "/" 分隔，最新搜索 "::"、我的搜索 ":"、搜索历史 "+"、搜索器 "#"
         private static void InList(StringBuilder sql, string column, string ids, Func<object, string> p)
         {
             if (string.IsNullOrEmpty(ids)) return;
             List<string> list = new List<string>();
-            foreach (string s in ids.Split('/'))
+            foreach (string s in ids.Split('/', ':', '+', '#'))
             {
                 int n;
                 if (int.TryParse(s, out n)) list.Add(p(n));

@@ -147,12 +147,14 @@ namespace VELNOLIA.Forms.PositionSearch
                 new OleDbDataAdapter(command).Fill(dataSet);
                 conn.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 if (conn.State == ConnectionState.Open)
                 {
                     conn.Close();
                 }
+                MessageBoxEx.Show(ex.Message);
+                return;
             }
             for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
             {
@@ -347,12 +349,14 @@ namespace VELNOLIA.Forms.PositionSearch
                 this.cbox_city.Text = dataSet.Tables[0].Rows[0][0].ToString();
                 conn.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 if (conn.State == ConnectionState.Open)
                 {
                     conn.Close();
                 }
+                MessageBoxEx.Show(ex.Message);
+                return;
             }
             for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
             {

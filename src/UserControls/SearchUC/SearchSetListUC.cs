@@ -88,14 +88,15 @@ namespace VELNOLIA.UserControls.SearchUC
                             da.Fill(dts);
                             SqlCon.Close();
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
                             if (SqlCon.State == ConnectionState.Open)
                                 SqlCon.Close();
+                            MessageBoxEx.Show(ex.Message);
+                            return;
                         }
-                        // If the query failed, dts has no table and this line throws into the
-                        // outer catch. If no row matched, frm.City keeps its earlier value before
-                        // "," and the city name are appended.
+                        // If no row matched, frm.City keeps its earlier value before "," and the
+                        // city name are appended.
                         if (dts.Tables[0].Rows.Count > 0)
                         {
                             //城市所在的省份

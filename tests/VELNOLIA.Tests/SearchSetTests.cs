@@ -153,6 +153,32 @@ namespace VELNOLIA.Tests
             return planId;
         }
 
+        // 首页与搜索历史页共用的搜索历史表（Program.dtblSearchhistoryConditions），换成空表
+        private static DataTable History()
+        {
+            DataTable history = new DataTable();
+            history.Columns.Add("searchLablename");
+            history.Columns.Add("searchLablenameID");
+            Prog("dtblSearchhistoryConditions", history);
+            return history;
+        }
+
+        // 结果窗口显示完后记下职位名称（排序）并关上
+        private List<string> ReadResults()
+        {
+            List<string> titles = new List<string>();
+            CloseDialogs(frm =>
+            {
+                FrmSearchList list = frm as FrmSearchList;
+                if (list != null && titles.Count == 0 && Field<bool>(list, "blnIsAdded") && Field<Button>(list, "btnResearch").Enabled)
+                {
+                    titles.AddRange(Field<Panel>(list, "panel3").Controls.OfType<SearchListUC>().Select(r => r.label1.Text).OrderBy(t => t));
+                    Call(list, "btnResearch_Click");
+                }
+            });
+            return titles;
+        }
+
         private PositionSearchUC HomePage(string searchName)
         {
             PositionSearchUC uc = Host(new PositionSearchUC());
@@ -309,6 +335,43 @@ namespace VELNOLIA.Tests
             form.ContrastSearchSet();
             PumpUntil(() => (bool)Prog("bolFlagMySearch"));
             Assert.Equal(new[] { keptId }, LocalPlans(userId).Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
+        }
+
+        [Fact]
+        public void SearchHistoryTabKeepsOnePageAndMoreRecordsShowsNewSearches()
+        {
+            DataTable history = History();
+            PositionSearchUC home = Host(new PositionSearchUC());
+            for (int i = 0; i < 3; i++)
+            {
+                home.picHanghead3_Click(null, null);
+            }
+            SearhHistoryUC page = home.Parent.Controls.OfType<SearhHistoryUC>().Single();
+            history.Rows.Add("滨海新区 --;;;;;;;;会计;", "::滨海新区:::::::会计:;");
+            Call(home, "llblMorenewsearch_LinkClicked");
+            Assert.Equal(new[] { "::滨海新区:::::::会计:;" }, Field<Panel>(page, "panel3").Controls.OfType<SearchHistoryListUC>().Select(r => r.lblSearchtxt.Tag.ToString()));
+        }
+
+        [Fact]
+        public void SearchSetPlanWithJobTypeListsOnlyThoseJobs()
+        {
+            string userId = LogIn("type");
+            History();
+            SavePlan(userId, "计算机、互联网::滨海新区:::::::", "IT方案");
+            SearchSetUC page = Host(new SearchSetUC());
+            List<string> titles = ReadResults();
+            Call(Rows(page).Single(), "linkLabel2_LinkClicked");
+            Assert.Equal(new[] { "测试工程师", "软件工程师", "软件开发实习生" }.OrderBy(t => t), titles);
+        }
+
+        [Fact]
+        public void SearchHistoryPageRerunsWithTheHomePageCodes()
+        {
+            History();
+            SearhHistoryUC page = Host(new SearhHistoryUC());
+            List<string> titles = ReadResults();
+            page._DosearchByTag("::滨海新区:不限::8000-9999元::本科及以上:::;");
+            Assert.Equal(new[] { "外贸专员", "电气工程师", "药剂师" }.OrderBy(t => t), titles);
         }
     }
 }

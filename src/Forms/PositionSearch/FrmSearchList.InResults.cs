@@ -28,6 +28,7 @@ namespace VELNOLIA.Forms.PositionSearch
             }
             catch (Exception)
             {
+                keepShownPage();
                 MessageBoxEx.Show("读取云端数据失败，请检测网络是否连接！");
                 return;
             }
@@ -407,6 +408,7 @@ namespace VELNOLIA.Forms.PositionSearch
             }
             catch (Exception)
             {
+                keepShownPage();
                 MessageBoxEx.Show("搜索服务失败!");
                 btnSearchInResults.Enabled = true;
                 btnResearch.Enabled = true;

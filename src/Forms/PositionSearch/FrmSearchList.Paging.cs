@@ -36,6 +36,7 @@ namespace VELNOLIA.Forms.PositionSearch
             }
             catch (Exception)
             {
+                keepShownPage();
                 MessageBoxEx.Show("搜索服务失败!");
                 return;
             }
@@ -358,6 +359,7 @@ namespace VELNOLIA.Forms.PositionSearch
             }
             catch (Exception)
             {
+                keepShownPage();
                 MessageBoxEx.Show("搜索服务失败!");
                 foreach( Control con in pgCtl.Controls )
                 {

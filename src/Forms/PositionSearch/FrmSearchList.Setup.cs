@@ -18,7 +18,7 @@ namespace VELNOLIA.Forms.PositionSearch
         private string cityID, companyType, deleteKeyWord, jobStyle, jobindustryIDs, jobtypeIDs, keyword, searchKeyWord;
         private string selectedCn, selectedEd, selectedJs, selectedMs, selectedPt, selectedWy, strAddFlag;
         private DataTable dtSelectedRecords, dtShowdgv, dtblDataAnalysis, dtblNewsearchConditions;
-        private int intAddFavoritesnumber, intAddFnumber, intAddintoAttention, intAttentionSelectednum;
+        private int intAddFavoritesnumber, intAddFnumber, intAddintoAttention, intAttentionSelectednum, intShownPage;
         //左边筛选树的条件组及选项（选项同首页，经本窗体的 Set 方法换成搜索参数）
         private static readonly string[][] arrConditions = {
             new string[] { "发布时间", "不限", "今天", "三天以内", "一周以内", "一个月以内", "二十天以内", "一个半月以内", "两个月以内" },
@@ -200,6 +200,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 lblNone.Text = "没有找到符合条件的职位，请修改搜索条件后重试。";
                 panel3.Controls.Add(lblNone);
             }
+            intShownPage = curPageIndex;
             blnIsAdded = true;
         }
 
@@ -275,6 +276,18 @@ namespace VELNOLIA.Forms.PositionSearch
             JobService clientPage = new JobService();
             clientPage.SeachJobInfoCompleted += new SeachJobInfoCompletedEventHandler(client22_SeachJobInfoCompleted2);
             clientPage.SeachJobInfoAsync(cityID, jobtypeIDs, jobindustryIDs, workYear, true, beginSalary, true, endSalary, true, companyType, eduDegree, true, jobStyle, keyword, searchKeyWord, deleteKeyWord, _DataAnalysis().ToArray(), Program.UserName, Program.UserPwd);
+        }
+
+        //回复失败：仍显示原来那页（行可见、无加载图、页码同其），翻页链接由 timer3 恢复
+        private void keepShownPage()
+        {
+            curPageIndex = intShownPage;
+            blnIsAdded = true;
+            timer3.Enabled = true;
+            foreach (Control ctl in panel3.Controls)
+            {
+                ctl.Visible = true;
+            }
         }
 
         private void pgCtl_Con_BtnPre_click(object sender, EventArgs e)

@@ -32,6 +32,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 }
                 catch (Exception)
                 {
+                    keepShownPage();
                     MessageBoxEx.Show("搜索服务失败!");
                     btnSearchInResults.Enabled = true;
                     btnResearch.Enabled = true;

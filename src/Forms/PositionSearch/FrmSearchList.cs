@@ -35,6 +35,7 @@ namespace VELNOLIA.Forms.PositionSearch
 				}
 				catch (Exception ex)
 				{
+					keepShownPage();
 					MessageBoxEx.Show("搜索出错，请稍后！");
 					btnSearchInResults.Enabled = true;
 					btnResearch.Enabled = true;
@@ -290,7 +291,7 @@ namespace VELNOLIA.Forms.PositionSearch
 				{
 					searchKeyWord = null;
 				}
-				// Clearing blnIsAdded makes timer4 show the loading control until results arrive.
+				// Clearing blnIsAdded makes timer4 show the loading control until the reply arrives; a failed reply shows the page again (keepShownPage).
 				blnIsAdded = false;
 				if (deleteKeyWord == "")
 				{
@@ -323,6 +324,7 @@ namespace VELNOLIA.Forms.PositionSearch
 			}
 			catch (Exception ex)
 			{
+				keepShownPage();
 				MessageBoxEx.Show("搜索失败，请稍后再试");
 				return;
 			}

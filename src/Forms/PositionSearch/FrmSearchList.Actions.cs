@@ -47,6 +47,7 @@ namespace VELNOLIA.Forms.PositionSearch
                     return;
                 }
                 intAddFnumber = 0;
+                strAddFlag = "";
                 intAddFavoritesnumber = dtSelectedRecords.Rows.Count;
                 foreach (DataRow dr in dtSelectedRecords.Rows)
                 {
@@ -93,7 +94,7 @@ namespace VELNOLIA.Forms.PositionSearch
                         try
                         {
                             JobService clientAddF = new JobService();
-                            clientAddF.AddFavoritesAsync(temparr, Program.UserName, Program.UserPwd);//上传收藏记录
+                            clientAddF.AddFavoritesAsync(temparr, Program.UserName, Program.UserPwd, temparr[2]);//上传收藏记录，回复失败时凭职位No记下
                             clientAddF.AddFavoritesCompleted += new AddFavoritesCompletedEventHandler(clientAddF_AddFavoritesCompleted);//上传收藏记录
                         }
                         catch (Exception)
@@ -125,11 +126,9 @@ namespace VELNOLIA.Forms.PositionSearch
             }
             catch (Exception)
             {
-                intAddFnumber = intAddFnumber + 1;
-                if (intAddFnumber == intAddFavoritesnumber)
-                {
-                    MessageBoxEx.Show("网速过慢或网络异常断开，请重新添加收藏！");
-                }
+                //回复失败的职位同插入失败的一样记下
+                strAddFlag = strAddFlag + "\n--" + e.UserState + "--";
+                countAddFavorites();
                 return;
             }
 
@@ -160,31 +159,31 @@ namespace VELNOLIA.Forms.PositionSearch
                         + ",'" + strPositionNAME.Replace("\'", "\'\'") + "'"
                         + ",'" + dr2s[0]["PublishDate"].ToString().Replace("\'", "\'\'") + "','" + dr2s[0]["ExpireTime"].ToString().Replace("\'", "\'\'") + "')";
                     bool blnFlag = myconnection.AddnewData(strSQLcollection);
-                    if (blnFlag)
+                    if (!blnFlag)
                     {
-                        intAddFnumber = intAddFnumber + 1;
-                        if (intAddFnumber == intAddFavoritesnumber && strAddFlag == "")
-                        {
-                            MessageBoxEx.Show("收藏成功！");
-                            showCollection();
-                            return;
-                        }
-                        else if (intAddFnumber == intAddFavoritesnumber && strAddFlag != "")
-                        {
-                            MessageBoxEx.Show(strAddFlag + "请删除失败收藏职位重新添加！");
-                            showCollection();
-                            return;
-                        }
-                    }
-                    else
-                    {
-                        intAddFnumber = intAddFnumber + 1;
                         strAddFlag = strAddFlag + "\n--" + dr2s[0]["PositionNo"].ToString() + "--";
                     }
+                    countAddFavorites();
                 }
             }
             catch (Exception)
             {
+            }
+        }
+
+        //一个回复已计数；一批的回复都到了就报告结果，有失败的职位则列出
+        private void countAddFavorites()
+        {
+            intAddFnumber = intAddFnumber + 1;
+            if (intAddFnumber == intAddFavoritesnumber && strAddFlag == "")
+            {
+                MessageBoxEx.Show("收藏成功！");
+                showCollection();
+            }
+            else if (intAddFnumber == intAddFavoritesnumber && strAddFlag != "")
+            {
+                MessageBoxEx.Show(strAddFlag + "请删除失败收藏职位重新添加！");
+                showCollection();
             }
         }
 

@@ -62,6 +62,7 @@ namespace VELNOLIA.Tests
         public void Dispose()
         {
             closer.Dispose();
+            ServiceUrl("http://127.0.0.1:8731/JobService.svc");
             MainForm.intFlag = 0;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
@@ -84,6 +85,13 @@ namespace VELNOLIA.Tests
         static void Set(string name, object value)
         {
             Program.GetField(name).SetValue(null, value);
+        }
+
+        // 服务地址：每个 JobService 构造时读设置 VELNOLIA_ServiceJob_JobService
+        static void ServiceUrl(string url)
+        {
+            object settings = typeof(MainForm).Assembly.GetType("VELNOLIA.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings.GetType().GetProperty("Item", new[] { typeof(string) }).SetValue(settings, url, new object[] { "VELNOLIA_ServiceJob_JobService" });
         }
 
         static void Call(object o, string name, params object[] args)
@@ -230,6 +238,23 @@ namespace VELNOLIA.Tests
             Assert.Equal("共13条 第2/2页", ((PageControl)Get(frm, "pgCtl")).lbInfo.Text);
         }
 
+        // 服务停了：下一页失败后第一页仍显示、可翻页；服务回来后下一页显示第二页
+        [Fact]
+        public void FailedPageReplyKeepsThePageShownAndPagingUsable()
+        {
+            FrmSearchList frm = Open();
+            ServiceUrl("http://127.0.0.1:9/JobService.svc");
+            Call(frm, "pgCtl_Con_BtnNext_click", null, null);
+            Pump(() => messages.Count > 0 && ((PageControl)Get(frm, "pgCtl")).btnnext.Enabled);
+            Assert.Equal(new[] { "搜索服务失败!" }, messages);
+            Assert.False(((Control)Get(frm, "loadUC1")).Visible);
+            Assert.Equal(10, Rows(frm).Count(uc => uc.Visible));
+            ServiceUrl("http://127.0.0.1:8731/JobService.svc");
+            Call(frm, "pgCtl_Con_BtnNext_click", null, null);
+            Pump(() => Loaded(frm));
+            Assert.Equal("共13条 第2/2页", ((PageControl)Get(frm, "pgCtl")).lbInfo.Text);
+        }
+
         // 未登录也能搜索：服务器对访客同样回复职位并分页
         [Fact]
         public void GuestSearchListsTheJobsWithPaging()
@@ -369,6 +394,24 @@ namespace VELNOLIA.Tests
             Call(frm, "llbl_IntoCollection_LinkClicked", null, null);
             Assert.StartsWith("添加收藏已经超出个人帐户收藏网站职位的数量上限50个", messages.Last());
             Assert.Equal(49, db.GetDataTable("select * from Collection where in_pid=" + Prog("UserID")).Rows.Count);
+        }
+
+        // 回复失败的职位在结束的消息里列出；下一批从没有失败开始
+        [Fact]
+        public void CollectWithAFailedReplyNamesThatJobAndTheNextBatchStartsClean()
+        {
+            FrmSearchList frm = Open();
+            Check(frm, "药剂师");
+            string id = Rows(frm).Single(uc => uc.label1.Text == "药剂师").label6.Text;
+            ServiceUrl("http://127.0.0.1:9/JobService.svc");
+            Call(frm, "llbl_IntoCollection_LinkClicked", null, null);
+            Pump(() => messages.Count > 0);
+            Assert.Equal(new[] { "\n--" + id + "--请删除失败收藏职位重新添加！" }, messages);
+            ServiceUrl("http://127.0.0.1:8731/JobService.svc");
+            Check(frm, "药剂师", "护士");
+            Call(frm, "llbl_IntoCollection_LinkClicked", null, null);
+            Pump(() => messages.Count > 1);
+            Assert.Equal("收藏成功！", messages.Last());
         }
 
         [Fact]

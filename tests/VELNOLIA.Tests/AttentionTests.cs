@@ -11,7 +11,7 @@ using Xunit;
 
 namespace VELNOLIA.Tests
 {
-    // 我关注的职位（删除所选、导出所选）与搜索历史列表
+    // 我关注的职位（删除所选、备注、导出所选）与搜索历史列表
     public class AttentionTests
     {
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
@@ -138,6 +138,34 @@ namespace VELNOLIA.Tests
                 Assert.Equal("3", FollowTable.Rows[0]["JobID"]);
                 Assert.Single(uc.lstAttentioninfos);
                 Assert.Equal("3", uc.lstAttentioninfos[0].lblJobid.Text);
+            }
+        }
+
+        private static void Handle(MyJobAttentionUC uc, string handler, object sender, EventArgs e)
+        {
+            typeof(MyJobAttentionUC).GetMethod(handler, Any).Invoke(uc, new object[] { sender, e });
+        }
+
+        // 第二行存了备注、删去第三行后，各行的修改框仍是自己的备注
+        [Fact]
+        public void DeleteKeepsEachRowsRemark()
+        {
+            LoginAndFollow(1, 3, 5);
+            using (Form host = new Form())
+            {
+                MyJobAttentionUC uc = ShowList(host);
+                JobAttentionListUC a = uc.lstAttentioninfos[0], b = uc.lstAttentioninfos[1];
+                Handle(uc, "llblModifyRemark_LinkClicked", b.llblModifyRemark, null);
+                b.txtRemarkcontent.Text = "面试已约";
+                Handle(uc, "llblSaveRemark_LinkClicked", b.llblSaveRemark, null);
+                Tick(host, 5);
+                Timer timer = Answer(null);
+                Handle(uc, "btnDelete_Click", null, EventArgs.Empty);
+                timer.Stop();
+                Handle(uc, "llblModifyRemark_LinkClicked", a.llblModifyRemark, null);
+                Handle(uc, "llblModifyRemark_LinkClicked", b.llblModifyRemark, null);
+                Assert.Equal("", a.txtRemarkcontent.Text);
+                Assert.Equal("面试已约", b.txtRemarkcontent.Text);
             }
         }
 

@@ -1523,8 +1523,8 @@ namespace VELNOLIA.UserControls.SearchUC
                                         break;
                                     }
                                 }
-                                lstAttentioninfos.Remove(lstAttentioninfos[i]);
-                                lstRemarkcontent.Remove(lstRemarkcontent[i]);
+                                lstAttentioninfos.RemoveAt(i);
+                                lstRemarkcontent.RemoveAt(i);
                                 break;
                             }
                         }

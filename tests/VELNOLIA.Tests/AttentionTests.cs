@@ -11,7 +11,7 @@ using Xunit;
 
 namespace VELNOLIA.Tests
 {
-    // 我关注的职位（删除所选、备注、导出所选）与搜索历史列表
+    // 我关注的职位（删除所选、备注、拖动列宽、导出所选）与搜索历史列表
     public class AttentionTests
     {
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
@@ -166,6 +166,23 @@ namespace VELNOLIA.Tests
                 Handle(uc, "llblModifyRemark_LinkClicked", b.llblModifyRemark, null);
                 Assert.Equal("", a.txtRemarkcontent.Text);
                 Assert.Equal("面试已约", b.txtRemarkcontent.Text);
+            }
+        }
+
+        // 职位名称右边的分隔线右拖 30 点，松开时鼠标在移过去的分隔线上
+        [Fact]
+        public void DraggingDividerWidensItsColumnInEveryRow()
+        {
+            LoginAndFollow(1, 3, 5);
+            using (Form host = new Form())
+            {
+                MyJobAttentionUC uc = ShowList(host);
+                object line = typeof(MyJobAttentionUC).GetField("picSline1", Any).GetValue(uc);
+                Handle(uc, "pictureBox1_MouseDown", line, new MouseEventArgs(MouseButtons.Left, 1, 0, 5, 0));
+                Handle(uc, "pictureBox1_MouseMove", line, new MouseEventArgs(MouseButtons.Left, 0, 30, 5, 0));
+                Handle(uc, "pictureBox1_MouseUp", line, new MouseEventArgs(MouseButtons.Left, 1, 0, 5, 0));
+                Assert.Equal(90, uc.lbl1.Width);
+                Assert.All(uc.lstAttentioninfos, row => Assert.Equal(90, row.lbl1.Width));
             }
         }
 

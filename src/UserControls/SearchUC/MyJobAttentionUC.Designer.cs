@@ -524,55 +524,55 @@ namespace VELNOLIA.UserControls.SearchUC
                 Label l = null;
                 switch (p.Name)
                 {
-                    case "picSline0":
+                    case "picSline1":
                         picSplitline.Location = new Point(picSline1.Location.X + pnlListhead2.Location.X + 5, picSline1.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl1;
                         l.Width = p.Location.X - lbl0.Width - picSline0.Width + e.X;
                         break;
-                    case "picSline1":
+                    case "picSline2":
                         picSplitline.Location = new Point(picSline2.Location.X + pnlListhead2.Location.X + 5, picSline2.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl2;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - picSline0.Width - picSline1.Width + e.X;
                         break;
-                    case "picSline2":
+                    case "picSline3":
                         picSplitline.Location = new Point(picSline3.Location.X + pnlListhead2.Location.X + 5, picSline3.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl3;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - picSline0.Width - picSline1.Width - picSline2.Width + e.X;
                         break;
-                    case "picSline3":
+                    case "picSline4":
                         picSplitline.Location = new Point(picSline4.Location.X + pnlListhead2.Location.X + 5, picSline4.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl4;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - lbl3.Width - picSline0.Width - picSline1.Width - picSline2.Width - picSline3.Width + e.X;
                         break;
-                    case "picSline4":
+                    case "picSline5":
                         picSplitline.Location = new Point(picSline5.Location.X + pnlListhead2.Location.X + 5, picSline5.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl5;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - lbl3.Width - lbl4.Width - picSline0.Width - picSline1.Width - picSline2.Width - picSline3.Width - picSline4.Width + e.X;
                         break;
-                    case "picSline5":
+                    case "picSline6":
                         picSplitline.Location = new Point(picSline6.Location.X + pnlListhead2.Location.X + 5, picSline6.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl6;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - lbl3.Width - lbl4.Width - lbl5.Width - picSline0.Width - picSline1.Width - picSline2.Width - picSline3.Width - picSline4.Width - picSline5.Width + e.X;
                         break;
-                    case "picSline6":
+                    case "picSline7":
                         picSplitline.Location = new Point(picSline7.Location.X + pnlListhead2.Location.X + 5, picSline7.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl7;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - lbl3.Width - lbl4.Width - lbl5.Width - lbl6.Width - picSline0.Width - picSline1.Width - picSline2.Width - picSline3.Width - picSline4.Width - picSline5.Width - picSline6.Width + e.X;
                         break;
-                    case "picSline7":
+                    case "picSline8":
                         picSplitline.Location = new Point(picSline8.Location.X + pnlListhead2.Location.X + 5, picSline8.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl8;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - lbl3.Width - lbl4.Width - lbl5.Width - lbl6.Width - lbl7.Width - picSline0.Width - picSline1.Width - picSline2.Width - picSline3.Width - picSline4.Width - picSline5.Width - picSline6.Width - picSline7.Width + e.X;
                         break;
-                    case "picSline8":
+                    case "picSline9":
                         picSplitline.Location = new Point(picSline9.Location.X + pnlListhead2.Location.X + 5, picSline9.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl9;
@@ -599,55 +599,55 @@ namespace VELNOLIA.UserControls.SearchUC
                 Label l = null;
                 switch (p.Name)
                 {
-                    case "picSline0":
+                    case "picSline1":
                         picSplitline.Location = new Point(picSline1.Location.X + pnlListhead2.Location.X + 5, picSline1.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl1;
                         l.Width = p.Location.X - lbl0.Width - picSline0.Width + e.X;
                         break;
-                    case "picSline1":
+                    case "picSline2":
                         picSplitline.Location = new Point(picSline2.Location.X + pnlListhead2.Location.X + 5, picSline2.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl2;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - picSline0.Width - picSline1.Width + e.X;
                         break;
-                    case "picSline2":
+                    case "picSline3":
                         picSplitline.Location = new Point(picSline3.Location.X + pnlListhead2.Location.X + 5, picSline3.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl3;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - picSline0.Width - picSline1.Width - picSline2.Width + e.X;
                         break;
-                    case "picSline3":
+                    case "picSline4":
                         picSplitline.Location = new Point(picSline4.Location.X + pnlListhead2.Location.X + 5, picSline4.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl4;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - lbl3.Width - picSline0.Width - picSline1.Width - picSline2.Width - picSline3.Width + e.X;
                         break;
-                    case "picSline4":
+                    case "picSline5":
                         picSplitline.Location = new Point(picSline5.Location.X + pnlListhead2.Location.X + 5, picSline5.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl5;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - lbl3.Width - lbl4.Width - picSline0.Width - picSline1.Width - picSline2.Width - picSline3.Width - picSline4.Width + e.X;
                         break;
-                    case "picSline5":
+                    case "picSline6":
                         picSplitline.Location = new Point(picSline6.Location.X + pnlListhead2.Location.X + 5, picSline6.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl6;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - lbl3.Width - lbl4.Width - lbl5.Width - picSline0.Width - picSline1.Width - picSline2.Width - picSline3.Width - picSline4.Width - picSline5.Width + e.X;
                         break;
-                    case "picSline6":
+                    case "picSline7":
                         picSplitline.Location = new Point(picSline7.Location.X + pnlListhead2.Location.X + 5, picSline7.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl7;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - lbl3.Width - lbl4.Width - lbl5.Width - lbl6.Width - picSline0.Width - picSline1.Width - picSline2.Width - picSline3.Width - picSline4.Width - picSline5.Width - picSline6.Width + e.X;
                         break;
-                    case "picSline7":
+                    case "picSline8":
                         picSplitline.Location = new Point(picSline8.Location.X + pnlListhead2.Location.X + 5, picSline8.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl8;
                         l.Width = p.Location.X - lbl0.Width - lbl1.Width - lbl2.Width - lbl3.Width - lbl4.Width - lbl5.Width - lbl6.Width - lbl7.Width - picSline0.Width - picSline1.Width - picSline2.Width - picSline3.Width - picSline4.Width - picSline5.Width - picSline6.Width - picSline7.Width + e.X;
                         break;
-                    case "picSline8":
+                    case "picSline9":
                         picSplitline.Location = new Point(picSline9.Location.X + pnlListhead2.Location.X + 5, picSline9.Location.Y);
                         picSplitline.Visible = true;
                         l = lbl9;
@@ -663,50 +663,49 @@ namespace VELNOLIA.UserControls.SearchUC
                         if (l.Name == "lbl1")
                         {
                             picSplitline.Visible = false;
-                            UCtentionlist1.chkSelectitem.Width = l.Width;
+                            UCtentionlist1.lbl1.Width = l.Width;
                         }
                         else if (l.Name == "lbl2")
                         {
                             picSplitline.Visible = false;
-                            UCtentionlist1.lbl1.Width = l.Width;
+                            UCtentionlist1.lbl2.Width = l.Width;
                         }
                         else if (l.Name == "lbl3")
                         {
                             picSplitline.Visible = false;
-                            UCtentionlist1.lbl2.Width = l.Width;
+                            UCtentionlist1.lbl3.Width = l.Width;
                         }
                         else if (l.Name == "lbl4")
                         {
                             picSplitline.Visible = false;
-                            UCtentionlist1.lbl3.Width = l.Width;
+                            UCtentionlist1.lbl4.Width = l.Width;
                         }
                         else if (l.Name == "lbl5")
                         {
                             picSplitline.Visible = false;
-                            UCtentionlist1.lbl4.Width = l.Width;
+                            UCtentionlist1.lbl5.Width = l.Width;
                         }
                         else if (l.Name == "lbl6")
                         {
                             picSplitline.Visible = false;
-                            UCtentionlist1.lbl5.Width = l.Width;
+                            UCtentionlist1.lbl6.Width = l.Width;
                         }
                         else if (l.Name == "lbl7")
                         {
                             picSplitline.Visible = false;
-                            UCtentionlist1.lbl6.Width = l.Width;
+                            UCtentionlist1.lbl7.Width = l.Width;
                         }
                         else if (l.Name == "lbl8")
                         {
                             picSplitline.Visible = false;
-                            UCtentionlist1.lbl7.Width = l.Width;
+                            UCtentionlist1.lbl8.Width = l.Width;
                         }
                         else if (l.Name == "lbl9")
                         {
                             picSplitline.Visible = false;
-                            UCtentionlist1.lbl8.Width = l.Width;
+                            UCtentionlist1.lbl9.Width = l.Width;
                         }
 
-                        break;
                     }
                 }
                 JobAttentionListUC UCtentionlist2 = null;

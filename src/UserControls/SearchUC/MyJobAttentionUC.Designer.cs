@@ -282,7 +282,7 @@ namespace VELNOLIA.UserControls.SearchUC
         public void _addAttentionList(DataRow drowInfolist, int introwindex)
         {
             JobAttentionListUC uc = new JobAttentionListUC();
-            for (int i = 0; i < lstShowColnames.Count; i++)
+            for (int i = 0; i < lstShowColnames.Count - 1; i++)
             {
                 string strb = lstShowColnames[i];
                 string stri = (i + 1).ToString();

@@ -265,6 +265,26 @@ namespace VELNOLIA.Tests
         }
 
         [Fact]
+        public void FailedPhotoUploadStopsTheSaveAndKeepsTheOldPhoto()
+        {
+            string id = CreateResume("我的简历G");
+            // 服务器存不了照片：把其 pictures/<用户ID> 目录换成一个文件
+            string dir = Path.Combine(Environment.GetEnvironmentVariable("JOBSERVER_DATA"), "pictures", P("UserID"));
+            Directory.Move(dir, dir + ".wt27");
+            File.WriteAllText(dir, "wt27");
+            NewResume f = new NewResume(new JobService().ResumeOneContrast(id, P("UserName"), P("UserPwd")));
+            f.Show();
+            string photo = Path.Combine(Path.GetTempPath(), "wt27-" + P("UserName") + ".png");
+            new System.Drawing.Bitmap(20, 20).Save(photo);
+            Get<PictureBox>(f, "pictureBox1").ImageLocation = photo;
+            Call(f, "kryptonButton9_Click", null, null);
+            Pump(() => messages.Count == 2);
+            f.Dispose();
+            Assert.Equal(new[] { "简历添加成功", "头像上传失败" }, messages.ToArray());
+            Assert.Contains("头像Url:" + P("UserName") + ".png", new JobService().ResumeOneContrast(id, P("UserName"), P("UserPwd")));
+        }
+
+        [Fact]
         public void TemplateReplacementIsStoredOnServerAndLocally()
         {
             CreateResume("我的简历C");

@@ -89,11 +89,11 @@ namespace VELNOLIA.Forms.Manage.Resume
                                 return;
                             }
                         }
-                        catch (Exception upEx)
+                        catch (Exception)
                         {
-                            // An upload exception is only recorded here. The save goes on with
-                            // ImgUrl still null.
-                            ex = upEx;
+                            //上传出错同 "-1"：不保存
+                            MessageBoxEx.Show("头像上传失败");
+                            return;
                         }
 
                     }

@@ -196,10 +196,12 @@ namespace VELNOLIA.Forms.Manage.Resume
                 adapter.Fill(ds);
                 co.Close();
             }
-            catch (Exception)
+            catch (Exception e1)
             {
                 if (co.State == ConnectionState.Open)
                     co.Close();
+                MessageBoxEx.Show(e1.Message);
+                return;
             }
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {

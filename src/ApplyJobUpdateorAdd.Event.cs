@@ -59,7 +59,9 @@ namespace VELNOLIA
             {
                 if (e.NewValue == CheckState.Unchecked)
                 {
-                    checkedListBox1.Items.RemoveAt(e.Index);
+                    //勾选改完之后再移除，否则列表随后按此下标设勾选状态
+                    object item = checkedListBox1.Items[e.Index];
+                    BeginInvoke(new MethodInvoker(() => checkedListBox1.Items.Remove(item)));
                 }
             }
             catch (Exception)
@@ -333,6 +335,7 @@ namespace VELNOLIA
                     catch (Exception)
                     {
                     }
+                    MessageBoxEx.Show("保存极速达面公共模块失败!");
 
                 }
             }

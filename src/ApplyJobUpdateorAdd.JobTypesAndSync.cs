@@ -365,7 +365,7 @@ namespace VELNOLIA
                 cboCurrentCity.Text = comm.GetCityNamebyID(_enTalentPool.CurrentResidence);
                 // Full-width commas are removed only from the button text; the stored ApplyJob is
                 // unchanged.
-                kryptonButton7.Text = _enTalentPool.ApplyJob.Replace("，", "");
+                kryptonButton7.Text = _enTalentPool.ApplyJob.Replace("，", "").Replace("/", "+");//保存时以/连接，选择器按+拆分
                 kCboWorkType.Text = _enTalentPool.JobType;
                 txtSalary.Text = _enTalentPool.SalaryRequirements;
                 cboArrival.Text = _enTalentPool.ArrivalTime;
@@ -386,6 +386,10 @@ namespace VELNOLIA
                 if (_enTalentPool.Photos == string.Empty || _enTalentPool.Photos == "null" || _enTalentPool.Photos == null)
                 {
                     pictureBox6.ImageLocation = Application.StartupPath + "\\person.jpg";
+                }
+                else if (_enTalentPool.Photos == "addPhoto.png")//无照片保存的：显示添加照片，再保存仍为 addPhoto.png
+                {
+                    pictureBox6.ImageLocation = Application.StartupPath + @"\Image\addphoto.png";
                 }
                 else
                 {

@@ -351,8 +351,8 @@ namespace VELNOLIA
 
             {
 
-                // Any query error is swallowed. The connection is closed in both paths so it is
-                // never left open.
+                // A query error is shown and the load stops. The connection is closed in both paths
+                // so it is never left open.
                 oleconn.Open();
 
                 // DISTINCT gives each province once, in sorted order, for both province boxes.
@@ -368,7 +368,7 @@ namespace VELNOLIA
 
             }
 
-            catch (Exception)
+            catch (Exception ex)
 
             {
 
@@ -379,6 +379,10 @@ namespace VELNOLIA
                     oleconn.Close();
 
                 }
+
+                MessageBoxEx.Show(ex.Message);
+
+                return;
 
             }
 
@@ -1157,7 +1161,7 @@ namespace VELNOLIA
 
             }
 
-            catch (Exception)
+            catch (Exception ex)
 
             {
 
@@ -1168,6 +1172,10 @@ namespace VELNOLIA
                     oleconn.Close();
 
                 }
+
+                MessageBoxEx.Show(ex.Message);
+
+                return;
 
             }
 

@@ -138,10 +138,10 @@ namespace VELNOLIA.Tests
         }
 
         // 服务器上已有的一条信息（32项，次序同 btnSave_Click）
-        private static string Seed(string name)
+        private static string Seed(string name, string photo = "", string jobs = "软件工程师")
         {
-            string[] p = { UserID, name, "女", "30", "5", "软件工程师", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "1994-5月", "汉", "南京", "未婚", "2016-6", "东南大学", "软件工程", "1001", "3", "全职",
-                "9000", "1001,1002", "1个月内", "2012-2016 东南大学", "2016-2024 某公司", "踏实", "Java", "", "13900000000", "a@example.com", "", "", "", "", "" };
+            string[] p = { UserID, name, "女", "30", "5", jobs, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "1994-5月", "汉", "南京", "未婚", "2016-6", "东南大学", "软件工程", "1001", "3", "全职",
+                "9000", "1001,1002", "1个月内", "2012-2016 东南大学", "2016-2024 某公司", "踏实", "Java", photo, "13900000000", "a@example.com", "", "", "", "", "" };
             return Soap("AddPosition", "positions", p, "username", Name, "pwd", Pwd).Split(',')[1];
         }
 
@@ -272,6 +272,69 @@ namespace VELNOLIA.Tests
             Pump(() => Row(head, id) != null && Get<Label>(Row(head, id), "lblEdu").Text == "硕士");
             Assert.Equal("南京市,无锡市|本科", filled);
             Assert.Contains("<Name>孙七改</Name>", ServerRecord(id));
+        }
+
+        [Fact]
+        public void PostSavedWithoutPhotoIsEditedAndSaved()
+        {
+            Login();
+            string id = Seed("钱一", "addPhoto.png");
+            ApplyJobsHeadUC head = ShowPublicPage();
+            step = () =>
+            {
+                ApplyJobUpdateorAdd form = Open<ApplyJobUpdateorAdd>();
+                if (form == null || form.txt_name.Text != "钱一") return false;
+                form.txt_name.Text = "钱一改";
+                Call(form, "btnSave_Click");
+                // 没存成时窗体不关：等 10 秒后关上
+                DateTime end = DateTime.Now.AddSeconds(10);
+                step = () => { if (messages.Count == 0 && DateTime.Now < end) return false; form.Close(); return true; };
+                return false;
+            };
+            Call(Row(head, id), "llblUpdate_LinkClicked");
+            Assert.Equal(new[] { "保存极速达面公共模块成功!" }, messages);
+            Assert.Contains("<Name>钱一改</Name>", ServerRecord(id));
+            Assert.Contains("<Photos>addPhoto.png</Photos>", ServerRecord(id));
+        }
+
+        [Fact]
+        public void EditedPostsJobsAreChosenInThePicker()
+        {
+            Login();
+            string id = Seed("冯二", "", "软件工程师/测试工程师");
+            ApplyJobsHeadUC head = ShowPublicPage();
+            string jobs = null;
+            step = () =>
+            {
+                ApplyJobUpdateorAdd form = Open<ApplyJobUpdateorAdd>();
+                if (form == null || form.txt_name.Text != "冯二") return false;
+                // 选择器（模态）里直接点确定，关上后记下按钮文字
+                form.BeginInvoke(new MethodInvoker(() => { Call(form, "kryptonButton7_Click"); jobs = form.kryptonButton7.Text; form.Close(); }));
+                step = () =>
+                {
+                    Forms.FormJob.FrmJobtype picker = Open<Forms.FormJob.FrmJobtype>();
+                    if (picker == null) return false;
+                    Call(picker, "btnOK_Click");
+                    return true;
+                };
+                return false;
+            };
+            Call(Row(head, id), "llblUpdate_LinkClicked");
+            Assert.Equal("软件工程师+测试工程师", jobs);
+        }
+
+        [Fact]
+        public void UncheckingTheLastCityRemovesIt()
+        {
+            using (ApplyJobUpdateorAdd form = NewForm())
+            {
+                form.cbox_city.SelectedItem = "无锡市";
+                Call(form, "btnAdd_Click");
+                form.checkedListBox1.SetItemChecked(1, true);
+                form.checkedListBox1.SetItemChecked(1, false);
+                Application.DoEvents();
+                Assert.Equal(new object[] { "南京市" }, form.checkedListBox1.Items.Cast<object>().ToArray());
+            }
         }
 
         [Fact]

@@ -189,9 +189,8 @@ namespace VELNOLIA
                 {
                    zhiweiname+=cc.GetCityNamebyID(width.ToString())+";";
                 }
-                // The list is joined with ';' but only '+' is trimmed, so the trailing ';' stays
-                // in the text.
-                String dd = zhiweiname.TrimEnd('+');
+                // The list is joined with ';', and the trailing ';' is trimmed.
+                String dd = zhiweiname.TrimEnd(';');
                 strHtml = strHtml.Replace("{Photo}", HtmlText(_enTalentPool.Photos));
                  strHtml = strHtml.Replace("{Name}", HtmlText(_enTalentPool.Name))
                 .Replace("{RefreshTime}", _enTalentPool.PublishTime.ToString("yyyy-MM-dd"))

@@ -99,6 +99,7 @@ namespace VELNOLIA
                     }
                     break;
                 case "该号码他处登录":
+                    tmrSendMessage.Enabled = false;
                     MessageBoxEx.Show("账户在异地登录");
                     Program.State = "未登录";
                     EventArgs e1=new EventArgs();

@@ -244,13 +244,14 @@ namespace VELNOLIA.Tests
         }
 
         [Fact]
-        public void HeartbeatAfterLoginElsewhereLogsOut()
+        public void HeartbeatAfterLoginElsewhereLogsOutOnce()
         {
             string name = NewUser("abc123");
             LogIn(name, "abc123", false).Dispose();
             new JobService().Login(name, Token("abc123"));             //另一个客户端登录同一账户
             MainForm form = new MainForm();
             Get<System.Windows.Forms.Timer>(form, "timer1").Enabled = false;    //启动计时器会弹出登录框
+            Get<System.Windows.Forms.Timer>(form, "tmrSendMessage").Enabled = true;    //登录后心跳在运行
             using (Messages msg = new Messages())
             {
                 Click(form, "tmrSendMessage_Tick");
@@ -258,8 +259,10 @@ namespace VELNOLIA.Tests
                 Assert.Equal(new[] { "账户在异地登录" }, msg.Texts);
             }
             Assert.Equal("未登录", Prog("State"));
+            bool beating = Get<System.Windows.Forms.Timer>(form, "tmrSendMessage").Enabled;
             if (form.frmshowmsgR != null) form.frmshowmsgR.Dispose();
             form.Dispose();
+            Assert.False(beating);    //心跳停止，一分钟后不再提示
         }
 
         [Fact]

@@ -514,8 +514,8 @@ namespace VELNOLIA
                 {
                     System.Windows.Forms.MessageBox.Show("登录上应用系统失败，请联系管理人员！");
                 }
-                // Each sync runs only while its flag is false. Unlike re-login, this path does not
-                // clear the flags first.
+                // 清除同步标志，新账户的各项同步都重新进行（同重新登录）
+                Program.bolFlagPublic = Program.bolFlagAllPublic = Program.bolFlagMySearch = Program.bolFlagMyCollection = Program.bolFlagMyPosition = Program.bolFlagMyInterview = Program.bolFlagMyResume = Program.bolFlagCivil = false;
                 if (!Program.bolFlagMyResume)
                 {
                     ContrastResume();

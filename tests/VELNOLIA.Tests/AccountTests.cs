@@ -266,6 +266,34 @@ namespace VELNOLIA.Tests
         }
 
         [Fact]
+        public void LoginLinkAfterLogoutSyncsTheNewAccountsPosts()
+        {
+            string name = NewUser("abc123");
+            string id = new JobService().AddPosition(Enumerable.Repeat("1", 27).ToArray(), name, Token("abc123")).Split(',')[1];
+            Type prog = typeof(MainForm).Assembly.GetType("VELNOLIA.Program");
+            prog.GetField("bolFlagPublic").SetValue(null, true);    //上一账户的同步已做
+            prog.GetField("dtblMyjobAttention").SetValue(null, new System.Data.DataTable());    //Main 建的表
+            MainForm form = new MainForm();
+            Get<System.Windows.Forms.Timer>(form, "timer1").Enabled = false;
+            System.Windows.Forms.Timer fill = new System.Windows.Forms.Timer { Interval = 50 };
+            fill.Tick += delegate
+            {
+                Login login = Application.OpenForms.OfType<Login>().FirstOrDefault(f => f.Visible && !Get<System.Windows.Forms.Timer>(f, "timer1").Enabled);
+                if (login == null) return;
+                fill.Dispose();
+                Get<TextBox>(login, "textBox1").Text = name;
+                Get<TextBox>(login, "textBox2").Text = "abc123";
+                Click(login, "picLogin_Click");
+            };
+            fill.Start();
+            Click(form, "lblLogin_LinkClicked");
+            Pump(() => (bool)prog.GetField("bolFlagPublic").GetValue(null));
+            if (form.frmshowmsgR != null) form.frmshowmsgR.Dispose();
+            form.Dispose();
+            Assert.Equal(1, new DataBaseConnection().GetDataTable("select * from tbPublicList where ID='" + id + "'").Rows.Count);    //对外发布列出新账户的信息
+        }
+
+        [Fact]
         public void ActivationMailReachesTheServer()
         {
             string name = NewUser("abc123");

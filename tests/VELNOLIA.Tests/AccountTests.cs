@@ -244,13 +244,14 @@ namespace VELNOLIA.Tests
         }
 
         [Fact]
-        public void HeartbeatAfterLoginElsewhereLogsOut()
+        public void HeartbeatAfterLoginElsewhereLogsOutOnce()
         {
             string name = NewUser("abc123");
             LogIn(name, "abc123", false).Dispose();
             new JobService().Login(name, Token("abc123"));             //另一个客户端登录同一账户
             MainForm form = new MainForm();
             Get<System.Windows.Forms.Timer>(form, "timer1").Enabled = false;    //启动计时器会弹出登录框
+            Get<System.Windows.Forms.Timer>(form, "tmrSendMessage").Enabled = true;    //登录后心跳在运行
             using (Messages msg = new Messages())
             {
                 Click(form, "tmrSendMessage_Tick");
@@ -258,8 +259,38 @@ namespace VELNOLIA.Tests
                 Assert.Equal(new[] { "账户在异地登录" }, msg.Texts);
             }
             Assert.Equal("未登录", Prog("State"));
+            bool beating = Get<System.Windows.Forms.Timer>(form, "tmrSendMessage").Enabled;
             if (form.frmshowmsgR != null) form.frmshowmsgR.Dispose();
             form.Dispose();
+            Assert.False(beating);    //心跳停止，一分钟后不再提示
+        }
+
+        [Fact]
+        public void LoginLinkAfterLogoutSyncsTheNewAccountsPosts()
+        {
+            string name = NewUser("abc123");
+            string id = new JobService().AddPosition(Enumerable.Repeat("1", 27).ToArray(), name, Token("abc123")).Split(',')[1];
+            Type prog = typeof(MainForm).Assembly.GetType("VELNOLIA.Program");
+            prog.GetField("bolFlagPublic").SetValue(null, true);    //上一账户的同步已做
+            prog.GetField("dtblMyjobAttention").SetValue(null, new System.Data.DataTable());    //Main 建的表
+            MainForm form = new MainForm();
+            Get<System.Windows.Forms.Timer>(form, "timer1").Enabled = false;
+            System.Windows.Forms.Timer fill = new System.Windows.Forms.Timer { Interval = 50 };
+            fill.Tick += delegate
+            {
+                Login login = Application.OpenForms.OfType<Login>().FirstOrDefault(f => f.Visible && !Get<System.Windows.Forms.Timer>(f, "timer1").Enabled);
+                if (login == null) return;
+                fill.Dispose();
+                Get<TextBox>(login, "textBox1").Text = name;
+                Get<TextBox>(login, "textBox2").Text = "abc123";
+                Click(login, "picLogin_Click");
+            };
+            fill.Start();
+            Click(form, "lblLogin_LinkClicked");
+            Pump(() => (bool)prog.GetField("bolFlagPublic").GetValue(null));
+            if (form.frmshowmsgR != null) form.frmshowmsgR.Dispose();
+            form.Dispose();
+            Assert.Equal(1, new DataBaseConnection().GetDataTable("select * from tbPublicList where ID='" + id + "'").Rows.Count);    //对外发布列出新账户的信息
         }
 
         [Fact]

@@ -161,11 +161,11 @@ namespace VELNOLIA.Tests
             ((EducationUC)edu.Controls[1]).textBox1.Text = "清华大学";
             ((WorkexperienceUC)work.Controls[0]).textBox1.Text = "甲公司";
             ((WorkexperienceUC)work.Controls[1]).textBox1.Text = "乙公司";
-            // 照片：上传按钮选中后的样子（复制到"无编辑照片"下）
-            string photo = Application.StartupPath + "/无编辑照片/" + P("UserName") + ".png";
+            // 照片：经上传按钮选中（复制到"无编辑照片"下）
+            string photo = Path.Combine(Path.GetTempPath(), P("UserName") + ".png");
             new System.Drawing.Bitmap(20, 20).Save(photo);
-            Get<PictureBox>(f, "pictureBox1").ImageLocation = photo;
-            Get<List<string>>(f, "arr").Add(photo);
+            PickFile(photo);
+            Call(f, "btnUpLoad_Click", null, null);
             Call(f, "kryptonButton9_Click", null, null);
             Pump(() => f.DialogResult == DialogResult.OK);
             string id = Get<string>(f, "ReaumeNewId1");

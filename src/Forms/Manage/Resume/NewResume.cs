@@ -46,7 +46,8 @@ namespace VELNOLIA.Forms.Manage.Resume
                 {
                     // Backslashes become '/' so the picture box can load the file; the file-name
                     // lookups below take Path.GetFileName, which accepts either separator.
-                    pictureBox1.ImageLocation = m_Dialog.FileName.Replace("\\", "/");
+                    // 同步加载：下面紧接着再设 ImageLocation，两次异步加载重叠时 Mono 会抛出 NotSupportedException
+                    pictureBox1.Load(m_Dialog.FileName.Replace("\\", "/"));
                     pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
 
                     //判断图片是否相同，相同就直接加载，不再复制

@@ -5,7 +5,7 @@ using System.Data.OleDb;
 namespace VELNOLIA
 {
     /// <summary>
-    /// 本地库（GetConnection.OledCon()）上执行拼好的 SQL 语句
+    /// 本地库（GetConnection.OledCon()）上执行拼好的 SQL 语句；增删改的 ? 依次取 values
     /// </summary>
     public class DataBaseConnection
     {
@@ -35,36 +35,41 @@ namespace VELNOLIA
         /// <summary>
         /// 删除；语句执行成功（即使没有删到行）返回 true
         /// </summary>
-        public bool deleteData(string strSql)
+        public bool deleteData(string strSql, params object[] values)
         {
-            return Execute(strSql) >= 0;
+            return Execute(strSql, values) >= 0;
         }
 
         /// <summary>
         /// 添加；插入了行返回 true
         /// </summary>
-        public bool AddnewData(string strSql)
+        public bool AddnewData(string strSql, params object[] values)
         {
-            return Execute(strSql) > 0;
+            return Execute(strSql, values) > 0;
         }
 
         /// <summary>
         /// 修改；改到了行返回 true
         /// </summary>
-        public bool UpdateData(string strSql)
+        public bool UpdateData(string strSql, params object[] values)
         {
-            return Execute(strSql) > 0;
+            return Execute(strSql, values) > 0;
         }
 
         //返回影响行数，出错返回 -1
-        private int Execute(string strSql)
+        private int Execute(string strSql, object[] values)
         {
             OleDbConnection oledCon = new GetConnection().OledCon();
             int iResult = -1;
             try
             {
                 oledCon.Open();
-                iResult = new OleDbCommand(strSql, oledCon).ExecuteNonQuery();
+                OleDbCommand oledcmd = new OleDbCommand(strSql, oledCon);
+                foreach (object value in values)
+                {
+                    oledcmd.Parameters.AddWithValue("?", value);
+                }
+                iResult = oledcmd.ExecuteNonQuery();
             }
             catch (Exception)
             {

@@ -162,15 +162,15 @@ namespace VELNOLIA
                 foreach (XmlNode xn in root.SelectSingleNode("Rs").ChildNodes)
                 {
                     sql =
-                        "UPDATE tb_jbxx_personCivil SET civilName='" +
-                        xn.SelectSingleNode("civilName").InnerText + "' , usercod='" +
-                        xn.SelectSingleNode("usercod").InnerText + "' , customAssign='" +
-                        xn.SelectSingleNode("customAssign").InnerText + "' , customCommission='" +
-                        xn.SelectSingleNode("customCommission").InnerText + "' , customTime='" +
-                        xn.SelectSingleNode("customTime").InnerText + "' , civilArea='" +
-                        xn.SelectSingleNode("civilArea").InnerText + "' WHERE id=" +
-                        xn.SelectSingleNode("id").InnerText;
-                    bound.UpdateData(sql);
+                        "UPDATE tb_jbxx_personCivil SET civilName=? , usercod=? , customAssign=? , customCommission=? , customTime=? , civilArea=? WHERE id=?";
+                    bound.UpdateData(sql,
+                        xn.SelectSingleNode("civilName").InnerText,
+                        xn.SelectSingleNode("usercod").InnerText,
+                        xn.SelectSingleNode("customAssign").InnerText,
+                        xn.SelectSingleNode("customCommission").InnerText,
+                        xn.SelectSingleNode("customTime").InnerText,
+                        xn.SelectSingleNode("civilArea").InnerText,
+                        xn.SelectSingleNode("id").InnerText);
                 }
             Program.bolFlagCivil = true;
             try
@@ -212,15 +212,15 @@ namespace VELNOLIA
             if (root2.ChildNodes.Count > 0)
                 foreach (XmlNode xn in root.SelectSingleNode("Rs").ChildNodes)
                 {
-                    sql = "UPDATE tb_jbxx_provinceCivil SET usercod='" +
-                    xn.SelectSingleNode("usercod").InnerText + "' , proCoordinate='" +
-                    xn.SelectSingleNode("proCoordinate").InnerText + "' , proCollateCode='" +
-                    xn.SelectSingleNode("proCollateCode").InnerText + "' , collateCode='" +
-                    xn.SelectSingleNode("collateCode").InnerText + "' , contractStart='" +
-                    xn.SelectSingleNode("contractStart").InnerText + "' , contractEnd='" +
-                    xn.SelectSingleNode("contractEnd").InnerText + "' WHERE id=" +
-                    xn.SelectSingleNode("id").InnerText;
-                    bound.UpdateData(sql);
+                    sql = "UPDATE tb_jbxx_provinceCivil SET usercod=? , proCoordinate=? , proCollateCode=? , collateCode=? , contractStart=? , contractEnd=? WHERE id=?";
+                    bound.UpdateData(sql,
+                    xn.SelectSingleNode("usercod").InnerText,
+                    xn.SelectSingleNode("proCoordinate").InnerText,
+                    xn.SelectSingleNode("proCollateCode").InnerText,
+                    xn.SelectSingleNode("collateCode").InnerText,
+                    xn.SelectSingleNode("contractStart").InnerText,
+                    xn.SelectSingleNode("contractEnd").InnerText,
+                    xn.SelectSingleNode("id").InnerText);
                 }
         }
         #endregion
@@ -246,21 +246,22 @@ namespace VELNOLIA
             {
                 if (xn.Name != "id")
                 {
-                    if (bound.deleteData("delete from TB_JBXXR_WORK_HISTORY where id=" + xn.SelectSingleNode("id").InnerText))
+                    if (bound.deleteData("delete from TB_JBXXR_WORK_HISTORY where id=?", xn.SelectSingleNode("id").InnerText))
                     {
-                        bound.AddnewData("insert into TB_JBXXR_WORK_HISTORY values('" + xn.SelectSingleNode("id").InnerText + "','" + Program.UserID + "','"
-                            + xn.SelectSingleNode("USERCOD").InnerText + "','"
-                            + xn.SelectSingleNode("UNITCOD").InnerText + "','"
-                            + xn.SelectSingleNode("JOBNAM").InnerText + "','"
-                            + xn.SelectSingleNode("POSTNAM").InnerText + "','"
-                            + xn.SelectSingleNode("STARTTIM").InnerText + "','"
-                            + xn.SelectSingleNode("ENDTIM").InnerText + "','"
-                            + xn.SelectSingleNode("REMARK").InnerText + "','"
-                            + xn.SelectSingleNode("EFFICNT").InnerText + "','"
-                            + xn.SelectSingleNode("CRTRID").InnerText + "','"
-                            + xn.SelectSingleNode("CRTRNM").InnerText + "','"
-                            + xn.SelectSingleNode("CRATTM").InnerText + ""
-                            + "')");
+                        bound.AddnewData("insert into TB_JBXXR_WORK_HISTORY values(?,?,?,?,?,?,?,?,?,?,?,?,?)",
+                            xn.SelectSingleNode("id").InnerText,
+                            Program.UserID,
+                            xn.SelectSingleNode("USERCOD").InnerText,
+                            xn.SelectSingleNode("UNITCOD").InnerText,
+                            xn.SelectSingleNode("JOBNAM").InnerText,
+                            xn.SelectSingleNode("POSTNAM").InnerText,
+                            xn.SelectSingleNode("STARTTIM").InnerText,
+                            xn.SelectSingleNode("ENDTIM").InnerText,
+                            xn.SelectSingleNode("REMARK").InnerText,
+                            xn.SelectSingleNode("EFFICNT").InnerText,
+                            xn.SelectSingleNode("CRTRID").InnerText,
+                            xn.SelectSingleNode("CRTRNM").InnerText,
+                            xn.SelectSingleNode("CRATTM").InnerText);
                     }
                 }
             }
@@ -272,13 +273,13 @@ namespace VELNOLIA
                     string[] ss = delete.Split(',');
                     for (int i = 0; i < ss.Length; i++)
                     {
-                        bound.deleteData("delete from TB_JBXXR_WORK_HISTORY where id=" + ss[i]);
+                        bound.deleteData("delete from TB_JBXXR_WORK_HISTORY where id=?", ss[i]);
                     }
 
                 }
                 else
                 {
-                    bound.deleteData("delete from TB_JBXXR_WORK_HISTORY where id=" + delete);
+                    bound.deleteData("delete from TB_JBXXR_WORK_HISTORY where id=?", delete);
                 }
             }
             Program.bolFlagMyPosition = true;
@@ -319,21 +320,22 @@ namespace VELNOLIA
             {
                 if (xn.Name != "id")
                 {
-                    if (bound.deleteData("delete from TB_JBXXR_JOB_FAVORITES where id=" + xn.SelectSingleNode("id").InnerText))
+                    if (bound.deleteData("delete from TB_JBXXR_JOB_FAVORITES where id=?", xn.SelectSingleNode("id").InnerText))
                     {
-                        bound.AddnewData("insert into TB_JBXXR_JOB_FAVORITES values('" + xn.SelectSingleNode("id").InnerText + "','" + Program.UserID + "','"
-                            + xn.SelectSingleNode("USERCOD").InnerText + "','"
-                            + xn.SelectSingleNode("UNITCOD").InnerText + "','"
-                            + xn.SelectSingleNode("RECRUITMENT_POSITION").InnerText + "','"
-                            + xn.SelectSingleNode("POSTNAM").InnerText + "','"
-                            + xn.SelectSingleNode("STARTTIM").InnerText + "','"
-                            + xn.SelectSingleNode("ENDTIM").InnerText + "','"
-                            + xn.SelectSingleNode("REMARK").InnerText + "','"
-                            + xn.SelectSingleNode("EFFICNT").InnerText + "','"
-                            + xn.SelectSingleNode("CRTRID").InnerText + "','"
-                            + xn.SelectSingleNode("CRTRNM").InnerText + "','"
-                            + xn.SelectSingleNode("CRATTM").InnerText + "'"
-                            + ")");
+                        bound.AddnewData("insert into TB_JBXXR_JOB_FAVORITES values(?,?,?,?,?,?,?,?,?,?,?,?,?)",
+                            xn.SelectSingleNode("id").InnerText,
+                            Program.UserID,
+                            xn.SelectSingleNode("USERCOD").InnerText,
+                            xn.SelectSingleNode("UNITCOD").InnerText,
+                            xn.SelectSingleNode("RECRUITMENT_POSITION").InnerText,
+                            xn.SelectSingleNode("POSTNAM").InnerText,
+                            xn.SelectSingleNode("STARTTIM").InnerText,
+                            xn.SelectSingleNode("ENDTIM").InnerText,
+                            xn.SelectSingleNode("REMARK").InnerText,
+                            xn.SelectSingleNode("EFFICNT").InnerText,
+                            xn.SelectSingleNode("CRTRID").InnerText,
+                            xn.SelectSingleNode("CRTRNM").InnerText,
+                            xn.SelectSingleNode("CRATTM").InnerText);
                     }
                 }
             }
@@ -345,13 +347,13 @@ namespace VELNOLIA
                     string[] ss = delete.Split(',');
                     for (int i = 0; i < ss.Length; i++)
                     {
-                        bound.deleteData("delete from TB_JBXXR_JOB_FAVORITES where id=" + ss[i]);
+                        bound.deleteData("delete from TB_JBXXR_JOB_FAVORITES where id=?", ss[i]);
                     }
 
                 }
                 else
                 {
-                    bound.deleteData("delete from TB_JBXXR_JOB_FAVORITES where id=" + delete);
+                    bound.deleteData("delete from TB_JBXXR_JOB_FAVORITES where id=?", delete);
                 }
             }
             Program.bolFlagMyCollection = true;

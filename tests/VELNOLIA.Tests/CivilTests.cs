@@ -16,6 +16,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void FirstOpenSyncsNoticesAndListsFirstCategory()
         {
+            Server("update civil set title='Director''s Office 招聘公告' where id=(select min(id) from civil where category=1)");
             MainForm form = OpenCivilSynced();
             try
             {

@@ -117,7 +117,7 @@ namespace VELNOLIA.Tests
             // 收藏与搜索结果的“加入收藏”相同（13项），再如登录后一样同步
             foreach (string[] job in new[] { new[] { "1", "Java开发工程师" }, new[] { "3", "柜员" } })
             {
-                client.AddFavorites(new[] { userId, job[0], "P" + job[0], "1", job[1], "11", "北京星辰软件有限公司", "1", "计算机软件", "106", "海淀区", "2025-01-01", "2025-12-31" }, userName, pwd);
+                client.AddFavorites(new[] { userId, job[0], "P" + job[0], "1", job[1], "11", "Anna's Studio 北京星辰软件", "1", "计算机软件", "106", "海淀区", "2025-01-01", "2025-12-31" }, userName, pwd);
             }
             MainForm form = NewMainForm();
             ProgramType.GetField("bolFlagMyCollection").SetValue(null, false);
@@ -169,7 +169,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void JobHistorySyncedThenAddedEditedDeleted()
         {
-            client.CreateJobHistory(userId, new[] { userId, "京华银行北京分行", "柜员", "出纳", "2025-01-02", "", "", "已投递" }, userName, pwd);
+            client.CreateJobHistory(userId, new[] { userId, "京华银行北京分行", "柜员", "出纳", "2025-01-02", "", "HR's 回复：等通知", "已投递" }, userName, pwd);
             MainForm form = NewMainForm();
             ProgramType.GetField("bolFlagMyPosition").SetValue(null, false);
             form.picJob_Click(null, EventArgs.Empty);

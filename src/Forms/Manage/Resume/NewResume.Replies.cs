@@ -240,13 +240,16 @@ namespace VELNOLIA.Forms.Manage.Resume
                         bools = false;
                         DataBaseConnection data = new DataBaseConnection();
                         string insertMyResume = "INSERT INTO [tb_NetJob_myResume]([ResumeId],[cityName],[positionId] ,[provienceId] ) VALUES(";
-                        insertMyResume = insertMyResume + citystr[0] + ", ";
+                        insertMyResume = insertMyResume + "?, ";
                         for (int i = 0; i < positions.Length; i++)
                         {
-                            insertMyResume = insertMyResume + positions[i] + ",";
+                            insertMyResume = insertMyResume + "?,";
                         }
-                        insertMyResume = insertMyResume + citystr[1] + ")";
-                        bools = data.AddnewData(insertMyResume);
+                        insertMyResume = insertMyResume + "?)";
+                        List<object> values = new List<object>(positions);
+                        values.Insert(0, citystr[0]);
+                        values.Add(citystr[1]);
+                        bools = data.AddnewData(insertMyResume, values.ToArray());
                     }
                     MessageBoxEx.Show(strAdd);
                     DialogResult = DialogResult.OK;

@@ -61,11 +61,11 @@ namespace JobServer
             {
                 sql.Append(" AND nature=" + p(companyIndustry));
             }
-            // 1初中及以下 2高中及以下 3专科及以上 4专科及以下 5本科及以上 6本科及以下 7硕士及以上
-            int[] eduLevel = { 0, 1, 2, 3, 3, 4, 4, 5 };
-            if (education >= 1 && education <= 7)
+            // 1初中及以下 2高中及以下 3专科及以上 4专科及以下 5本科及以上 6本科及以下 7硕士及以上 8硕士及以下 9博士及以上
+            int[] eduLevel = { 0, 1, 2, 3, 3, 4, 4, 5, 5, 6 };
+            if (education >= 1 && education <= 9)
             {
-                sql.Append(education == 3 || education == 5 || education == 7 ? " AND education>=" : " AND education<=").Append(p(eduLevel[education]));
+                sql.Append(education == 3 || education == 5 || education == 7 || education == 9 ? " AND education>=" : " AND education<=").Append(p(eduLevel[education]));
             }
             if (!string.IsNullOrEmpty(workType))
             {

@@ -170,12 +170,17 @@ namespace VELNOLIA.Tests
             };
             t.Start();
             Call(uc, "btnSearch_Click", null, null);
-            t.Dispose();
             // 月薪 8000-9999 与本科及以上：电气工程师、药剂师、外贸专员（测试工程师要求大专）
             Assert.Equal(new[] { "外贸专员", "电气工程师", "药剂师" }.OrderBy(s => s), titles);
             DataTable history = (DataTable)Prog("dtblSearchhistoryConditions");
             Assert.Single(history.Rows.Cast<DataRow>());
             Assert.Equal("::滨海新区:不限::8000-9999元::本科及以上:::;", history.Rows[0]["searchLablenameID"]);
+            // 博士及以上：没有要求博士的职位
+            ((ComboBox)Get(uc, "cbox_eduDegree")).SelectedItem = "博士及以上";
+            t.Start();
+            Call(uc, "btnSearch_Click", null, null);
+            t.Dispose();
+            Assert.Empty(titles);
             host.Dispose();
         }
 

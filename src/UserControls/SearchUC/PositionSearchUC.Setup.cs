@@ -501,8 +501,8 @@ namespace VELNOLIA.UserControls.SearchUC
             return iSalary;
         }
         /// <summary>
-        /// Turns an education label into a service code from 0 ("不限") to 7 ("硕士及以上"). Any string
-        /// without a case here gives -1, which includes two entries of listEducateDegree.
+        /// Turns an education label into a service code from 0 ("不限") to 9 ("博士及以上"), in the order
+        /// of listEducateDegree. Any other string gives -1.
         /// </summary>
         public int SetEduDegree(string str)
         {
@@ -524,6 +524,10 @@ namespace VELNOLIA.UserControls.SearchUC
                     return 6;
                 case "硕士及以上":
                     return 7;
+                case "硕士及以下":
+                    return 8;
+                case "博士及以上":
+                    return 9;
                 default:
                     return -1;
             }

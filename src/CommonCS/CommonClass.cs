@@ -290,35 +290,40 @@ namespace CommonCS
 
             WORD.ApplicationClass MyWord = new WORD.ApplicationClass();
             Type MyWordType = MyWord.GetType();
-            Microsoft.Office.Interop.Word.Documents MyDocuments = MyWord.Documents;
-            Type MyDocumentsType = MyDocuments.GetType();
+            // Word quits in finally, so a failing Open or SaveAs does not leave it running.
+            try
+            {
+                Microsoft.Office.Interop.Word.Documents MyDocuments = MyWord.Documents;
+                Type MyDocumentsType = MyDocuments.GetType();
 
-            //操作Word文档前先打开Word文档  
+                //操作Word文档前先打开Word文档  
 
-            Microsoft.Office.Interop.Word.Document MyDocument = (Microsoft.Office.Interop.Word.Document)MyDocumentsType.InvokeMember("Open", System.Reflection.BindingFlags.InvokeMethod, null, MyDocuments, new object[] { wordFileName, true, true });
+                Microsoft.Office.Interop.Word.Document MyDocument = (Microsoft.Office.Interop.Word.Document)MyDocumentsType.InvokeMember("Open", System.Reflection.BindingFlags.InvokeMethod, null, MyDocuments, new object[] { wordFileName, true, true });
 
-            //获得Word文档的Type  
+                //获得Word文档的Type  
 
-            Type MyDocumentType = MyDocument.GetType();
+                Type MyDocumentType = MyDocument.GetType();
 
-            string tempName = wordFileName.ToString();
+                string tempName = wordFileName.ToString();
 
-            // Replaces the last three characters with "html", so it assumes a three-letter
-            // extension: "a.doc" becomes "a.html", but "a.docx" becomes "a.dhtml". Forward slashes
-            // that appear in pairs become backslashes before Word saves.
-            tempName = (tempName.Substring(0, tempName.Length - 3) + "html").Replace("//", "\\");
+                // Replaces the last three characters with "html", so it assumes a three-letter
+                // extension: "a.doc" becomes "a.html", but "a.docx" becomes "a.dhtml". Forward slashes
+                // that appear in pairs become backslashes before Word saves.
+                tempName = (tempName.Substring(0, tempName.Length - 3) + "html").Replace("//", "\\");
 
-            //此处的tempName已经是html格式的文档了  
+                //此处的tempName已经是html格式的文档了  
 
-            object htmlFileName = tempName;
-            // Saves as filtered HTML in the same folder as the source. The returned path names
-            // that new file, not the Word document.
-            MyDocumentType.InvokeMember("SaveAs", System.Reflection.BindingFlags.InvokeMethod, null, MyDocument, new object[] { htmlFileName, WORD.WdSaveFormat.wdFormatFilteredHTML });
-            MyDocumentType.InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, MyDocument, null);
-            // Quit runs only if Open and SaveAs succeed. If either throws, the Word process
-            // started above is left running.
-            MyWordType.InvokeMember("Quit", System.Reflection.BindingFlags.InvokeMethod, null, MyWord, null);
-            return htmlFileName.ToString();
+                object htmlFileName = tempName;
+                // Saves as filtered HTML in the same folder as the source. The returned path names
+                // that new file, not the Word document.
+                MyDocumentType.InvokeMember("SaveAs", System.Reflection.BindingFlags.InvokeMethod, null, MyDocument, new object[] { htmlFileName, WORD.WdSaveFormat.wdFormatFilteredHTML });
+                MyDocumentType.InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, MyDocument, null);
+                return htmlFileName.ToString();
+            }
+            finally
+            {
+                MyWordType.InvokeMember("Quit", System.Reflection.BindingFlags.InvokeMethod, null, MyWord, null);
+            }
         }
         #endregion
 
@@ -339,22 +344,23 @@ namespace CommonCS
             Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.ApplicationClass();
             string sourcePath = rootPath + @"\ResumeTemlate\" + dotname;
             string targetPath = rootPath + @"\ResumeTemlate\" + resumename + ".doc";
-            // The template is copied over any earlier résumé with the same name, so the template
-            // file itself is never edited.
-            File.Copy(sourcePath, targetPath, true);
-            Microsoft.Office.Interop.Word.Document doc = new Microsoft.Office.Interop.Word.DocumentClass();
+            Microsoft.Office.Interop.Word.Document doc = null;
             object fileName = targetPath;
             object objReadOnly = false;
             object falseObj = false;
             object missingObj = System.Reflection.Missing.Value;
-            // The 12th positional argument is Visible, so it gets objReadOnly (false) and Word
-            // opens the document hidden. The third argument, ReadOnly, gets falseObj.
-            doc = wordApp.Documents.Open(ref fileName, ref missingObj, ref falseObj, ref missingObj, ref missingObj, ref missingObj, ref missingObj, ref missingObj, ref missingObj, ref missingObj, ref missingObj, ref objReadOnly, ref missingObj, ref missingObj, ref missingObj, ref missingObj);
-            doc.Activate();
 
             string spotMark = null;
             try
             {
+                // The template is copied over any earlier résumé with the same name, so the template
+                // file itself is never edited.
+                File.Copy(sourcePath, targetPath, true);
+                // The 12th positional argument is Visible, so it gets objReadOnly (false) and Word
+                // opens the document hidden. The third argument, ReadOnly, gets falseObj.
+                doc = wordApp.Documents.Open(ref fileName, ref missingObj, ref falseObj, ref missingObj, ref missingObj, ref missingObj, ref missingObj, ref missingObj, ref missingObj, ref missingObj, ref missingObj, ref objReadOnly, ref missingObj, ref missingObj, ref missingObj, ref missingObj);
+                doc.Activate();
+
                 #region  个人信息
                 object spot = new object();
                 object toGoto = new object();
@@ -379,7 +385,7 @@ namespace CommonCS
                     {
                         // An empty time slot ends the list, and at most three entries are written.
                         // A non-empty array must still hold 6 slots for each entry read, or
-                        // indexing throws and the catch below drops the remaining sections.
+                        // indexing throws and the generation fails.
                         if (resumeEducation[inteducationNumber] == "")
                         {
                             break;
@@ -548,13 +554,17 @@ namespace CommonCS
             }
             catch (System.Exception)
             {
+                throw;
             }
             finally
             {
                 // Despite the name, true means SaveChanges, so the filled copy is written. Quit
                 // then passes false, which discards nothing further.
                 object falseObj1 = true;
-                doc.Close(ref falseObj1, ref missingObj, ref missingObj);
+                if (doc != null)
+                {
+                    doc.Close(ref falseObj1, ref missingObj, ref missingObj);
+                }
                 falseObj1 = false;
                 wordApp.Quit(ref falseObj1, ref missingObj, ref missingObj);
             }

@@ -165,6 +165,8 @@ namespace VELNOLIA.Forms.PositionSearch
                 dc.DataType = System.Type.GetType("System.Int32");
                 dc.ColumnName = "月薪资上限";
                 dtInit.Columns.Add(dc);
+                dtInit.Columns.Add("JobID");
+                dtInit.Columns.Add("链接");
 
                 #endregion
 

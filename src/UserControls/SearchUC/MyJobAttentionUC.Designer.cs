@@ -15,7 +15,7 @@ namespace VELNOLIA.UserControls.SearchUC
     // 查询——我关注的职位Tab页
     public class MyJobAttentionUC : UserControl
     {
-        private JobService client = null;
+        private JobService client = new JobService();
 
         public List<String> LstShowColnames {
             get { return lstShowColnames; }

@@ -830,7 +830,7 @@ namespace VELNOLIA.UserControls.SearchUC
             if (str.Contains("国家机关")) return "国家机关";
             if (str.Contains("股份制企业")) return "股份";
             if (str.Contains("股份合作")) return "股份合作";
-            if (str.Contains("联营企业")) return null; else return "联营";
+            if (str.Contains("联营企业")) return "联营"; else return null;
         }
         /// <summary>
         /// 工作性质

@@ -143,7 +143,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                         {
                             if (cbox_city.Items[i].ToString() == checkedListBox1.Items[j].ToString())
                             {
-                                checkedListBox1.Items.RemoveAt(j);
+                                checkedListBox1.Items.RemoveAt(j--);
                                 break;
                             }
                         }
